@@ -1,0 +1,81 @@
+internal sealed class NativeIntegerValue : ValueBase
+{
+    private nuint value;
+
+    public nuint Value()
+    {
+        return this.value;
+    }
+
+    public void Value(nuint newValue)
+    {
+        this.value = newValue;
+    }
+
+    public override ValueBase Clone()
+    {
+        var clone = new NativeIntegerValue();
+        clone.Value(this.value);
+        clone.jy(this.jy());
+        return clone;
+    }
+
+    public override object ObjectValue()
+    {
+        return this.Value();
+    }
+
+    public override void Apply(object newValue)
+    {
+        this.Value((nuint)newValue);
+    }
+
+    public override ValueKind GetTypeCode()
+    {
+        return ValueKind.UIntPtr;
+    }
+
+    public override ValueBase Merge(ValueBase other)
+    {
+        this.jy(other.jy());
+        switch (other.GetTypeCode())
+        {
+            case ValueKind.UIntPtr:
+                this.Value(((NativeIntegerValue)other).Value());
+                break;
+            case ValueKind.Byte:
+                this.Value((nuint)((ByteValue)other).ka());
+                break;
+            case ValueKind.Int32:
+                this.Value((nuint)((IntValue)other).GetValue());
+                break;
+            case ValueKind.UInt16:
+                this.Value((nuint)((UShortValue)other).Value());
+                break;
+            case ValueKind.UInt32:
+                this.Value((nuint)((UnsignedIntValue)other).GetValue());
+                break;
+            case ValueKind.Int64:
+                this.Value((nuint)((LongValue)other).GetValue());
+                break;
+            case ValueKind.UInt64:
+                this.Value((nuint)((ULongValue)other).ReadValue());
+                break;
+            case ValueKind.Object:
+                this.Value((nuint)((ValueHolder2)other).GetStoredValue());
+                break;
+            case ValueKind.Single:
+                this.Value((nuint)((FloatValue)other).drg());
+                break;
+            case ValueKind.Double:
+                this.Value((nuint)((DoubleValue)other).dfs());
+                break;
+            case ValueKind.Enum:
+                this.Value((nuint)System.Convert.ToUInt64(((EnumWrapper)other).bsz()));
+                break;
+            default:
+                throw new System.ArgumentOutOfRangeException();
+        }
+        return this;
+    }
+}

@@ -1,0 +1,9 @@
+using System.Diagnostics;
+
+internal sealed class DebugTrace
+{
+    [Conditional("DEBUG")]
+    public static void WriteDebugMessage(string line)
+    {
+    }
+}

@@ -1,0 +1,318 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using DM037_V2.Model;
+using BFDX_Common;
+
+public sealed partial class FiveTonePropertyPanel : UserControl
+{
+    private CodeplugManager manager = new CodeplugManager();
+    private PropertyListHelper sdcManager = new PropertyListHelper();
+    private DBT_5TONE_PROPERTY m5ToneList;//선택매체
+    #region ======================================================================= MISC
+    /// <summary>
+    /// Page를 생성한다.
+    /// </summary>
+    /// <param name="tone_list"></param>
+    public FiveTonePropertyPanel(DBT_5TONE_PROPERTY tone_list)
+    {
+
+        this.m5ToneList = tone_list;
+        InitializeComponent();
+    }
+
+    private void _Load(object sender, EventArgs e)
+    {
+        _Initialize();
+        _InitializeData();
+        LoadProperty(m5ToneList);
+
+    }
+    private void _Initialize()
+    {
+        // 각 라벨에 문자열 삽입
+        lblOnlineMode.Text = CodeplugManager.DisplayTexts["ON_LINE_MODE"];
+        lblOnlineCode.Text = CodeplugManager.DisplayTexts["ON_LINE_CODE"];
+        lblOfflineCode.Text = CodeplugManager.DisplayTexts["OFF_LINE_CODE"];
+
+
+        lblDecode.Text = CodeplugManager.DisplayTexts["DECODE_DEFINITION"];
+        lbl911.Text = CodeplugManager.DisplayTexts["DECODE_911"];
+        lblSignal.Text = CodeplugManager.DisplayTexts["DECODE_SIGNAL"];
+        lblCallList0.Text = CodeplugManager.DisplayTexts["DECODE_CALL_LIST"] + "1";
+        lblCallList1.Text = CodeplugManager.DisplayTexts["DECODE_CALL_LIST"] + "2";
+        lblCallList2.Text = CodeplugManager.DisplayTexts["DECODE_CALL_LIST"] + StringLoader.Lookup(-1786554447);
+        lblCallList3.Text = CodeplugManager.DisplayTexts["DECODE_CALL_LIST"] + StringLoader.Lookup(-1786558484);
+        lblCallList4.Text = CodeplugManager.DisplayTexts["DECODE_CALL_LIST"] + StringLoader.Lookup(-1786558476);
+        lblSelect.Text = CodeplugManager.DisplayTexts["SELECTED"];
+        lblList.Text = CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786572589)];
+    }
+
+    private IList<ListItem> CreateOnlineCodeModeItems()
+    {
+        IList<ListItem> listBuilder = new List<ListItem>();
+        listBuilder.Add(new ListItem("0", CodeplugManager.DisplayTexts["CODE_MODE_OFF"]));
+        listBuilder.Add(new ListItem("1", CodeplugManager.DisplayTexts["ON_LINE_MODE_E"]));
+        listBuilder.Add(new ListItem("2", CodeplugManager.DisplayTexts["OFF_LINE_MODE"]));
+        return listBuilder;
+    }
+    private void _InitializeData()
+    {
+        viewCode911W.state(16);
+
+        // Sdc 매니저에서 쓰는 콤보박스 Key와 Value 멤버 변수 설정
+        cboCodeMode.DisplayMember = "Text";
+        cboCodeMode.ValueMember = "Key";
+        // 데이터 저장소
+        cboCodeMode.DataSource = CreateOnlineCodeModeItems();
+
+
+        ComboBox[] ar_addComboboxSe = { cboSignalType0, cboSignalType1, cboSignalType2, cboSignalType3, cboSignalType4, };
+        foreach (ComboBox item in ar_addComboboxSe)
+        {
+            item.DisplayMember = "Text";
+            item.ValueMember = "Key";
+            item.DataSource = manager.GetDisplayItems(RadioConstants.ToneKind.FiveTone);
+        }
+
+        BindTelegramSources();
+        BindCallAndServiceSources();
+        BindServiceTypeSources();
+    }
+
+    public void BindTelegramSources()
+    {
+        // Sdc 매니저에서 쓰는 콤보박스 Key와 Value 멤버 변수 설정
+        cboOnlineCodeTelegram.DisplayMember = "Text";
+        cboOfflineCodeTelegram.DisplayMember = "Text";
+        cboOnlineCodeTelegram.ValueMember = "Key";
+        cboOfflineCodeTelegram.ValueMember = "Key";
+        // 데이터 저장소
+        cboOnlineCodeTelegram.DataSource = manager.GetFiveToneItems(((DeviceTreeForm)ParentForm).Context, false);
+        cboOfflineCodeTelegram.DataSource = manager.GetFiveToneItems(((DeviceTreeForm)ParentForm).Context, true);
+    }
+
+    public void BindCallAndServiceSources()
+    {
+        ComboBox[] ar_callListCombobox = { cboCodeSelect0, cboCodeSelect1, cboCodeSelect2, cboCodeSelect3, cboCodeSelect4, };
+        foreach (ComboBox item in ar_callListCombobox)
+        {
+            item.DisplayMember = "Text";
+            item.ValueMember = "Key";
+            item.DataSource = sdcManager.BuildPropertyItems(((DeviceTreeForm)ParentForm).Context);
+        }
+        viewCode911W.state(((DeviceTreeForm)ParentForm).Context);
+    }
+
+    private void BindServiceTypeSources()
+    {
+        ComboBox[] ar_serviceCombobox = { cboCodeMode0, cboCodeMode1, cboCodeMode2, cboCodeMode3, cboCodeMode4, };
+        foreach (ComboBox item in ar_serviceCombobox)
+        {
+            item.DisplayMember = "Text";
+            item.ValueMember = "Key";
+            item.DataSource = sdcManager.GetPropertyTypeItems();
+        }
+    }
+
+    private void UserControlBody_Click(object sender, EventArgs e)
+    {
+        tblLayout.Select();
+    }
+    /// <summary>
+    ///콤보 박스에 있는 key값을 비교해서 비교해서 
+    /// </summary>
+    /// <param name="sender"></param>
+    /// <param name="e"></param>
+    private void _ComboBoxSelectedIndexChanged(object sender, EventArgs e)
+    {
+        ComboBox comboBox = (ComboBox)sender;
+        ListItem item = comboBox.SelectedItem as ListItem;
+        if (item != null)
+        {
+            if (comboBox == cboSignalType0)
+            {
+                string sDecodeMode = item.Key;
+
+                if (sDecodeMode == 0.ToString())
+                {
+                    cboCodeMode0.Enabled = false;
+                    cboCodeSelect0.Enabled = false;
+                }
+
+                else
+                {
+                    cboCodeMode0.Enabled = true;
+                    cboCodeSelect0.Enabled = true;
+                }
+            }
+            else if (comboBox == cboSignalType1)
+            {
+                if (item.Key == 0.ToString())
+                {
+                    cboCodeMode1.Enabled = false;
+                    cboCodeSelect1.Enabled = false;
+                }
+
+                else
+                {
+                    cboCodeMode1.Enabled = true;
+                    cboCodeSelect1.Enabled = true;
+                }
+            }
+            else if (comboBox == cboSignalType2)
+            {
+                if (item.Key == 0.ToString())
+                {
+                    cboCodeMode2.Enabled = false;
+                    cboCodeSelect2.Enabled = false;
+                }
+
+                else
+                {
+                    cboCodeMode2.Enabled = true;
+                    cboCodeSelect2.Enabled = true;
+                }
+            }
+            else if (comboBox == cboSignalType3)
+            {
+                if (item.Key == 0.ToString())
+                {
+                    cboCodeMode3.Enabled = false;
+                    cboCodeSelect3.Enabled = false;
+                }
+
+                else
+                {
+                    cboCodeMode3.Enabled = true;
+                    cboCodeSelect3.Enabled = true;
+                }
+            }
+            else if (comboBox == cboSignalType4)
+            {
+                if (item.Key == 0.ToString())
+                {
+                    cboCodeMode4.Enabled = false;
+                    cboCodeSelect4.Enabled = false;
+                }
+
+                else
+                {
+                    cboCodeMode4.Enabled = true;
+                    cboCodeSelect4.Enabled = true;
+                }
+
+            }
+
+        }
+
+    }
+
+    /// <summary>
+    ///콤보박스 활성화 비활성화
+    /// </summary>
+    /// <param name="sender"></param>
+    /// <param name="e"></param>
+    private void cboOnlineCodeMode_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        if (cboCodeMode.SelectedIndex == 0)
+        {
+            cboOfflineCodeTelegram.Enabled = true;
+            cboOnlineCodeTelegram.Enabled = false;
+        }
+        else
+        {
+            cboOfflineCodeTelegram.Enabled = true;
+            cboOnlineCodeTelegram.Enabled = true;
+        }
+    }
+
+    /// <summary>
+    /// 매니저에서 데이터를 받아옴
+    /// </summary>
+    /// <param name="value"></param>
+    public void LoadProperty(DBT_5TONE_PROPERTY value)
+    {
+        m5ToneList = value;
+        lblParameter.Text = CodeplugManager.DisplayTexts["FIVE_TONE_PARAMETER"] + (m5ToneList.ucParaId + 1).ToString();
+
+        cboCodeMode.SelectedIndex = m5ToneList.ucOnlineCodeMode;
+        cboOnlineCodeTelegram.SelectedValue = m5ToneList.ucOnlineCodeTelegram.ToString();
+
+        cboOfflineCodeTelegram.SelectedValue = m5ToneList.ucOfflineCodeTelegram.ToString();
+        cboSignalType0.SelectedValue = m5ToneList.ucSignalType[0].ToString();
+        cboCodeSelect0.SelectedValue = m5ToneList.ucCallList[0].ToString();
+        cboCodeMode0.SelectedValue = m5ToneList.ucServiceType[0].ToString();
+
+        cboSignalType1.SelectedValue = m5ToneList.ucSignalType[1].ToString();
+        cboCodeSelect1.SelectedValue = m5ToneList.ucCallList[1].ToString();
+        cboCodeMode1.SelectedValue = m5ToneList.ucServiceType[1].ToString();
+
+        cboSignalType2.SelectedValue = m5ToneList.ucSignalType[2].ToString();
+        cboCodeSelect2.SelectedValue = m5ToneList.ucCallList[2].ToString();
+        cboCodeMode2.SelectedValue = m5ToneList.ucServiceType[2].ToString();
+
+        cboSignalType3.SelectedValue = m5ToneList.ucSignalType[3].ToString();
+        cboCodeSelect3.SelectedValue = m5ToneList.ucCallList[3].ToString();
+        cboCodeMode3.SelectedValue = m5ToneList.ucServiceType[3].ToString();
+
+        cboSignalType4.SelectedValue = m5ToneList.ucSignalType[4].ToString();
+        cboCodeSelect4.SelectedValue = m5ToneList.ucCallList[4].ToString();
+        cboCodeMode4.SelectedValue = m5ToneList.ucServiceType[4].ToString();
+
+        viewCode911W.state(m5ToneList.usDecodeDefinition[0], m5ToneList.usDecodeDefinition[1]);
+    }
+
+
+    /// <summary>
+    /// 매니저에 변경된 데이터를 보냄
+    /// </summary>
+    private void SaveChangeData()
+    {
+        m5ToneList.ucOnlineCodeMode = (byte)cboCodeMode.SelectedIndex;
+        cboOnlineCodeMode_SelectedIndexChanged(null, null);
+
+        m5ToneList.ucOnlineCodeTelegram = (byte)int.Parse(cboOnlineCodeTelegram.SelectedValue.ToString());
+        m5ToneList.ucOfflineCodeTelegram = (byte)int.Parse(cboOfflineCodeTelegram.SelectedValue.ToString());
+
+        m5ToneList.ucSignalType[0] = (byte)int.Parse(cboSignalType0.SelectedValue.ToString());
+        m5ToneList.ucCallList[0] = (byte)int.Parse(cboCodeSelect0.SelectedValue.ToString());
+        m5ToneList.ucServiceType[0] = (byte)int.Parse(cboCodeMode0.SelectedValue.ToString());
+
+        m5ToneList.ucSignalType[1] = (byte)int.Parse(cboSignalType1.SelectedValue.ToString());
+        m5ToneList.ucCallList[1] = (byte)int.Parse(cboCodeSelect1.SelectedValue.ToString());
+        m5ToneList.ucServiceType[1] = (byte)int.Parse(cboCodeMode1.SelectedValue.ToString());
+
+        m5ToneList.ucSignalType[2] = (byte)int.Parse(cboSignalType2.SelectedValue.ToString());
+        m5ToneList.ucCallList[2] = (byte)int.Parse(cboCodeSelect2.SelectedValue.ToString());
+        m5ToneList.ucServiceType[2] = (byte)int.Parse(cboCodeMode2.SelectedValue.ToString());
+
+        m5ToneList.ucSignalType[3] = (byte)int.Parse(cboSignalType3.SelectedValue.ToString());
+        m5ToneList.ucCallList[3] = (byte)int.Parse(cboCodeSelect3.SelectedValue.ToString());
+        m5ToneList.ucServiceType[3] = (byte)int.Parse(cboCodeMode3.SelectedValue.ToString());
+
+        m5ToneList.ucSignalType[4] = (byte)int.Parse(cboSignalType4.SelectedValue.ToString());
+        m5ToneList.ucCallList[4] = (byte)int.Parse(cboCodeSelect4.SelectedValue.ToString());
+        m5ToneList.ucServiceType[4] = (byte)int.Parse(cboCodeMode4.SelectedValue.ToString());
+        m5ToneList.usDecodeDefinition = viewCode911W.state();
+        for (int i = 0; i < ((DeviceTreeForm)ParentForm).Context.b5TonePropertyModel().Count; i++)
+        {
+            if (((DeviceTreeForm)ParentForm).Context.b5TonePropertyModel()[i].ucParaId == m5ToneList.ucParaId)
+            {
+                ((DeviceTreeForm)ParentForm).Context.b5TonePropertyModel()[i] = m5ToneList;
+                break;
+            }
+        }
+
+        ((DeviceTreeForm)ParentForm).SetNodeTag(null, "5 Tone Parameter ID" + m5ToneList.ucParaId.ToString(), m5ToneList);
+    }
+
+    private void _Validated(object sender, EventArgs e)
+    {
+        SaveChangeData();
+    }
+    #endregion
+
+
+
+}

@@ -1,0 +1,22 @@
+internal sealed class TextValueHolder : PayloadBuilder
+{
+	private string text;
+
+	public string GetText()
+	{
+		return this.text;
+	}
+
+	public void SetText(string a)
+	{
+		this.text = a;
+	}
+
+	public override ChannelOption Kind
+	{
+		get
+		{
+			return ChannelOption.Text;
+		}
+	}
+}

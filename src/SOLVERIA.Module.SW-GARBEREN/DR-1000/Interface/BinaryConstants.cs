@@ -1,0 +1,5 @@
+internal static class BinaryConstants
+{
+    internal static readonly byte[] FirstBlob;
+    internal static readonly byte[] SecondBlob;
+}

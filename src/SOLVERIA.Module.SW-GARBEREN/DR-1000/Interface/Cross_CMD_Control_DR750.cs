@@ -1,0 +1,5 @@
+internal struct TargetRef
+{
+    public ModifierKind Target;
+    public int Index;
+}

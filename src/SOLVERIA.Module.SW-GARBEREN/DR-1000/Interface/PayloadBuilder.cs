@@ -1,0 +1,4 @@
+internal abstract class PayloadBuilder
+{
+    public abstract ChannelOption CreateOption();
+}

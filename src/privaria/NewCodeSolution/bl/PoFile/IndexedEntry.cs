@@ -1,0 +1,44 @@
+using System;
+
+internal sealed class IndexedEntry : StubBase
+{
+    private int storedIndex;
+
+    public int GetStoredIndex()
+    {
+        return storedIndex;
+    }
+
+    public void SetStoredIndex(int index)
+    {
+        storedIndex = index;
+    }
+
+    public override ValueKind IsReady()
+    {
+        return ValueKind.Index;
+    }
+
+    public override ValueBase Merge(ValueBase other)
+    {
+        jy(other.jy());
+        ValueKind kind = other.IsReady();
+        if (kind == ValueKind.Index)
+        {
+            SetStoredIndex(((IndexedEntry)other).GetStoredIndex());
+        }
+        else
+        {
+            throw new ArgumentOutOfRangeException();
+        }
+        return this;
+    }
+
+    public override ValueBase Clone()
+    {
+        IndexedEntry copy = new IndexedEntry();
+        copy.SetStoredIndex(storedIndex);
+        copy.jy(jy());
+        return copy;
+    }
+}
