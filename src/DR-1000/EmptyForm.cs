@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-public sealed class EmptyForm : Form {
+public sealed partial class EmptyForm : Form {
     /// <summary>
     /// 系統組件容器。
     /// </summary>
@@ -15,7 +15,7 @@ public sealed class EmptyForm : Form {
     }
 
     private void EmptyForm_Load(object sender, EventArgs e) {
-        
+        BuildMainMenu();
     }
 
     /// <summary>
