@@ -30,15 +30,15 @@ internal sealed class BoundFieldValue : StubBase
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]
-	public override ValueKind IsReady()
+	public override ValueKind GetTypeCode()
 	{
 		return ValueKind.BoundField;
 	}
 
 	public override ValueBase Merge(ValueBase o)
 	{
-		this.SetItem(o.GetItem());
-		ValueKind kind = o.IsReady();
+		this.jy(o.jy());
+		ValueKind kind = o.GetTypeCode();
 		if (kind == ValueKind.BoundField)
 		{
 			this.SetValue(((BoundFieldValue)o).GetValue());
@@ -56,7 +56,7 @@ internal sealed class BoundFieldValue : StubBase
 		BoundFieldValue copy = new BoundFieldValue();
 		copy.SetValue(this.state);
 		copy.SetField(this.fi);
-		copy.SetItem(this.GetItem());
+		copy.jy(this.jy());
 		return copy;
 	}
 }

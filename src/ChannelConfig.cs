@@ -135,9 +135,8 @@ internal sealed class ChannelConfig : PayloadBuilder
         this.selectedIndex = value;
     }
 
-    public override ChannelOption Option
+    public override ChannelOption CreateOption()
     {
-        get
         {
             return default(ChannelOption);
         }

@@ -126,12 +126,12 @@ public sealed class CodeplugManager
 
 
         deviceInfo.SetDmrEncryptKey(builder.BuildDmrEncryptKey(deviceInfo));
-        deviceInfo.SetAAlarms(new List<DBT_DCG>());
+        deviceInfo.SetDcgs(new List<DBT_DCG>());
         deviceInfo.GetDcgs().Add(builder.BuildDcg(deviceInfo));
         deviceInfo.GetDcgs().Add(builder.BuildDcg(deviceInfo));
-        deviceInfo.SetAAlarms(builder.BuildPresetSmsList());
+        deviceInfo.SetPresetSms(builder.BuildPresetSmsList());
         //digit alarming
-        deviceInfo.SetAAlarms(new List<DBT_DALARM>());
+        deviceInfo.SetDAlarms(new List<DBT_DALARM>());
         deviceInfo.GetDAlarms().Add(builder.BuildDigitalAlarm(deviceInfo));
         //analog alarming
         deviceInfo.SetAAlarms(new List<DBT_AALARM>());
@@ -143,7 +143,7 @@ public sealed class CodeplugManager
         if (!doutifPcProg)
         {
 
-            deviceInfo.SetAAlarms(new List<DBT_DMR_ENCRYPT_KEY_T>());
+            deviceInfo.SetDmrKeyTablesPrimary(new List<DBT_DMR_ENCRYPT_KEY_T>());
 
             deviceInfo.GetDmrKeyTablesPrimary().Add(programmer.CreateEncryptKey(deviceInfo, (byte)0));
 
@@ -153,13 +153,13 @@ public sealed class CodeplugManager
             deviceInfo.SetDmrKeyTablesBackup(new List<DBT_DMR_ENCRYPT_KEY_T>());
             deviceInfo.GetDmrKeyTablesBackup().Add(programmer.CreateEncryptKey(deviceInfo, (byte)6));
 
-            deviceInfo.SetAAlarms(new List<DBT_DCONTACT>());
+            deviceInfo.SetDcontacts(new List<DBT_DCONTACT>());
             deviceInfo.GetDcontacts().Add(builder.BuildDigitalContact(RadioConstants.ChannelType.Digital, deviceInfo));
 
-            deviceInfo.SetAAlarms(new List<DBT_RX_GROUP_LIST>());
+            deviceInfo.SetRxGroupLists(new List<DBT_RX_GROUP_LIST>());
             deviceInfo.GetRxGroupLists().Add(builder.BuildRxGroupList(deviceInfo));
 
-            deviceInfo.SetAAlarms(new List<DBT_CHANNEL>());
+            deviceInfo.SetChannels(new List<DBT_CHANNEL>());
             DBT_CHANNEL tempV = builder.BuildChannel(deviceInfo, 0);
             deviceInfo.GetChannels().Add(tempV);
             DBT_CHANNEL v = builder.BuildChannel(deviceInfo, 1);
@@ -167,70 +167,70 @@ public sealed class CodeplugManager
             DBT_CHANNEL thirdChannel = builder.BuildChannel(deviceInfo, 2);
             deviceInfo.GetChannels().Add(thirdChannel);
             DBT_ZONE zone = builder.BuildZone(deviceInfo);
-            deviceInfo.SetAAlarms(new List<DBT_ZONE>());
+            deviceInfo.SetZones(new List<DBT_ZONE>());
             zone.LstChannel.Add(tempV);
             zone.LstChannel.Add(v);
             zone.LstChannel.Add(thirdChannel);
             deviceInfo.GetZones().Add(zone);
 
 
-            deviceInfo.SetAAlarms(new List<DBT_SCAN>());
+            deviceInfo.SetScans(new List<DBT_SCAN>());
             deviceInfo.GetScans().Add(builder.BuildScan(deviceInfo));
 
-            deviceInfo.SetAAlarms(new List<DBT_ROAM>());
+            deviceInfo.SetRoams(new List<DBT_ROAM>());
             deviceInfo.GetRoams().Add(builder.BuildRoam(deviceInfo));
 
 
         }
         else
         {
-            deviceInfo.SetAAlarms(new List<DBT_DMR_ENCRYPT_KEY_T>());
+            deviceInfo.SetDmrKeyTablesPrimary(new List<DBT_DMR_ENCRYPT_KEY_T>());
             deviceInfo.SetDmrKeyTablesSpare(new List<DBT_DMR_ENCRYPT_KEY_T>());
             deviceInfo.SetDmrKeyTablesBackup(new List<DBT_DMR_ENCRYPT_KEY_T>());
-            deviceInfo.SetAAlarms(new List<DBT_DCONTACT>());
-            deviceInfo.SetAAlarms(new List<DBT_RX_GROUP_LIST>());
-            deviceInfo.SetAAlarms(new List<DBT_CHANNEL>());
-            deviceInfo.SetAAlarms(new List<DBT_ZONE>());
-            deviceInfo.SetAAlarms(new List<DBT_SCAN>());
-            deviceInfo.SetAAlarms(new List<DBT_ROAM>());
+            deviceInfo.SetDcontacts(new List<DBT_DCONTACT>());
+            deviceInfo.SetRxGroupLists(new List<DBT_RX_GROUP_LIST>());
+            deviceInfo.SetChannels(new List<DBT_CHANNEL>());
+            deviceInfo.SetZones(new List<DBT_ZONE>());
+            deviceInfo.SetScans(new List<DBT_SCAN>());
+            deviceInfo.SetRoams(new List<DBT_ROAM>());
         }
 
 
-        deviceInfo.SetAAlarms(new List<DM037_V2_Model.DBT_PCONTACT>());
+        deviceInfo.SetPcontacts(new List<DM037_V2_Model.DBT_PCONTACT>());
 
         // 2-Tone
 
-        deviceInfo.SetAAlarms(new List<DBT_2TONE_SYS>());
+        deviceInfo.SetTwoToneSystems(new List<DBT_2TONE_SYS>());
         deviceInfo.GetTwoToneSystems().Add(builder.BuildTwoToneSystem(deviceInfo));
 
-        deviceInfo.SetAAlarms(new List<DBT_2TONE_CONTACT>());
+        deviceInfo.SetTwoToneContacts(new List<DBT_2TONE_CONTACT>());
         deviceInfo.GetTwoToneContacts().Add(builder.BuildTwoToneContact(deviceInfo));
 
-        deviceInfo.SetAAlarms(new List<DBT_2TONE_PROPERTY>());
+        deviceInfo.SetTwoToneProperties(new List<DBT_2TONE_PROPERTY>());
         deviceInfo.GetTwoToneProperties().Add(builder.BuildTwoToneProperty(deviceInfo));
 
         // 5-Tone
-        deviceInfo.SetAAlarms(new List<DBT_5TONE_CODE_SEQ>());
+        deviceInfo.SetFiveToneCodeSequences(new List<DBT_5TONE_CODE_SEQ>());
         deviceInfo.GetFiveToneCodeSequences().Add(builder.BuildFiveToneCodeSequence(deviceInfo));
 
         deviceInfo.SetFiveToneSignalConfig(builder.BuildFiveToneSignalConfig());
 
-        deviceInfo.SetAAlarms(new List<DBT_5TONE_CODE_TELEGRAM>());
+        deviceInfo.SetFiveToneCodeTelegrams(new List<DBT_5TONE_CODE_TELEGRAM>());
         deviceInfo.GetFiveToneCodeTelegrams().Add(builder.BuildFiveToneCodeTelegram(deviceInfo));
 
-        deviceInfo.SetAAlarms(new List<DBT_5TONE_DECODE_DEF>());
+        deviceInfo.SetFiveToneDecodeDefs(new List<DBT_5TONE_DECODE_DEF>());
         deviceInfo.GetFiveToneDecodeDefs().Add(builder.BuildFiveToneDecodeDefinition(deviceInfo));
 
-        deviceInfo.SetAAlarms(new List<DBT_5TONE_AUTO_ACK>());
+        deviceInfo.SetFiveToneAutoAcks(new List<DBT_5TONE_AUTO_ACK>());
         deviceInfo.GetFiveToneAutoAcks().Add(builder.BuildFiveToneAutoAck(deviceInfo));
 
-        deviceInfo.SetAAlarms(new List<DBT_5TONE_SYS>());
+        deviceInfo.SetFiveToneSystems(new List<DBT_5TONE_SYS>());
         deviceInfo.GetFiveToneSystems().Add(builder.BuildFiveToneSystem(deviceInfo));
 
-        deviceInfo.SetAAlarms(new List<DBT_5TONE_CONTACT>());
+        deviceInfo.SetFiveToneContacts(new List<DBT_5TONE_CONTACT>());
         deviceInfo.GetFiveToneContacts().Add(builder.BuildFiveToneContact(deviceInfo));
 
-        deviceInfo.SetAAlarms(new List<DBT_5TONE_PROPERTY>());
+        deviceInfo.SetFiveToneProperties(new List<DBT_5TONE_PROPERTY>());
         deviceInfo.GetFiveToneProperties().Add(builder.BuildFiveToneProperty(deviceInfo));
 
 
@@ -1073,26 +1073,26 @@ public sealed class CodeplugManager
     public RadioDataSet SortCodeplugLists(RadioDataSet deviceInfo)
     {
         RadioDataSet result = deviceInfo;
-        result.SetAAlarms(result.GetChannels().Cast<DBT_CHANNEL>().OrderBy(e => e.usChId).ToList());
-        result.SetAAlarms(result.GetTwoToneContacts().Cast<DBT_2TONE_CONTACT>().OrderBy(e => e.ucParaId).ToList());
-        result.SetAAlarms(result.GetTwoToneProperties().Cast<DBT_2TONE_PROPERTY>().OrderBy(e => e.ucParaId).ToList());
-        result.SetAAlarms(result.GetTwoToneSystems().Cast<DBT_2TONE_SYS>().OrderBy(e => e.ucParaId).ToList());
-        result.SetAAlarms(result.GetFiveToneAutoAcks().Cast<DBT_5TONE_AUTO_ACK>().OrderBy(e => e.ucParaId).ToList());
-        result.SetAAlarms(result.GetFiveToneCodeSequences().Cast<DBT_5TONE_CODE_SEQ>().OrderBy(e => e.ucParaId).ToList());
-        result.SetAAlarms(result.GetFiveToneCodeTelegrams().Cast<DBT_5TONE_CODE_TELEGRAM>().OrderBy(e => e.ucParaId).ToList());
-        result.SetAAlarms(result.GetFiveToneContacts().Cast<DBT_5TONE_CONTACT>().OrderBy(e => e.ucParaId).ToList());
-        result.SetAAlarms(result.GetFiveToneDecodeDefs().Cast<DBT_5TONE_DECODE_DEF>().OrderBy(e => e.ucParaId).ToList());
-        result.SetAAlarms(result.GetFiveToneProperties().Cast<DBT_5TONE_PROPERTY>().OrderBy(e => e.ucParaId).ToList());
-        result.SetAAlarms(result.GetFiveToneSystems().Cast<DBT_5TONE_SYS>().OrderBy(e => e.ucParaId).ToList());
+        result.SetChannels(result.GetChannels().Cast<DBT_CHANNEL>().OrderBy(e => e.usChId).ToList());
+        result.SetTwoToneContacts(result.GetTwoToneContacts().Cast<DBT_2TONE_CONTACT>().OrderBy(e => e.ucParaId).ToList());
+        result.SetTwoToneProperties(result.GetTwoToneProperties().Cast<DBT_2TONE_PROPERTY>().OrderBy(e => e.ucParaId).ToList());
+        result.SetTwoToneSystems(result.GetTwoToneSystems().Cast<DBT_2TONE_SYS>().OrderBy(e => e.ucParaId).ToList());
+        result.SetFiveToneAutoAcks(result.GetFiveToneAutoAcks().Cast<DBT_5TONE_AUTO_ACK>().OrderBy(e => e.ucParaId).ToList());
+        result.SetFiveToneCodeSequences(result.GetFiveToneCodeSequences().Cast<DBT_5TONE_CODE_SEQ>().OrderBy(e => e.ucParaId).ToList());
+        result.SetFiveToneCodeTelegrams(result.GetFiveToneCodeTelegrams().Cast<DBT_5TONE_CODE_TELEGRAM>().OrderBy(e => e.ucParaId).ToList());
+        result.SetFiveToneContacts(result.GetFiveToneContacts().Cast<DBT_5TONE_CONTACT>().OrderBy(e => e.ucParaId).ToList());
+        result.SetFiveToneDecodeDefs(result.GetFiveToneDecodeDefs().Cast<DBT_5TONE_DECODE_DEF>().OrderBy(e => e.ucParaId).ToList());
+        result.SetFiveToneProperties(result.GetFiveToneProperties().Cast<DBT_5TONE_PROPERTY>().OrderBy(e => e.ucParaId).ToList());
+        result.SetFiveToneSystems(result.GetFiveToneSystems().Cast<DBT_5TONE_SYS>().OrderBy(e => e.ucParaId).ToList());
         result.SetAAlarms(result.GetAAlarms().Cast<DBT_AALARM>().OrderBy(e => e.ucAAlarmId).ToList());
-        result.SetAAlarms(result.GetDcgs().Cast<DBT_DCG>().OrderBy(e => e.ucDcgId).ToList());
-        result.SetAAlarms(result.GetDcontacts().Cast<DBT_DCONTACT>().OrderBy(e => e.usContactId).ToList());
-        result.SetAAlarms(result.GetDAlarms().Cast<DBT_DALARM>().OrderBy(e => e.ucDAlarmId).ToList());
-        result.SetAAlarms(result.GetPresetSms().Cast<DBT_PRESET_SMS>().OrderBy(e => e.ucSmsId).ToList());
-        result.SetAAlarms(result.GetRoams().Cast<DBT_ROAM>().OrderBy(e => e.ucRoamId).ToList());
-        result.SetAAlarms(result.GetRxGroupLists().Cast<DBT_RX_GROUP_LIST>().OrderBy(e => e.ucRglId).ToList());
-        result.SetAAlarms(result.GetScans().Cast<DBT_SCAN>().OrderBy(e => e.ucScanId).ToList());
-        result.SetAAlarms(result.GetZones().Cast<DBT_ZONE>().OrderBy(e => e.ucZoneId).ToList());
+        result.SetDcgs(result.GetDcgs().Cast<DBT_DCG>().OrderBy(e => e.ucDcgId).ToList());
+        result.SetDcontacts(result.GetDcontacts().Cast<DBT_DCONTACT>().OrderBy(e => e.usContactId).ToList());
+        result.SetDAlarms(result.GetDAlarms().Cast<DBT_DALARM>().OrderBy(e => e.ucDAlarmId).ToList());
+        result.SetPresetSms(result.GetPresetSms().Cast<DBT_PRESET_SMS>().OrderBy(e => e.ucSmsId).ToList());
+        result.SetRoams(result.GetRoams().Cast<DBT_ROAM>().OrderBy(e => e.ucRoamId).ToList());
+        result.SetRxGroupLists(result.GetRxGroupLists().Cast<DBT_RX_GROUP_LIST>().OrderBy(e => e.ucRglId).ToList());
+        result.SetScans(result.GetScans().Cast<DBT_SCAN>().OrderBy(e => e.ucScanId).ToList());
+        result.SetZones(result.GetZones().Cast<DBT_ZONE>().OrderBy(e => e.ucZoneId).ToList());
         return result;
     }
 

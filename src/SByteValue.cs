@@ -72,19 +72,19 @@ internal sealed class SByteValue : ValueBase
 	{
 		var copy = new SByteValue();
 		copy.SetSByte(this.value);
-		copy.SetTag(this.GetTag());
+		copy.jy(this.jy());
 		return copy;
 	}
 
-	public override ValueKind GetKind()
+	public override ValueKind GetTypeCode()
 	{
 		return ValueKind.SByte;
 	}
 
 	public override ValueBase Merge(ValueBase source)
 	{
-		this.SetTag(source.GetTag());
-		switch (source.GetKind())
+		this.jy(source.jy());
+		switch (source.GetTypeCode())
 		{
 		case ValueKind.Bool:
 			this.SetSByte(System.Convert.ToSByte(((BoolValue)source).GetValue()));

@@ -394,7 +394,7 @@ public sealed class PatrolSettingsPanel : UserControl
         this.m_ucParameter.ucDataChannel3 = (ulong)this.numericUpDownFrequency3.Value;
         this.m_ucParameter.ucDataChannel4 = (ulong)this.numericUpDownFrequency4.Value;
         this.m_ucParameter.ucDataChannel5 = (ulong)this.numericUpDownFrequency5.Value;
-        ((DeviceTreeForm)this.ParentForm).Context.arf(this.m_ucParameter);
+        ((DeviceTreeForm)this.ParentForm).Context.SetPatrolSys(this.m_ucParameter);
     }
 
     public void BindCallContacts()

@@ -20,7 +20,7 @@ internal sealed class NativeIntegerValue : ValueBase
         return clone;
     }
 
-    public override object ObjectValue()
+    public override object GetBoxedValue()
     {
         return this.Value();
     }

@@ -33,8 +33,8 @@ public sealed class PresetSmsPanel : UserControl
 	{
 		smsGrid.RowCount = 10;
 		smsGrid.AutoGenerateColumns = false;
-		presetSmsList = ((DeviceTreeForm)base.ParentForm).Context.enk();
-		isHighVersion = ((DeviceTreeForm)base.ParentForm).Context.emg().HightVer;
+		presetSmsList = ((DeviceTreeForm)base.ParentForm).Context.GetPresetSms();
+		isHighVersion = ((DeviceTreeForm)base.ParentForm).Context.GetRadio().HightVer;
 		if (isHighVersion)
 		{
 			contentColumn.MaxInputLength = 255;
@@ -51,27 +51,27 @@ public sealed class PresetSmsPanel : UserControl
 		smsGrid.EndEdit();
 		try
 		{
-			((DeviceTreeForm)base.ParentForm).Context.arf(presetSmsList);
+			((DeviceTreeForm)base.ParentForm).Context.SetPresetSms(presetSmsList);
 			for (int i = 0; i < 10; i++)
 			{
 				if (smsGrid[0, i].Value == null)
 				{
-					for (int j = 0; j < ((DeviceTreeForm)base.ParentForm).Context.emn().tnOneTouch.Length; j++)
+					for (int j = 0; j < ((DeviceTreeForm)base.ParentForm).Context.GetButton().tnOneTouch.Length; j++)
 					{
-						if (((DeviceTreeForm)base.ParentForm).Context.emn().tnOneTouch[j].ucPresetSmsId == i)
+						if (((DeviceTreeForm)base.ParentForm).Context.GetButton().tnOneTouch[j].ucPresetSmsId == i)
 						{
-							((DeviceTreeForm)base.ParentForm).Context.emn().tnOneTouch[j].ucPresetSmsId = byte.MaxValue;
-							DBT_DCONTACT dBT_DCONTACT = contactManager.GetContactById(((DeviceTreeForm)base.ParentForm).Context.emn().tnOneTouch[j].usDstDContackId, ((DeviceTreeForm)base.ParentForm).Context);
+							((DeviceTreeForm)base.ParentForm).Context.GetButton().tnOneTouch[j].ucPresetSmsId = byte.MaxValue;
+							DBT_DCONTACT dBT_DCONTACT = contactManager.GetContactById(((DeviceTreeForm)base.ParentForm).Context.GetButton().tnOneTouch[j].usDstDContackId, ((DeviceTreeForm)base.ParentForm).Context);
 							int callKind = 0;
 							int callNumber = 0;
 							contactManager.SplitCallerId(dBT_DCONTACT.ulCallerId, ref callKind, ref callNumber, isHighVersion);
 							switch (callKind)
 							{
 							case 1:
-								((DeviceTreeForm)base.ParentForm).Context.emn().tnOneTouch[j].ucCallType = 0;
+								((DeviceTreeForm)base.ParentForm).Context.GetButton().tnOneTouch[j].ucCallType = 0;
 								break;
 							case 2:
-								((DeviceTreeForm)base.ParentForm).Context.emn().tnOneTouch[j].ucCallType = 1;
+								((DeviceTreeForm)base.ParentForm).Context.GetButton().tnOneTouch[j].ucCallType = 1;
 								break;
 							}
 						}
@@ -148,22 +148,22 @@ public sealed class PresetSmsPanel : UserControl
 				value2.ucSmsId = byte.MaxValue;
 				value2.usContentLen = 0;
 				presetSmsList[rowIndex] = value2;
-				for (int i = 0; i < ((DeviceTreeForm)base.ParentForm).Context.emn().tnOneTouch.Length; i++)
+				for (int i = 0; i < ((DeviceTreeForm)base.ParentForm).Context.GetButton().tnOneTouch.Length; i++)
 				{
-					if (((DeviceTreeForm)base.ParentForm).Context.emn().tnOneTouch[i].ucPresetSmsId == rowIndex)
+					if (((DeviceTreeForm)base.ParentForm).Context.GetButton().tnOneTouch[i].ucPresetSmsId == rowIndex)
 					{
-						((DeviceTreeForm)base.ParentForm).Context.emn().tnOneTouch[i].ucPresetSmsId = byte.MaxValue;
-						DBT_DCONTACT dBT_DCONTACT = contactManager.GetContactById(((DeviceTreeForm)base.ParentForm).Context.emn().tnOneTouch[i].usDstDContackId, ((DeviceTreeForm)base.ParentForm).Context);
+						((DeviceTreeForm)base.ParentForm).Context.GetButton().tnOneTouch[i].ucPresetSmsId = byte.MaxValue;
+						DBT_DCONTACT dBT_DCONTACT = contactManager.GetContactById(((DeviceTreeForm)base.ParentForm).Context.GetButton().tnOneTouch[i].usDstDContackId, ((DeviceTreeForm)base.ParentForm).Context);
 						int callKind = 0;
 						int callNumber = 0;
 						contactManager.SplitCallerId(dBT_DCONTACT.ulCallerId, ref callKind, ref callNumber, isHighVersion);
 						switch (callKind)
 						{
 						case 1:
-							((DeviceTreeForm)base.ParentForm).Context.emn().tnOneTouch[i].ucCallType = 0;
+							((DeviceTreeForm)base.ParentForm).Context.GetButton().tnOneTouch[i].ucCallType = 0;
 							break;
 						case 2:
-							((DeviceTreeForm)base.ParentForm).Context.emn().tnOneTouch[i].ucCallType = 1;
+							((DeviceTreeForm)base.ParentForm).Context.GetButton().tnOneTouch[i].ucCallType = 1;
 							break;
 						}
 					}

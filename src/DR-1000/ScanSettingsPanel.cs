@@ -216,15 +216,15 @@ public sealed class ScanSettingsPanel : System.Windows.Forms.UserControl
         if (255 == this.scan.ucScanId)
         {
             this.scan.ucScanId = this.scanManager.FindFreeScanId(((DeviceTreeForm)this.ParentForm).Context);
-            ((DeviceTreeForm)this.ParentForm).Context.enb().Add(this.scan);
+            ((DeviceTreeForm)this.ParentForm).Context.GetScans().Add(this.scan);
         }
         else
         {
-            for (int i = 0; i < ((DeviceTreeForm)this.ParentForm).Context.enb().Count; i++)
+            for (int i = 0; i < ((DeviceTreeForm)this.ParentForm).Context.GetScans().Count; i++)
             {
-                if (this.scan.ucScanId == ((DeviceTreeForm)this.ParentForm).Context.enb()[i].ucScanId)
+                if (this.scan.ucScanId == ((DeviceTreeForm)this.ParentForm).Context.GetScans()[i].ucScanId)
                 {
-                    ((DeviceTreeForm)this.ParentForm).Context.enb()[i] = this.scan;
+                    ((DeviceTreeForm)this.ParentForm).Context.GetScans()[i] = this.scan;
                     break;
                 }
             }

@@ -85,11 +85,11 @@ public sealed class ToneContactListControl : UserControl {
     }
     
     private void BindContacts() {
-        if (((DeviceTreeForm)this.ParentForm).Context.enm().Count > 0) {
+        if (((DeviceTreeForm)this.ParentForm).Context.GetTwoToneContacts().Count > 0) {
             this.dataGrid.DataSource = null;
             this.dataGrid.AutoGenerateColumns = false;
-            this.dataGrid.DataSource = ((DeviceTreeForm)this.ParentForm).Context.enm();
-            if (((DeviceTreeForm)this.ParentForm).Context.enm().Count >= Limits.bfb) {
+            this.dataGrid.DataSource = ((DeviceTreeForm)this.ParentForm).Context.GetTwoToneContacts();
+            if (((DeviceTreeForm)this.ParentForm).Context.GetTwoToneContacts().Count >= Limits.bfb) {
                 this.addButton.Enabled = false;
             }
             else {
@@ -106,7 +106,7 @@ public sealed class ToneContactListControl : UserControl {
     private void AddButton_Click(object sender, EventArgs e) {
         BlankForm dialog = new BlankForm();
         DBT_2TONE_CONTACT contact = this.codeplugBuilder.BuildTwoToneContact(((DeviceTreeForm)this.ParentForm).Context);
-        ((DeviceTreeForm)this.ParentForm).Context.enm().Add(contact);
+        ((DeviceTreeForm)this.ParentForm).Context.GetTwoToneContacts().Add(contact);
         ToneContactEditor editor = new ToneContactEditor(this.ownerForm, contact, ((DeviceTreeForm)this.ParentForm).Context);
         editor.Dock = DockStyle.Fill;
         dialog.Controls.Add(editor);
@@ -208,8 +208,8 @@ public sealed class ToneContactListControl : UserControl {
                     index++;
                 }
             }
-            if (((DeviceTreeForm)this.ParentForm).Context.enm().Count == 0) {
-                ((DeviceTreeForm)this.ParentForm).Context.enm().Add(this.codeplugBuilder.BuildTwoToneContact(((DeviceTreeForm)this.ParentForm).Context));
+            if (((DeviceTreeForm)this.ParentForm).Context.GetTwoToneContacts().Count == 0) {
+                ((DeviceTreeForm)this.ParentForm).Context.GetTwoToneContacts().Add(this.codeplugBuilder.BuildTwoToneContact(((DeviceTreeForm)this.ParentForm).Context));
             }
             this.contactService.RenumberSortIds(((DeviceTreeForm)this.ParentForm).Context);
             this.SortComboBox_SelectedIndexChanged(null, null);

@@ -70,7 +70,7 @@ internal sealed class ToneState : PayloadBuilder {
         this.fallbackTone = a;
     }
     
-    public override ChannelOption __n6edde9dea72a499525fa5c2b() {
+    public override ChannelOption CreateOption() {
         return ChannelOption.TwoTone;
     }
 }

@@ -127,9 +127,9 @@ public sealed partial class MenuOptionsPanel : UserControl
 	private CheckBox privateDialCheck;
 	private CheckBox groupDialCheck;
 	private Label serviceLabel;
-	private CheckBox controlServiceCheck;
+	private CheckBox serviceCheck;
 	private CheckBox deviceCheckOption;
-	private CheckBox callAlertCheck;
+	private CheckBox serviceCallAlertCheck;
 	private CheckBox remoteMonitorCheck;
 	private CheckBox remoteKillCheck;
 	private CheckBox remoteActivateCheck;
@@ -303,9 +303,9 @@ public sealed partial class MenuOptionsPanel : UserControl
 				groupDialCheck.Text = CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786566438)];
 
 				serviceLabel.Text = CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786566367)];
-				controlServiceCheck.Text = CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786566348)];
+				serviceCheck.Text = CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786566348)];
 				deviceCheckOption.Text = CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786566341)];
-				callAlertCheck.Text = CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786566386)];
+				serviceCallAlertCheck.Text = CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786566386)];
 				remoteMonitorCheck.Text = CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786566379)];
 				remoteKillCheck.Text = CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786566376)];
 				remoteActivateCheck.Text = CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786566289)];
@@ -577,13 +577,13 @@ public sealed partial class MenuOptionsPanel : UserControl
 		#endregion
 
 		#region 功能
-		controlServiceCheck.Checked = menuData.menuPart14.ubControlServiceVisible;
+		serviceCheck.Checked = menuData.menuPart14.ubControlServiceVisible;
 		if (isLoaded)
 		{
-			cbControlService_CheckedChanged(controlServiceCheck, null);
+			cbControlService_CheckedChanged(serviceCheck, null);
 		}
 		deviceCheckOption.Checked = menuData.menuPart14.ubDeviceCheckVisible;
-		callAlertCheck.Checked = menuData.menuPart14.ubCallAlertVisible;
+		serviceCallAlertCheck.Checked = menuData.menuPart14.ubCallAlertVisible;
 		remoteMonitorCheck.Checked = menuData.menuPart14.ubRemoteMonitorVisible;
 		remoteKillCheck.Checked = menuData.menuPart14.ubRemoteKillVisible;
 		remoteActivateCheck.Checked = menuData.menuPart14.ubRemoteActivateVisible;
@@ -666,4 +666,290 @@ public sealed partial class MenuOptionsPanel : UserControl
 
 		titleLabel.Focus();
 	}
+
+	#region 勾选事件
+
+	/// <summary>
+	/// 勾选项写回菜单数据
+	/// </summary>
+	private void SaveMenuItem(CheckBox item)
+	{
+		bool v = item.Checked;
+		byte b = (byte)(v ? 1 : 0);
+		if (item == settingVisibleCheck) menuData.ucSettingVisible = b;
+		else if (item == deviceSetCheck) menuData.menuPart1.ubDeviceSetVisible = v;
+		else if (item == languageSetCheck) menuData.menuPart1.ubLanguageSetVisible = v;
+		else if (item == broadCheck) menuData.menuPart2.ubVoiceSetVisible = v;
+		else if (item == ledCheck) menuData.menuPart1.ubLedVisible = v;
+		else if (item == backLightCheck) menuData.menuPart1.ubBackLightVisible = v;
+		else if (item == toneAlertCheck) menuData.menuPart1.ubToneAlertVisible = v;
+		else if (item == keypadLockCheck) menuData.menuPart1.ubKeypadLockVisible = v;
+		else if (item == voxCheck) menuData.menuPart1.ubVoxLevelVisible = v;
+		else if (item == backToBackRCheck) menuData.menuPart1.ubBackToBackVisible = v;
+		else if (item == upendCheck) menuData.menuPart2.ubUpendVisible = v;
+		else if (item == covertCheck) menuData.menuPart2.ubCovertVisible = v;
+		else if (item == workAloneCheck) menuData.menuPart2.ubWorkAloneVisible = v;
+		else if (item == powerOnPwdCheck) menuData.menuPart2.ubPowerOnPwdVisible = v;
+		else if (item == setLocalTimeCheck) menuData.menuPart2.ubSetLocalTimeVisble = v;
+		else if (item == powerOnUiCheck) menuData.menuPart2.ubPowerOnUiVisible = v;
+		else if (item == channelSetCheck) menuData.menuPart3.ubChannelSetVisible = v;
+		else if (item == channelNameCheck) menuData.menuPart3.ubChannelNameVisible = v;
+		else if (item == totCheck) menuData.menuPart3.ubTOTVisible = v;
+		else if (item == powerLevelCheck) menuData.menuPart3.ubPowerLevelVisible = v;
+		else if (item == sendFreCheck) menuData.menuPart3.ubSendFreVisible = v;
+		else if (item == recvFreCheck) menuData.menuPart3.ubRecvFreVisible = v;
+		else if (item == talkAroundCheck) menuData.menuPart3.ubTalkAroundVisible = v;
+		else if (item == squelchLevelCheck) menuData.menuPart3.ubSquelchLevelVisible = v;
+		else if (item == scrambleCheck) menuData.menuPart4.ubScrambleVisible = v;
+		else if (item == subaudioFreCheck) menuData.menuPart4.ubSubaudioFreVisible = v;
+		else if (item == colorCodeCheck) menuData.menuPart4.ubColorCodeVisible = v;
+		else if (item == repeatSlotCheck) menuData.menuPart4.ubRepeatSlotVisible = v;
+		else if (item == txContactCheck) menuData.menuPart4.ubTxContactVisible = v;
+		else if (item == rxGroupListCheck) menuData.menuPart4.ubRxGroupListVisible = v;
+		else if (item == transitCheck) menuData.menuPart4.ubSignalTransitVisible = v;
+		else if (item == deviceInfoCheck) menuData.menuPart5.ubDeviceInfoVisible = v;
+		else if (item == batteryRemainCheck) menuData.menuPart5.ubBatteryRemainVisible = v;
+		else if (item == localIdCheck) menuData.menuPart5.ubLocalIdVisible = v;
+		else if (item == localNameCheck) menuData.menuPart5.ubLocalNameVisible = v;
+		else if (item == hwVersionCheck) menuData.menuPart5.ubHwVersionVisible = v;
+		else if (item == cpVersionCheck) menuData.menuPart5.ubCpVersionVisible = v;
+		else if (item == uiVersionCheck) menuData.menuPart5.ubUiVersionVisible = v;
+		else if (item == localTimeCheck) menuData.menuPart5.ubLocalTimeVisible = v;
+		else if (item == bluetoothInfoCheck) menuData.menuPart5.ubBluetoothInfoVisible = v;
+		else if (item == zoneCheck) menuData.ucZoneVisible = b;
+		else if (item == scanCheck) menuData.menuPart6.ubScanVisible = v;
+		else if (item == scanSwitchCheck) menuData.menuPart6.ubScanSwitchVisible = v;
+		else if (item == scanEditCheck) menuData.menuPart6.ubScanEditVisible = v;
+		else if (item == roamCheck) menuData.menuPart7.ubRoamVisible = v;
+		else if (item == siteLockCheck) menuData.menuPart7.ubSiteLockVisible = v;
+		else if (item == manualSiteRoamCheck) menuData.menuPart7.ubManualSiteRoamVisible = v;
+		else if (item == accessoryCheck) menuData.ucAccessory = b;
+		else if (item == gpsCheck) menuData.menuPart8.ubGpsVisible = v;
+		else if (item == gpsSwitchCheck) menuData.menuPart8.ubGpsSwitchVisible = v;
+		else if (item == gpsLocationCheck) menuData.menuPart8.ubGpsLocationVisible = v;
+		else if (item == gpsUploadCheck) menuData.menuPart8.ubGpsUploadVisible = v;
+		else if (item == bluetoothCheck) menuData.menuPart21.ubBluetoothVisible = v;
+		else if (item == bluetoothModeCheck) menuData.menuPart21.ubBluetoothModeVisible = v;
+		else if (item == bluetoothConnectCheck) menuData.menuPart21.ubBluetoothConnectVisible = v;
+		else if (item == contactCheck) menuData.ucContactVisible = b;
+		else if (item == contactListCheck) menuData.ucContactListVisible = b;
+		else if (item == groupContactCheck) menuData.menuPart11.ubGroupContactVisible = v;
+		else if (item == newGroupContactCheck) menuData.menuPart11.ubNewGroupContactVisible = v;
+		else if (item == contactAddCheck || item == newContactCheck) menuData.ucContactAddVisible = b;
+		else if (item == frequentContactCheck) menuData.ucFrequentContactVisible = b;
+		else if (item == privateContactCheck) menuData.menuPart12.ubPrivateContactVisible = v;
+		else if (item == grpCallContactCheck) menuData.menuPart12.ubGrpCallContactVisible = v;
+		else if (item == allContactCheck) menuData.menuPart12.ubAllContactVisible = v;
+		else if (item == contactViewCheck) menuData.menuPart12.ubContactViewVisible = v;
+		else if (item == contactEditCheck) menuData.menuPart12.ubContactEditVisible = v;
+		else if (item == contactDeleteCheck) menuData.menuPart12.ubContactDeleteVisible = v;
+		else if (item == manualDialCheck) menuData.menuPart13.ubManualDialVisible = v;
+		else if (item == privateDialCheck) menuData.menuPart13.ubPrivateDialVisible = v;
+		else if (item == groupDialCheck) menuData.menuPart13.ubGroupDialVisible = v;
+		else if (item == serviceCheck) menuData.menuPart14.ubControlServiceVisible = v;
+		else if (item == deviceCheckOption) menuData.menuPart14.ubDeviceCheckVisible = v;
+		else if (item == serviceCallAlertCheck) menuData.menuPart14.ubCallAlertVisible = v;
+		else if (item == remoteMonitorCheck) menuData.menuPart14.ubRemoteMonitorVisible = v;
+		else if (item == remoteKillCheck) menuData.menuPart14.ubRemoteKillVisible = v;
+		else if (item == remoteActivateCheck) menuData.menuPart14.ubRemoteActivateVisible = v;
+		else if (item == boardModeCheck) menuData.menuPart14.ubBoardModeVisible = v;
+		else if (item == smsCheck) menuData.menuPart15.ubSmsVisible = v;
+		else if (item == newSmsCheck) menuData.menuPart15.ubNewSmsVisible = v;
+		else if (item == presetSmsCheck) menuData.menuPart15.ubPresetSmsVisible = v;
+		else if (item == inboxSmsCheck) menuData.menuPart15.ubInboxSmsVisible = v;
+		else if (item == outboxSmsCheck) menuData.menuPart15.ubOutboxSmsVisible = v;
+		else if (item == draftsSmsCheck) menuData.menuPart15.ubDraftsSmsVisible = v;
+		else if (item == sysInfCheck) menuData.menuPart15.ubSysInfVisible = v;
+		else if (item == callLogCheck) menuData.menuPart16.ubCallLogVisible = v;
+		else if (item == callLogOutgoingCheck) menuData.menuPart16.ubCallLogOutgoingVisible = v;
+		else if (item == callLogAnsweredCheck) menuData.menuPart16.ubCallLogAnsweredVisible = v;
+		else if (item == callLogMissedCheck) menuData.menuPart16.ubCallLogMissedVisible = v;
+		else if (item == tone2ContactCheck) menuData.uc2ToneContactVisible = b;
+		else if (item == tone2ContactListCheck) menuData.menuPart17.ub2ToneContactListVisible = v;
+		else if (item == tone5ContactCheck) menuData.uc5ToneContactVisible = b;
+		else if (item == tone5ContactListCheck) menuData.menuPart18.ub5ToneContactListVisible = v;
+		else if (item == tone5CallCheck) menuData.menuPart18.ub5ToneCallVisible = v;
+		else if (item == tone5RemoteStunCheck) menuData.menuPart18.ub5ToneRemoteStunVisible = v;
+		else if (item == tone5RemoteKillCheck) menuData.menuPart18.ub5ToneRemoteKillVisible = v;
+		else if (item == tone5ActivateCheck) menuData.menuPart18.ub5ToneActivateVisible = v;
+		else if (item == tone5MonitorCheck) menuData.menuPart18.ub5ToneMonitorVisible = v;
+		else if (item == tone5CallAlertCheck) menuData.menuPart18.ub5ToneCallAlertVisible = v;
+		else if (item == encryptCheck) menuData.ubEncryptVisible = b;
+		else if (item == encryptSwitchCheck) menuData.menuPart19.ubEncryptSwitchVisible = v;
+		else if (item == encryptNewCheck) menuData.menuPart19.ubEncryptNewVisible = v;
+		else if (item == encryptKeyListCheck) menuData.menuPart19.ubEncryptKeyListVisible = v;
+		else if (item == phoneBookCheck) menuData.menuPart20.ubPhoneBookVisible = v;
+		else if (item == allPhoneContactCheck) menuData.menuPart20.ubAllPhoneContactVisible = v;
+		else if (item == checkContactCheck) menuData.menuPart20.ubCheckContactVisible = v;
+		else if (item == editPhoneContactCheck) menuData.menuPart20.ubEditContactVisible = v;
+		else if (item == phoneNewContactCheck) menuData.menuPart20.ubNewContactVisible = v;
+		else if (item == deleteContactCheck) menuData.menuPart20.ubDeletContactVisible = v;
+		else if (item == callNumCheck) menuData.menuPart20.ubCallNumVisible = v;
+	}
+
+	/// <summary>
+	/// 子项随上级勾选启用
+	/// </summary>
+	private void SaveAndEnable(CheckBox parent, params CheckBox[] items)
+	{
+		SaveMenuItem(parent);
+		foreach (CheckBox item in items)
+		{
+			item.Enabled = parent.Checked && parent.Enabled;
+		}
+	}
+
+	private void cbShowControl_CheckedChanged(object sender, EventArgs e)
+	{
+		SaveAndEnable(settingVisibleCheck, deviceSetCheck, channelSetCheck);
+		HandleDeviceSetChanged(deviceSetCheck, e);
+		HandleChannelSetChanged(channelSetCheck, e);
+	}
+
+	private void HandleDeviceSetChanged(object sender, EventArgs e)
+	{
+		SaveAndEnable(deviceSetCheck, languageSetCheck, broadCheck, ledCheck, backLightCheck, toneAlertCheck, keypadLockCheck, keyBeepCheck, covertCheck,
+			workAloneCheck, powerOnPwdCheck, powerOnUiCheck, powerLevelCheck, setLocalTimeCheck, talkAroundCheck, squelchLevelCheck, voxCheck, upendCheck, backToBackRCheck);
+		if (menuHelper.DecodeAsciiText(radioContext.GetGsSettings().ucPowerOnPwd) == string.Empty)
+		{
+			powerOnPwdCheck.Enabled = false;
+		}
+	}
+
+	private void HandleChannelSetChanged(object sender, EventArgs e)
+	{
+		SaveAndEnable(channelSetCheck, channelNameCheck, chPowerCheck, totCheck, sendFreCheck, recvFreCheck, subaudioFreCheck, colorCodeCheck,
+			repeatSlotCheck, txContactCheck, rxGroupListCheck, scrambleCheck, transitCheck);
+	}
+
+	private void cbEncryptSwitch_CheckedChanged(object sender, EventArgs e)
+	{
+		SaveAndEnable(encryptCheck, encryptSwitchCheck, encryptNewCheck, encryptKeyListCheck);
+	}
+
+	private void HandleDeviceInfoChanged(object sender, EventArgs e)
+	{
+		SaveAndEnable(deviceInfoCheck, localIdCheck, localNameCheck, hwVersionCheck, cpVersionCheck, localTimeCheck, batteryRemainCheck, uiVersionCheck, bluetoothInfoCheck);
+	}
+
+	private void cbScan_CheckedChanged(object sender, EventArgs e)
+	{
+		SaveAndEnable(scanCheck, scanSwitchCheck, scanEditCheck);
+	}
+
+	private void cbRoam_CheckedChanged(object sender, EventArgs e)
+	{
+		SaveAndEnable(roamCheck, siteLockCheck, manualSiteRoamCheck);
+	}
+
+	private void cbCallLog_CheckedChanged(object sender, EventArgs e)
+	{
+		SaveAndEnable(callLogCheck, callLogOutgoingCheck, callLogAnsweredCheck, callLogMissedCheck);
+	}
+
+	private void cb5ToneContactList_CheckedChanged(object sender, EventArgs e)
+	{
+		SaveAndEnable(tone5ContactCheck, tone5ContactListCheck, tone5CallCheck, tone5RemoteStunCheck, tone5RemoteKillCheck, tone5ActivateCheck, tone5MonitorCheck, tone5CallAlertCheck);
+	}
+
+	private void cbAccessory_CheckedChanged(object sender, EventArgs e)
+	{
+		SaveAndEnable(accessoryCheck, gpsCheck, bluetoothCheck);
+		HandleGpsChanged(gpsCheck, e);
+		HandleBluetoothChanged(bluetoothCheck, e);
+	}
+
+	private void HandleGpsChanged(object sender, EventArgs e)
+	{
+		SaveAndEnable(gpsCheck, gpsSwitchCheck, gpsLocationCheck, gpsUploadCheck);
+	}
+
+	private void HandleBluetoothChanged(object sender, EventArgs e)
+	{
+		SaveAndEnable(bluetoothCheck, bluetoothModeCheck, bluetoothConnectCheck);
+	}
+
+	private void cbContact_CheckedChanged(object sender, EventArgs e)
+	{
+		SaveAndEnable(contactCheck, newContactCheck, contactCallCheck, contactAddCheck, frequentContactCheck, groupContactCheck);
+		HandleGroupContactChanged(groupContactCheck, e);
+	}
+
+	private void HandleGroupContactChanged(object sender, EventArgs e)
+	{
+		SaveAndEnable(groupContactCheck, newGroupContactCheck);
+	}
+
+	private void cbContactList_CheckedChanged(object sender, EventArgs e)
+	{
+		SaveAndEnable(contactListCheck, privateContactCheck, grpCallContactCheck, allContactCheck, contactViewCheck, contactEditCheck, contactDeleteCheck);
+	}
+
+	private void cbDial_CheckedChanged(object sender, EventArgs e)
+	{
+		SaveAndEnable(manualDialCheck, privateDialCheck, groupDialCheck);
+	}
+
+	private void cbControlService_CheckedChanged(object sender, EventArgs e)
+	{
+		SaveAndEnable(serviceCheck, deviceCheckOption, serviceCallAlertCheck, remoteMonitorCheck, remoteKillCheck, remoteActivateCheck, boardModeCheck);
+	}
+
+	private void cbSms_CheckedChanged(object sender, EventArgs e)
+	{
+		SaveAndEnable(smsCheck, newSmsCheck, presetSmsCheck, inboxSmsCheck, outboxSmsCheck, draftsSmsCheck, sysInfCheck);
+	}
+
+	private void cbPhoneBook_CheckedChanged(object sender, EventArgs e)
+	{
+		SaveAndEnable(phoneBookCheck, callNumCheck, phoneNewContactCheck, allPhoneContactCheck, checkContactCheck, editPhoneContactCheck, deleteContactCheck);
+	}
+
+	private void cb2ToneContactList_CheckedChanged(object sender, EventArgs e)
+	{
+		SaveAndEnable(tone2ContactCheck, tone2ContactListCheck);
+	}
+
+	private void HandleDeviceSetItemChanged(object sender, EventArgs e) { SaveMenuItem((CheckBox)sender); }
+	private void HandleChannelItemChanged(object sender, EventArgs e) { SaveMenuItem((CheckBox)sender); }
+	private void HandleEncryptItemChanged(object sender, EventArgs e) { SaveMenuItem((CheckBox)sender); }
+	private void HandleDeviceInfoItemChanged(object sender, EventArgs e) { SaveMenuItem((CheckBox)sender); }
+	private void HandleScanItemChanged(object sender, EventArgs e) { SaveMenuItem((CheckBox)sender); }
+	private void HandleRoamItemChanged(object sender, EventArgs e) { SaveMenuItem((CheckBox)sender); }
+	private void HandleCallLogItemChanged(object sender, EventArgs e) { SaveMenuItem((CheckBox)sender); }
+	private void HandleTone5ItemChanged(object sender, EventArgs e) { SaveMenuItem((CheckBox)sender); }
+	private void HandleGpsItemChanged(object sender, EventArgs e) { SaveMenuItem((CheckBox)sender); }
+	private void HandleBluetoothItemChanged(object sender, EventArgs e) { SaveMenuItem((CheckBox)sender); }
+	private void HandleContactItemChanged(object sender, EventArgs e) { SaveMenuItem((CheckBox)sender); }
+	private void HandleGroupItemChanged(object sender, EventArgs e) { SaveMenuItem((CheckBox)sender); }
+	private void HandleContactListItemChanged(object sender, EventArgs e) { SaveMenuItem((CheckBox)sender); }
+	private void HandleDialItemChanged(object sender, EventArgs e) { SaveMenuItem((CheckBox)sender); }
+	private void HandleServiceItemChanged(object sender, EventArgs e) { SaveMenuItem((CheckBox)sender); }
+	private void HandleSmsItemChanged(object sender, EventArgs e) { SaveMenuItem((CheckBox)sender); }
+	private void HandlePhoneItemChanged(object sender, EventArgs e) { SaveMenuItem((CheckBox)sender); }
+	private void HandlePhoneContactItemChanged(object sender, EventArgs e) { SaveMenuItem((CheckBox)sender); }
+	private void HandleTone2ItemChanged(object sender, EventArgs e) { SaveMenuItem((CheckBox)sender); }
+
+	private void HandleLayoutClick(object sender, EventArgs e)
+	{
+		mainLayout.Select();
+	}
+
+	private void HandleHoldTimeKeyPress(object sender, KeyPressEventArgs e)
+	{
+		if ((holdTimeInput.Text.Length >= 10 || e.KeyChar == '-') && e.KeyChar != 8)
+		{
+			e.Handled = true;
+		}
+	}
+
+	/// <summary>
+	/// 保存菜单
+	/// </summary>
+	private void HandleControlValidated(object sender, EventArgs e)
+	{
+		menuData.usMenuHoldTime = (byte)((NumericUpDown)holdTimeInput).Value;
+		radioContext.SetMenu(menuData);
+	}
+	#endregion
 }

@@ -1,7 +1,5 @@
 // Stand-in: the maker's namespaces that the program imports but takes no type from.
-namespace BFDX { }
 namespace BFDX.Common { }
-namespace BFDX.IO { }
 namespace BFDX_IO { }
 namespace BFDX_Windows_Forms { }
 namespace BFDX.TcpUdpCommunication { }

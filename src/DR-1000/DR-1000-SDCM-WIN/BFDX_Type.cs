@@ -16,6 +16,9 @@ internal sealed class ByteValue : ValueBase
     {
         return _value;
     }
+    public byte GetValue() { return _value; }
+    public byte ka() { return _value; }
+    public byte Value() { return _value; }
 
     /// <summary>
     /// 値の設定
@@ -34,7 +37,7 @@ internal sealed class ByteValue : ValueBase
     {
         ByteValue field = new ByteValue();
         field.SetByte(_value);
-        field.SetSize(Size());
+        field.jy(jy());
         return field;
     }
 
@@ -107,7 +110,7 @@ internal sealed class ByteValue : ValueBase
     /// <returns>フィールド</returns>
     public override ValueBase Merge(ValueBase field)
     {
-        SetSize(field.Size());
+        jy(field.jy());
         switch (field.GetTypeCode())
         {
             case ValueKind.FtSTRING:

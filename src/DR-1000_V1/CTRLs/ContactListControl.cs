@@ -57,12 +57,12 @@ public sealed class ContactListControl : UserControl
     }
     private void ShowData()
     {
-        if (((DeviceTreeForm)this.ParentForm).Context.items().Count > 0)
+        if (((DeviceTreeForm)this.ParentForm).Context.GetFiveToneContacts().Count > 0)
         {
             dataGridView1.DataSource = null;
             dataGridView1.AutoGenerateColumns = false;
-            dataGridView1.DataSource = ((DeviceTreeForm)this.ParentForm).Context.items();
-            if ((((DeviceTreeForm)this.ParentForm).Context.items().Count) < Limits.MaxFiveToneContacts)
+            dataGridView1.DataSource = ((DeviceTreeForm)this.ParentForm).Context.GetFiveToneContacts();
+            if ((((DeviceTreeForm)this.ParentForm).Context.GetFiveToneContacts().Count) < Limits.MaxFiveToneContacts)
             {
                 btnAdd.Enabled = true;
             }
@@ -132,7 +132,7 @@ public sealed class ContactListControl : UserControl
         BlankForm popForm = new BlankForm();
         DBT_5TONE_CONTACT dbtContact = dao.BuildFiveToneContact(((DeviceTreeForm)this.ParentForm).Context);
 
-        ((DeviceTreeForm)this.ParentForm).Context.items().Add(dbtContact);
+        ((DeviceTreeForm)this.ParentForm).Context.GetFiveToneContacts().Add(dbtContact);
         ContactEditControl page = new ContactEditControl(this.mainForm, dbtContact, ((DeviceTreeForm)this.ParentForm).Context);
         page.Dock = DockStyle.Fill;
         popForm.Controls.Add(page);
@@ -185,9 +185,9 @@ public sealed class ContactListControl : UserControl
                     dbtdao.RemoveContact(dic[j], ((DeviceTreeForm)this.ParentForm).Context);
                 }
             }
-            if (((DeviceTreeForm)this.ParentForm).Context.items().Count == 0)
+            if (((DeviceTreeForm)this.ParentForm).Context.GetFiveToneContacts().Count == 0)
             {
-                ((DeviceTreeForm)this.ParentForm).Context.items().Add(dao.BuildFiveToneContact(((DeviceTreeForm)this.ParentForm).Context));
+                ((DeviceTreeForm)this.ParentForm).Context.GetFiveToneContacts().Add(dao.BuildFiveToneContact(((DeviceTreeForm)this.ParentForm).Context));
             }
             dbtdao.RenumberSortIds(((DeviceTreeForm)this.ParentForm).Context);
             comboBox1_SelectedIndexChanged(null, null);

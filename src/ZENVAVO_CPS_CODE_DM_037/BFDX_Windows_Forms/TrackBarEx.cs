@@ -16,7 +16,7 @@ internal sealed class ValueRef : StubBase
         target = value;
     }
 
-    public override ValueKind IsReady()
+    public override ValueKind GetTypeCode()
     {
         return ValueKind.Reference;
     }
@@ -24,7 +24,7 @@ internal sealed class ValueRef : StubBase
     public override ValueBase Merge(ValueBase other)
     {
         jy(other.jy());
-        ValueKind rc = other.IsReady();
+        ValueKind rc = other.GetTypeCode();
         if (rc == ValueKind.Reference)
         {
             Target(((ValueRef)other).Target());

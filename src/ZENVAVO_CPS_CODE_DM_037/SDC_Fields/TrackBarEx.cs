@@ -27,12 +27,12 @@ internal sealed class ArrayValue2 : ComparableBase
         indices = value;
     }
 
-    public override object GetElement()
+    public override object GetBoxedValue()
     {
         return Data().GetValue(Indices());
     }
 
-    public override void SetElement(object value)
+    public override void Apply(object value)
     {
         Data().SetValue(value, Indices());
     }
@@ -49,7 +49,7 @@ internal sealed class ArrayValue2 : ComparableBase
         return rval;
     }
 
-    public override ValueKind IsReady()
+    public override ValueKind GetTypeCode()
     {
         return ValueKind.ArrayElement;
     }
@@ -57,7 +57,7 @@ internal sealed class ArrayValue2 : ComparableBase
     public override ValueBase Merge(ValueBase other)
     {
         jy(other.jy());
-        ValueKind mc = other.IsReady();
+        ValueKind mc = other.GetTypeCode();
         if (mc == ValueKind.ArrayElement)
         {
             ArrayValue2 data = (ArrayValue2)other;

@@ -23,7 +23,7 @@ internal sealed class IntPtrWrapper : ValueBase
         IntPtrWrapper a = new IntPtrWrapper();
 
         a.Value(this.mpTelecontrolBridge);
-        a.State = this.State;
+        a.jy(this.jy());
         return a;
     }
 
@@ -39,15 +39,15 @@ internal sealed class IntPtrWrapper : ValueBase
         this.Value((IntPtr)bValue);
     }
 
-    public override ValueKind GetValueKind()
+    public override ValueKind GetTypeCode()
     {
         return ValueKind.IntPtr;
     }
 
     public override ValueBase Merge(ValueBase bValue)
     {
-        this.State = bValue.State;
-        switch (bValue.GetValueKind())
+        this.jy(bValue.jy());
+        switch (bValue.GetTypeCode())
         {
             case ValueKind.IntPtr:
                 this.Value(((IntPtrWrapper)bValue).Value());

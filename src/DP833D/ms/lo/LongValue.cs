@@ -48,7 +48,7 @@ internal sealed class LongValue : ValueBase
         LongValue befData
             = new LongValue();
         befData.SetValue(this.data);
-        befData.at_Time(this.at_Time());
+        befData.jy(this.jy());
         return befData;
     }
 
@@ -68,7 +68,7 @@ internal sealed class LongValue : ValueBase
     /// <returns>Data</returns>
     public override ValueBase Merge(ValueBase value)
     {
-        this.at_Time(value.at_Time());
+        this.jy(value.jy());
 
         switch (value.GetTypeCode())
         {

@@ -116,7 +116,7 @@ public sealed class FiveToneContactService
         if ( dsOcc.GetFiveToneContacts().Count > 1 )
         {
             IList<DBT_5TONE_CONTACT> listContact = new ContactSorter2< DBT_5TONE_CONTACT>( dsOcc.GetFiveToneContacts(), StringLoader.Lookup( -1786525489 ) ).SortContacts();
-            dsOcc.SetAAlarms( listContact );
+            dsOcc.SetFiveToneContacts( listContact );
         }
     }
 
@@ -129,7 +129,7 @@ public sealed class FiveToneContactService
         if ( dsOcc.GetFiveToneContacts().Count > 1 )
         {
             IList<DBT_5TONE_CONTACT> listContact = new ContactSorter2< DBT_5TONE_CONTACT>( dsOcc.GetFiveToneContacts(), StringLoader.Lookup( -1786542156 ) ).SortContacts();
-            dsOcc.SetAAlarms( listContact );
+            dsOcc.SetFiveToneContacts( listContact );
             RenumberSortIds( dsOcc );
         }
     }

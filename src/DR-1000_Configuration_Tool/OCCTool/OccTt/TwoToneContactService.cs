@@ -185,7 +185,7 @@ public sealed class TwoToneContactService
         if ( dsOcc.GetTwoToneContacts().Count > 1 )
         {
             IList<DBT_2TONE_CONTACT> sorted = new ContactSorter<DBT_2TONE_CONTACT>( dsOcc.GetTwoToneContacts(), StringLoader.Lookup( -1786525489 ) ).Sort();
-            dsOcc.SetAAlarms( sorted );
+            dsOcc.SetTwoToneContacts( sorted );
         }
     }
 
@@ -198,7 +198,7 @@ public sealed class TwoToneContactService
         if ( dsOcc.GetTwoToneContacts().Count > 1 )
         {
             IList<DBT_2TONE_CONTACT> sorted = new ContactSorter<DBT_2TONE_CONTACT>( dsOcc.GetTwoToneContacts(), StringLoader.Lookup( -1786542156 ) ).Sort();
-            dsOcc.SetAAlarms( sorted );
+            dsOcc.SetTwoToneContacts( sorted );
             RenumberSortIds( dsOcc );
         }
     }

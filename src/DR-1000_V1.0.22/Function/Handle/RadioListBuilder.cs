@@ -1055,5 +1055,10 @@ public sealed partial class RadioListBuilder
     private sealed partial class SettingsCapture
     {
         public DBT_GS generalSettings;
+
+        public bool IsPresetZone1(DBT_ZONE zone) { return zone.ucZoneId == generalSettings.ucPresetZone1; }
+        public bool IsPresetZone2(DBT_ZONE zone) { return zone.ucZoneId == generalSettings.ucPresetZone2; }
+        public bool IsPresetZone3(DBT_ZONE zone) { return zone.ucZoneId == generalSettings.ucPresetZone3; }
+        public bool IsPresetZone4(DBT_ZONE zone) { return zone.ucZoneId == generalSettings.ucPresetZone4; }
     }
 }

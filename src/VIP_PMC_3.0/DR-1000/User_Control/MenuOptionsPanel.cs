@@ -261,7 +261,7 @@ public sealed partial class MenuOptionsPanel : UserControl {
         this.settingVisibleCheck.TabIndex = 61;
         this.settingVisibleCheck.Text = StringLoader.Lookup(-1786564842);
         this.settingVisibleCheck.UseVisualStyleBackColor = true;
-        this.settingVisibleCheck.CheckedChanged += new EventHandler(this.HandleSettingVisibleChanged);
+        this.settingVisibleCheck.CheckedChanged += new EventHandler(this.cbShowControl_CheckedChanged);
         // 
         // secondaryLayout
         // 
@@ -858,7 +858,7 @@ public sealed partial class MenuOptionsPanel : UserControl {
         this.encryptCheck.Text = StringLoader.Lookup(-1786547478);
         this.encryptCheck.TextAlign = ContentAlignment.MiddleRight;
         this.encryptCheck.UseVisualStyleBackColor = true;
-        this.encryptCheck.CheckedChanged += new EventHandler(this.HandleEncryptChanged);
+        this.encryptCheck.CheckedChanged += new EventHandler(this.cbEncryptSwitch_CheckedChanged);
         // 
         // encryptSwitchCheck
         // 
@@ -1073,7 +1073,7 @@ public sealed partial class MenuOptionsPanel : UserControl {
         this.scanCheck.TabIndex = 190;
         this.scanCheck.Text = StringLoader.Lookup(-1786567072);
         this.scanCheck.UseVisualStyleBackColor = true;
-        this.scanCheck.CheckedChanged += new EventHandler(this.HandleScanChanged);
+        this.scanCheck.CheckedChanged += new EventHandler(this.cbScan_CheckedChanged);
         // 
         // scanSwitchCheck
         // 
@@ -1126,7 +1126,7 @@ public sealed partial class MenuOptionsPanel : UserControl {
         this.roamCheck.TabIndex = 196;
         this.roamCheck.Text = StringLoader.Lookup(-1786566922);
         this.roamCheck.UseVisualStyleBackColor = true;
-        this.roamCheck.CheckedChanged += new EventHandler(this.HandleRoamChanged);
+        this.roamCheck.CheckedChanged += new EventHandler(this.cbRoam_CheckedChanged);
         // 
         // siteLockCheck
         // 
@@ -1165,7 +1165,7 @@ public sealed partial class MenuOptionsPanel : UserControl {
         this.callLogCheck.TabIndex = 198;
         this.callLogCheck.Text = StringLoader.Lookup(-1786566840);
         this.callLogCheck.UseVisualStyleBackColor = true;
-        this.callLogCheck.CheckedChanged += new EventHandler(this.HandleCallLogChanged);
+        this.callLogCheck.CheckedChanged += new EventHandler(this.cbCallLog_CheckedChanged);
         // 
         // callLogOutgoingCheck
         // 
@@ -1235,7 +1235,7 @@ public sealed partial class MenuOptionsPanel : UserControl {
         this.tone5ContactCheck.TextAlign = ContentAlignment.MiddleRight;
         this.tone5ContactCheck.UseVisualStyleBackColor = true;
         this.tone5ContactCheck.Visible = false;
-        this.tone5ContactCheck.CheckedChanged += new EventHandler(this.HandleTone5ContactChanged);
+        this.tone5ContactCheck.CheckedChanged += new EventHandler(this.cb5ToneContactList_CheckedChanged);
         // 
         // tone5ContactListCheck
         // 
@@ -1596,7 +1596,7 @@ public sealed partial class MenuOptionsPanel : UserControl {
         this.accessoryCheck.TabIndex = 107;
         this.accessoryCheck.Text = StringLoader.Lookup(-1786521012);
         this.accessoryCheck.UseVisualStyleBackColor = true;
-        this.accessoryCheck.CheckedChanged += new EventHandler(this.HandleAccessoryChanged);
+        this.accessoryCheck.CheckedChanged += new EventHandler(this.cbAccessory_CheckedChanged);
         // 
         // gpsLabel
         // 
@@ -1690,7 +1690,7 @@ public sealed partial class MenuOptionsPanel : UserControl {
         this.contactCheck.TabIndex = 118;
         this.contactCheck.Text = StringLoader.Lookup(-1786520707);
         this.contactCheck.UseVisualStyleBackColor = true;
-        this.contactCheck.CheckedChanged += new EventHandler(this.HandleContactChanged);
+        this.contactCheck.CheckedChanged += new EventHandler(this.cbContact_CheckedChanged);
         // 
         // newContactCheck
         // 
@@ -1745,7 +1745,7 @@ public sealed partial class MenuOptionsPanel : UserControl {
         this.contactListCheck.TabIndex = 121;
         this.contactListCheck.Text = StringLoader.Lookup(-1786521565);
         this.contactListCheck.UseVisualStyleBackColor = true;
-        this.contactListCheck.CheckedChanged += new EventHandler(this.HandleContactListChanged);
+        this.contactListCheck.CheckedChanged += new EventHandler(this.cbContactList_CheckedChanged);
         // 
         // privateContactCheck
         // 
@@ -1850,7 +1850,7 @@ public sealed partial class MenuOptionsPanel : UserControl {
         this.manualDialCheck.TabIndex = 128;
         this.manualDialCheck.Text = StringLoader.Lookup(-1786521242);
         this.manualDialCheck.UseVisualStyleBackColor = true;
-        this.manualDialCheck.CheckedChanged += new EventHandler(this.HandleManualDialChanged);
+        this.manualDialCheck.CheckedChanged += new EventHandler(this.cbDial_CheckedChanged);
         // 
         // privateDialCheck
         // 
@@ -1903,7 +1903,7 @@ public sealed partial class MenuOptionsPanel : UserControl {
         this.serviceCheck.TabIndex = 132;
         this.serviceCheck.Text = StringLoader.Lookup(-1786521137);
         this.serviceCheck.UseVisualStyleBackColor = true;
-        this.serviceCheck.CheckedChanged += new EventHandler(this.HandleServiceChanged);
+        this.serviceCheck.CheckedChanged += new EventHandler(this.cbControlService_CheckedChanged);
         // 
         // deviceCheckOption
         // 
@@ -1999,7 +1999,7 @@ public sealed partial class MenuOptionsPanel : UserControl {
         this.smsCheck.Text = StringLoader.Lookup(-1786545641);
         this.smsCheck.TextAlign = ContentAlignment.MiddleRight;
         this.smsCheck.UseVisualStyleBackColor = true;
-        this.smsCheck.CheckedChanged += new EventHandler(this.HandleSmsChanged);
+        this.smsCheck.CheckedChanged += new EventHandler(this.cbSms_CheckedChanged);
         // 
         // presetSmsCheck
         // 
@@ -2125,7 +2125,7 @@ public sealed partial class MenuOptionsPanel : UserControl {
         this.phoneBookCheck.Text = StringLoader.Lookup(-1786520562);
         this.phoneBookCheck.TextAlign = ContentAlignment.MiddleRight;
         this.phoneBookCheck.UseVisualStyleBackColor = true;
-        this.phoneBookCheck.CheckedChanged += new EventHandler(this.HandlePhoneBookChanged);
+        this.phoneBookCheck.CheckedChanged += new EventHandler(this.cbPhoneBook_CheckedChanged);
         // 
         // phoneNewContactCheck
         // 
@@ -2225,7 +2225,7 @@ public sealed partial class MenuOptionsPanel : UserControl {
         this.tone2ContactCheck.TextAlign = ContentAlignment.MiddleRight;
         this.tone2ContactCheck.UseVisualStyleBackColor = true;
         this.tone2ContactCheck.Visible = false;
-        this.tone2ContactCheck.CheckedChanged += new EventHandler(this.HandleTone2ContactChanged);
+        this.tone2ContactCheck.CheckedChanged += new EventHandler(this.cb2ToneContactList_CheckedChanged);
         // 
         // tone2ContactListCheck
         // 

@@ -1318,11 +1318,11 @@ public sealed class DeviceTreeForm : Form
                 captionPanel.Name = StringLoader.Lookup(CaptionPanelKey);
                 GuideMenu.Panel2.Controls.Add(captionPanel);
                 captionPanel.Dock = DockStyle.Fill;
-                captionPanel.Caption = e.Node.Text;
+                captionPanel.Caption(e.Node.Text);
                 ShowOnlyPanel(e.Node.Name.ToString());
                 return;
             }
-            ((CaptionPanel)control).Caption = e.Node.Text;
+            ((CaptionPanel)control).Caption(e.Node.Text);
         }
         else if (nodeType == StringLoader.Lookup(-1786550659))
         {
@@ -1577,8 +1577,8 @@ public sealed class DeviceTreeForm : Form
                 ShowOnlyPanel(e.Node.Name.ToString());
                 return;
             }
-            ((GroupListEditor)control).RefreshLists(devRglist, null, 0, false);
-            ((GroupListEditor)control).ShowGroup(devRglist);
+            ((GroupListEditor)control).SetData(devRglist, null, 0, false);
+            ((GroupListEditor)control).SetData(devRglist);
         }
         else if (nodeType == StringLoader.Lookup(-1786524137))
         {

@@ -134,10 +134,10 @@ public sealed class ToneCodeSettingsView : UserControl
         xn5Telegram.ucRetryEnable = (byte)(checkBox2.Checked ? 1 : 0);
 
         //更新该条tigs帧。
-        for (var i = 0; i < ((DeviceTreeForm)ParentForm).Context.enq().Count; i++)
-            if (((DeviceTreeForm)ParentForm).Context.enq()[i].ucParaId == xn5Telegram.ucParaId)
+        for (var i = 0; i < ((DeviceTreeForm)ParentForm).Context.GetFiveToneCodeTelegrams().Count; i++)
+            if (((DeviceTreeForm)ParentForm).Context.GetFiveToneCodeTelegrams()[i].ucParaId == xn5Telegram.ucParaId)
             {
-                ((DeviceTreeForm)ParentForm).Context.enq()[i] = xn5Telegram;
+                ((DeviceTreeForm)ParentForm).Context.GetFiveToneCodeTelegrams()[i] = xn5Telegram;
                 break;
             }
 

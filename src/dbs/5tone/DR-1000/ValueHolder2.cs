@@ -21,7 +21,7 @@ internal sealed class ValueHolder2 : ValueBase
     /// <summary>
     ///     模型体
     /// </summary>
-    public override object GetValue()
+    public override object GetBoxedValue()
     {
         return GetStoredValue();
     }
@@ -35,7 +35,7 @@ internal sealed class ValueHolder2 : ValueBase
     ///     获取模型类型
     /// </summary>
     /// <returns>模型类型</returns>
-    public override ValueKind GetModelType()
+    public override ValueKind GetTypeCode()
     {
         var result = ValueKind.FRM;
         return result;
@@ -49,7 +49,7 @@ internal sealed class ValueHolder2 : ValueBase
     public override ValueBase Merge(ValueBase source)
     {
         jy(source.jy());
-        SetStoredValue(source.GetValue());
+        SetStoredValue(source.GetBoxedValue());
         return this;
     }
 

@@ -4,12 +4,12 @@ internal sealed class OwnerTag
 
 	private object tag;
 
-	internal ToneSignal GetOwner()
+	internal ToneSignal GetCopyType()
 	{
 		return this.owner;
 	}
 
-	public object GetTag()
+	public object GetCopyData()
 	{
 		return this.tag;
 	}
@@ -20,7 +20,7 @@ internal sealed class OwnerTag
 		this.tag = null;
 	}
 
-	public void SetOwnerAndTag(ToneSignal a, object @as)
+	public void SetCopy(ToneSignal a, object @as)
 	{
 		this.owner = a;
 		this.tag = @as;

@@ -12,9 +12,8 @@ internal sealed class TextValueHolder : PayloadBuilder
 		this.text = a;
 	}
 
-	public override ChannelOption Kind
+	public override ChannelOption CreateOption()
 	{
-		get
 		{
 			return ChannelOption.Text;
 		}

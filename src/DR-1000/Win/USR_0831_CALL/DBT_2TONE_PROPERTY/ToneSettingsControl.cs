@@ -163,11 +163,11 @@ public sealed class ToneSettingsControl : System.Windows.Forms.UserControl
 		this.property.ucCallList[3] = (byte)int.Parse(this.cbCallList3.SelectedValue.ToString());
 		this.property.ucSignalingType[4] = (byte)int.Parse(this.cbToneCombi4.SelectedValue.ToString());
 		this.property.ucCallList[4] = (byte)int.Parse(this.cbCallList4.SelectedValue.ToString());
-		for (int i = 0; i < (this.ParentForm as DeviceTreeForm).Context.enn().Count; i++)
+		for (int i = 0; i < (this.ParentForm as DeviceTreeForm).Context.GetTwoToneProperties().Count; i++)
 		{
-			if ((this.ParentForm as DeviceTreeForm).Context.enn()[i].ucParaId == this.property.ucParaId)
+			if ((this.ParentForm as DeviceTreeForm).Context.GetTwoToneProperties()[i].ucParaId == this.property.ucParaId)
 			{
-				(this.ParentForm as DeviceTreeForm).Context.enn()[i] = this.property;
+				(this.ParentForm as DeviceTreeForm).Context.GetTwoToneProperties()[i] = this.property;
 				break;
 			}
 		}

@@ -353,7 +353,7 @@ public sealed class ContactManager
         {
             ContactSorter3<DBT_DCONTACT> sn = new ContactSorter3<DBT_DCONTACT>(codeplug.GetDcontacts(), StringLoader.Lookup(-1786525489));
             IList<DBT_DCONTACT> sortArray = sn.Sort();
-            codeplug.SetAAlarms(sortArray);
+            codeplug.SetDcontacts(sortArray);
             RenumberSortIds(codeplug);
         }
     }
@@ -403,7 +403,7 @@ public sealed class ContactManager
         {
             ContactSorter3<DBT_DCONTACT> sn = new ContactSorter3<DBT_DCONTACT>(codeplug.GetDcontacts(), StringLoader.Lookup(-1786531649));
             IList<DBT_DCONTACT> sortArray = sn.Sort();
-            codeplug.SetAAlarms(sortArray);
+            codeplug.SetDcontacts(sortArray);
             RenumberSortIds(codeplug);
         }
     }

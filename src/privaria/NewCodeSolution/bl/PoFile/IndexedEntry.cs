@@ -14,7 +14,7 @@ internal sealed class IndexedEntry : StubBase
         storedIndex = index;
     }
 
-    public override ValueKind IsReady()
+    public override ValueKind GetTypeCode()
     {
         return ValueKind.Index;
     }
@@ -22,7 +22,7 @@ internal sealed class IndexedEntry : StubBase
     public override ValueBase Merge(ValueBase other)
     {
         jy(other.jy());
-        ValueKind kind = other.IsReady();
+        ValueKind kind = other.GetTypeCode();
         if (kind == ValueKind.Index)
         {
             SetStoredIndex(((IndexedEntry)other).GetStoredIndex());

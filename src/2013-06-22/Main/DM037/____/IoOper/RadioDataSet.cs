@@ -137,6 +137,11 @@ public sealed class RadioDataSet
         this._iModel = value;
     }
 
+    public DM037_V2.Model.Model ASGetAppMasterRef()
+    {
+        return this._iModel;
+    }
+
     /// <summary>
     ///可选特性类
     /// </summary>
@@ -310,12 +315,22 @@ public sealed class RadioDataSet
         this._iDBT_TELEMETRY = value;
     }
 
+    public void SaveTelemeteryData(DBT_TELEMETRY value)
+    {
+        this._iDBT_TELEMETRY = value;
+    }
+
     public DBT_UPEND GetUpend()
     {
         return this._iDBT_UPEND;
     }
 
     public void SetUpend(DBT_UPEND value)
+    {
+        this._iDBT_UPEND = value;
+    }
+
+    public void UpdateUpend(DBT_UPEND value)
     {
         this._iDBT_UPEND = value;
     }
@@ -348,6 +363,11 @@ public sealed class RadioDataSet
     public void SetDAlarms(IList<DBT_DALARM> value)
     {
         this._iIList_DBT_DALARM = value;
+    }
+
+    public IList<DBT_DALARM> GetDigitalAlarmList()
+    {
+        return this._iIList_DBT_DALARM;
     }
 
     public IList<DBT_AALARM> GetAAlarms()
@@ -386,6 +406,11 @@ public sealed class RadioDataSet
     }
 
     public void SetRoamBasic(DBT_ROAM_BASIC value)
+    {
+        this._iDBT_ROAM_BASIC = value;
+    }
+
+    public void UpdateRoamBasic(DBT_ROAM_BASIC value)
     {
         this._iDBT_ROAM_BASIC = value;
     }
@@ -580,6 +605,11 @@ public sealed class RadioDataSet
         this._iIList_DBT_5TONE_SYS = value;
     }
 
+    public IList<DBT_5TONE_SYS> GetDBT_5TONE_SYS()
+    {
+        return this._iIList_DBT_5TONE_SYS;
+    }
+
     public IList<DBT_5TONE_CONTACT> GetFiveToneContacts()
     {
         return this._iIList_DBT_5TONE_CONTACT;
@@ -598,6 +628,11 @@ public sealed class RadioDataSet
     public void SetFiveToneProperties(IList<DBT_5TONE_PROPERTY> value)
     {
         this._iIList_DBT_5TONE_PROPERTY = value;
+    }
+
+    public IList<DBT_5TONE_PROPERTY> b5TonePropertyModel()
+    {
+        return this._iIList_DBT_5TONE_PROPERTY;
     }
 
     public IList<DBT_ZONE> GetZones()
@@ -628,6 +663,11 @@ public sealed class RadioDataSet
     public void SetPcontacts(IList<DBT_PCONTACT> value)
     {
         this._iIList_DBT_PCONTACT = value;
+    }
+
+    public IList<DBT_PCONTACT> GetContactList()
+    {
+        return this._iIList_DBT_PCONTACT;
     }
 
     #endregion

@@ -24,7 +24,7 @@ internal sealed class ToneSettings : PayloadBuilder
 		this.secondTone = value;
 	}
 
-	public override ChannelOption GetChannelOption()
+	public override ChannelOption CreateOption()
 	{
 		return ChannelOption.TwoTone;
 	}

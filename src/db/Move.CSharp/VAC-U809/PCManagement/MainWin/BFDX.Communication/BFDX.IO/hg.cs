@@ -52,7 +52,7 @@ internal sealed class ValueHolder : ValueBase
 	/// 保持している値を取得する
 	/// </summary>
 	/// <returns></returns>
-	public override object GetValue()
+	public override object GetBoxedValue()
 	{
 		return ReadStoredValue();
 	}
@@ -70,7 +70,7 @@ internal sealed class ValueHolder : ValueBase
 	/// 値の種別を取得する
 	/// </summary>
 	/// <returns></returns>
-	public override ValueKind GetKind()
+	public override ValueKind GetTypeCode()
 	{
 		return ValueKind.ValueType;
 	}
@@ -82,9 +82,9 @@ internal sealed class ValueHolder : ValueBase
 	/// <returns></returns>
 	public override ValueBase Merge(ValueBase obj)
 	{
-		SetTag(obj.GetTag());
+		jy(obj.jy());
 
-		switch (obj.GetKind())
+		switch (obj.GetTypeCode())
 		{
 			case ValueKind.ValueType:
 				if (ReadStoredValue() != null)
@@ -122,7 +122,7 @@ internal sealed class ValueHolder : ValueBase
 
 			case ValueKind.Object:
 			default:
-				WriteStoredValue(obj.GetValue());
+				WriteStoredValue(obj.GetBoxedValue());
 				break;
 		}
 
@@ -136,7 +136,7 @@ internal sealed class ValueHolder : ValueBase
 	public override ValueBase Clone()
 	{
 		ValueHolder copy = new ValueHolder(value);
-		copy.SetTag(GetTag());
+		copy.jy(jy());
 		return copy;
 	}
 

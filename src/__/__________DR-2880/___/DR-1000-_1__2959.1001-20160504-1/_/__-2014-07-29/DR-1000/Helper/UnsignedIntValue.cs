@@ -17,7 +17,7 @@ internal sealed class UnsignedIntValue : ValueBase
         _value = value;
     }
 
-    public override object ToObject()
+    public override object GetBoxedValue()
     {
         return GetValue();
     }
@@ -37,7 +37,7 @@ internal sealed class UnsignedIntValue : ValueBase
     {
         UnsignedIntValue clone = new UnsignedIntValue();
         clone.SetValue(_value);
-        clone.Length = this.Length;
+        clone.jy(this.jy());
         return clone;
     }
 
@@ -48,22 +48,22 @@ internal sealed class UnsignedIntValue : ValueBase
 
     public override ValueBase Merge(ValueBase source)
     {
-        this.Length = source.Length;
+        this.jy(source.jy());
         switch (source.GetTypeCode())
         {
             case ValueKind.Bool: SetValue((UInt32)Convert.ToByte(((BoolValue)source).GetValue())); break;
             case ValueKind.Byte: SetValue((UInt32)((ByteValue)source).GetValue()); break;
-            case ValueKind.Short: SetValue((UInt32)((ShortValue)source).Value); break;
+            case ValueKind.Short: SetValue((UInt32)((ShortValue)source).Value()); break;
             case ValueKind.Int: SetValue((UInt32)((IntValue)source).GetValue()); break;
             case ValueKind.SByte: SetValue((UInt32)((SByteValue)source).GetSByte()); break;
-            case ValueKind.UShort: SetValue((UInt32)((UShortValue)source).Value); break;
+            case ValueKind.UShort: SetValue((UInt32)((UShortValue)source).Value()); break;
             case ValueKind.UInt: SetValue(((UnsignedIntValue)source).GetValue()); break;
             case ValueKind.Long: SetValue((UInt32)((LongValue)source).GetValue()); break;
             case ValueKind.ULong: SetValue((UInt32)((ULongValue)source).ReadValue()); break;
             case ValueKind.Enum: SetValue(Convert.ToUInt32((object)((EnumWrapper)source).GetValue())); break;
             case ValueKind.Object: SetValue(Convert.ToUInt32(((ValueHolder2)source).GetStoredValue())); break;
-            case ValueKind.IntPtr: SetValue((UInt32)(Int32)((IntPtrWrapper)source).Value); break;
-            case ValueKind.UIntPtr: SetValue((UInt32)((NativeIntegerValue)source).Value); break;
+            case ValueKind.IntPtr: SetValue((UInt32)(Int32)((IntPtrWrapper)source).Value()); break;
+            case ValueKind.UIntPtr: SetValue((UInt32)((NativeIntegerValue)source).Value()); break;
             case ValueKind.Float: SetValue((UInt32)((FloatValue)source).GetValue()); break;
             case ValueKind.Double: SetValue((UInt32)((DoubleValue)source).GetValue()); break;
             default: throw new ArgumentOutOfRangeException();

@@ -25,7 +25,7 @@ internal sealed class UShortValue : ValueBase
 
     #region ValueBase
 
-    public override object ObjectValue()
+    public override object GetBoxedValue()
     {
         return Value();
     }
@@ -70,7 +70,7 @@ internal sealed class UShortValue : ValueBase
     {
         UShortValue m = new UShortValue();
         m.Value(_T003);
-        m.Tag(Tag());
+        m.jy(jy());
         return m;
     }
 
@@ -81,7 +81,7 @@ internal sealed class UShortValue : ValueBase
 
     public override ValueBase Merge(ValueBase obj)
     {
-        Tag(obj.Tag());
+        jy(obj.jy());
         switch (obj.GetTypeCode())
         {
             case ValueKind.Bool:
