@@ -576,6 +576,11 @@ public sealed class CodeplugManager
         return str;
     }
 
+    public string RemoveInvalidChars(byte[] offset)
+    {
+        return RemoveInvalidChars(DecodeUnicodeString(offset));
+    }
+
     public string GetInvalidCharacters(RadioConstants.ToneKind kind)
     {
         string str = string.Empty;

@@ -29,7 +29,7 @@ public sealed class ContactIdAllocator
 		for (int i = 0; i < Limits.MaxContacts; i++)
 		{
 			IEnumerable<DBT_PCONTACT> source = from con in paras.GetPcontacts().Cast<DBT_PCONTACT>()
-				where (int)con.usChannelID == i
+				where (int)con.usContactId == i
 				select con;
 			if (source.Count<DBT_PCONTACT>() <= 0)
 			{
@@ -94,7 +94,7 @@ public sealed class ContactIdAllocator
 	public bool ContainsNameAndId(string contactname, ushort ContactId, RadioDataSet paras)
 	{
 		IEnumerable<DBT_PCONTACT> source = from con in paras.GetPcontacts().Cast<DBT_PCONTACT>()
-			where con.sContactName == contactname && con.usContactId != ContactId
+			where con.strName == contactname && con.usContactId != ContactId
 			select con;
 		return source.Count<DBT_PCONTACT>() > 0;
 	}
@@ -102,7 +102,7 @@ public sealed class ContactIdAllocator
 	public bool ContainsIdAndName(ushort ChannelID, string ContactName, RadioDataSet paras)
 	{
 		IEnumerable<DBT_PCONTACT> source = from con in paras.GetPcontacts().Cast<DBT_PCONTACT>()
-			where (int)con.usChannelID == (int)ChannelID && con.sContactName != ContactName
+			where (int)con.usContactId == (int)ChannelID && con.strName != ContactName
 			select con;
 		return source.Count<DBT_PCONTACT>() > 0;
 	}

@@ -56,8 +56,9 @@ public sealed class FieldTable : TableLayoutPanel
 		Label label = new Label();
 		label.Text = text;
 		label.AutoSize = true;
-		label.Anchor = AnchorStyles.Right;
-		control.Anchor = AnchorStyles.Left;
+		label.Anchor = AnchorStyles.Top | AnchorStyles.Right;    // top: the last row gets the free height
+		label.Margin = new Padding(3, 6, 3, 0);
+		control.Anchor = AnchorStyles.Top | AnchorStyles.Left;
 		control.Margin = new Padding(5, 3, 3, 3);
 		control.Width = 180;
 		AddRow(label, control);

@@ -326,6 +326,11 @@ public sealed class RadioProgrammer
                     return false;
                 }
             }
+            else
+            {
+                ShowErrorMessage(a, CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786542401)]);
+                return false;
+            }
             int _byLoopCount = GetPageCount(c.GetRadio().HightVer);
             for (int _byLoop = 1; _byLoop <= _byLoopCount; _byLoop++)
             {
@@ -583,6 +588,11 @@ public sealed class RadioProgrammer
             {
                 _zqTempModel = mModelTable.GetModelFromBytes(DevInfo.ucnDeviceInfo);
                 _zqfunctionCode = OptionFunctionCatalog.NoneOption;
+                if (_zqTempModel == null)
+                {
+                    ShowErrorMessage(a, CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786542427)]);
+                    return false;
+                }
                 if (_zqTempModel.HasOptionFunction)
                 {
                     OptionFunctionCatalog mBasicInfoProcessing = new OptionFunctionCatalog();
@@ -2409,7 +2419,7 @@ public sealed class RadioProgrammer
                     }
                 }
             }
-            if (_rfData != null)
+            if (_rfData != null && _rfData.Count > 0)
             {
                 if (_blIsHighVer)
                 {

@@ -82,7 +82,7 @@ public sealed class CodeplugBuilder
 		};
 		result.ucReserve6 = 0;
 		result.ucTimeYear = 2020;
-		result.ucTimeYear = 1;
+		result.ucTimeMonth = 1;
 		result.ucTimeDate = 1;
 		result.ucTimeClock = 0;
 		result.ucTimeMinute = 0;

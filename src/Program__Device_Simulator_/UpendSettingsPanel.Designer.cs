@@ -147,11 +147,11 @@ public sealed class UpendSettingsPanel : UserControl
 		this.label3.Text = CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786515566)];
 		this.label4.Text = CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786515559)];
 
-		trigModeCombo.DisplayMember = "value";
+		trigModeCombo.DisplayMember = "Text";
 		trigModeCombo.ValueMember = "key";
 		trigModeCombo.DataSource = GetTrigModeList();
 
-		trigGradientCombo.DisplayMember = "value";
+		trigGradientCombo.DisplayMember = "Text";
 		trigGradientCombo.ValueMember = "key";
 		trigGradientCombo.DataSource = GetTrigGradientList();
 	}

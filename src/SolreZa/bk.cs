@@ -788,11 +788,14 @@ public sealed partial class MenuOptionsPanel : UserControl
 	}
 
 	/// <summary>
-	/// 子项随上级勾选启用
+	/// 子项随上级勾选启用 (由上级自身的勾选事件引起时写回数据)
 	/// </summary>
-	private void SaveAndEnable(CheckBox parent, params CheckBox[] items)
+	private void SaveAndEnable(object sender, CheckBox parent, params CheckBox[] items)
 	{
-		SaveMenuItem(parent);
+		if (sender == parent)
+		{
+			SaveMenuItem(parent);
+		}
 		foreach (CheckBox item in items)
 		{
 			item.Enabled = parent.Checked && parent.Enabled;
@@ -801,14 +804,14 @@ public sealed partial class MenuOptionsPanel : UserControl
 
 	private void cbShowControl_CheckedChanged(object sender, EventArgs e)
 	{
-		SaveAndEnable(settingVisibleCheck, deviceSetCheck, channelSetCheck);
-		HandleDeviceSetChanged(deviceSetCheck, e);
-		HandleChannelSetChanged(channelSetCheck, e);
+		SaveAndEnable(sender, settingVisibleCheck, deviceSetCheck, channelSetCheck);
+		HandleDeviceSetChanged(null, e);
+		HandleChannelSetChanged(null, e);
 	}
 
 	private void HandleDeviceSetChanged(object sender, EventArgs e)
 	{
-		SaveAndEnable(deviceSetCheck, languageSetCheck, broadCheck, ledCheck, backLightCheck, toneAlertCheck, keypadLockCheck, keyBeepCheck, covertCheck,
+		SaveAndEnable(sender, deviceSetCheck, languageSetCheck, broadCheck, ledCheck, backLightCheck, toneAlertCheck, keypadLockCheck, keyBeepCheck, covertCheck,
 			workAloneCheck, powerOnPwdCheck, powerOnUiCheck, powerLevelCheck, setLocalTimeCheck, talkAroundCheck, squelchLevelCheck, voxCheck, upendCheck, backToBackRCheck);
 		if (menuHelper.DecodeAsciiText(radioContext.GetGsSettings().ucPowerOnPwd) == string.Empty)
 		{
@@ -818,96 +821,96 @@ public sealed partial class MenuOptionsPanel : UserControl
 
 	private void HandleChannelSetChanged(object sender, EventArgs e)
 	{
-		SaveAndEnable(channelSetCheck, channelNameCheck, chPowerCheck, totCheck, sendFreCheck, recvFreCheck, subaudioFreCheck, colorCodeCheck,
+		SaveAndEnable(sender, channelSetCheck, channelNameCheck, chPowerCheck, totCheck, sendFreCheck, recvFreCheck, subaudioFreCheck, colorCodeCheck,
 			repeatSlotCheck, txContactCheck, rxGroupListCheck, scrambleCheck, transitCheck);
 	}
 
 	private void cbEncryptSwitch_CheckedChanged(object sender, EventArgs e)
 	{
-		SaveAndEnable(encryptCheck, encryptSwitchCheck, encryptNewCheck, encryptKeyListCheck);
+		SaveAndEnable(sender, encryptCheck, encryptSwitchCheck, encryptNewCheck, encryptKeyListCheck);
 	}
 
 	private void HandleDeviceInfoChanged(object sender, EventArgs e)
 	{
-		SaveAndEnable(deviceInfoCheck, localIdCheck, localNameCheck, hwVersionCheck, cpVersionCheck, localTimeCheck, batteryRemainCheck, uiVersionCheck, bluetoothInfoCheck);
+		SaveAndEnable(sender, deviceInfoCheck, localIdCheck, localNameCheck, hwVersionCheck, cpVersionCheck, localTimeCheck, batteryRemainCheck, uiVersionCheck, bluetoothInfoCheck);
 	}
 
 	private void cbScan_CheckedChanged(object sender, EventArgs e)
 	{
-		SaveAndEnable(scanCheck, scanSwitchCheck, scanEditCheck);
+		SaveAndEnable(sender, scanCheck, scanSwitchCheck, scanEditCheck);
 	}
 
 	private void cbRoam_CheckedChanged(object sender, EventArgs e)
 	{
-		SaveAndEnable(roamCheck, siteLockCheck, manualSiteRoamCheck);
+		SaveAndEnable(sender, roamCheck, siteLockCheck, manualSiteRoamCheck);
 	}
 
 	private void cbCallLog_CheckedChanged(object sender, EventArgs e)
 	{
-		SaveAndEnable(callLogCheck, callLogOutgoingCheck, callLogAnsweredCheck, callLogMissedCheck);
+		SaveAndEnable(sender, callLogCheck, callLogOutgoingCheck, callLogAnsweredCheck, callLogMissedCheck);
 	}
 
 	private void cb5ToneContactList_CheckedChanged(object sender, EventArgs e)
 	{
-		SaveAndEnable(tone5ContactCheck, tone5ContactListCheck, tone5CallCheck, tone5RemoteStunCheck, tone5RemoteKillCheck, tone5ActivateCheck, tone5MonitorCheck, tone5CallAlertCheck);
+		SaveAndEnable(sender, tone5ContactCheck, tone5ContactListCheck, tone5CallCheck, tone5RemoteStunCheck, tone5RemoteKillCheck, tone5ActivateCheck, tone5MonitorCheck, tone5CallAlertCheck);
 	}
 
 	private void cbAccessory_CheckedChanged(object sender, EventArgs e)
 	{
-		SaveAndEnable(accessoryCheck, gpsCheck, bluetoothCheck);
-		HandleGpsChanged(gpsCheck, e);
-		HandleBluetoothChanged(bluetoothCheck, e);
+		SaveAndEnable(sender, accessoryCheck, gpsCheck, bluetoothCheck);
+		HandleGpsChanged(null, e);
+		HandleBluetoothChanged(null, e);
 	}
 
 	private void HandleGpsChanged(object sender, EventArgs e)
 	{
-		SaveAndEnable(gpsCheck, gpsSwitchCheck, gpsLocationCheck, gpsUploadCheck);
+		SaveAndEnable(sender, gpsCheck, gpsSwitchCheck, gpsLocationCheck, gpsUploadCheck);
 	}
 
 	private void HandleBluetoothChanged(object sender, EventArgs e)
 	{
-		SaveAndEnable(bluetoothCheck, bluetoothModeCheck, bluetoothConnectCheck);
+		SaveAndEnable(sender, bluetoothCheck, bluetoothModeCheck, bluetoothConnectCheck);
 	}
 
 	private void cbContact_CheckedChanged(object sender, EventArgs e)
 	{
-		SaveAndEnable(contactCheck, newContactCheck, contactCallCheck, contactAddCheck, frequentContactCheck, groupContactCheck);
-		HandleGroupContactChanged(groupContactCheck, e);
+		SaveAndEnable(sender, contactCheck, newContactCheck, contactCallCheck, contactAddCheck, frequentContactCheck, groupContactCheck);
+		HandleGroupContactChanged(null, e);
 	}
 
 	private void HandleGroupContactChanged(object sender, EventArgs e)
 	{
-		SaveAndEnable(groupContactCheck, newGroupContactCheck);
+		SaveAndEnable(sender, groupContactCheck, newGroupContactCheck);
 	}
 
 	private void cbContactList_CheckedChanged(object sender, EventArgs e)
 	{
-		SaveAndEnable(contactListCheck, privateContactCheck, grpCallContactCheck, allContactCheck, contactViewCheck, contactEditCheck, contactDeleteCheck);
+		SaveAndEnable(sender, contactListCheck, privateContactCheck, grpCallContactCheck, allContactCheck, contactViewCheck, contactEditCheck, contactDeleteCheck);
 	}
 
 	private void cbDial_CheckedChanged(object sender, EventArgs e)
 	{
-		SaveAndEnable(manualDialCheck, privateDialCheck, groupDialCheck);
+		SaveAndEnable(sender, manualDialCheck, privateDialCheck, groupDialCheck);
 	}
 
 	private void cbControlService_CheckedChanged(object sender, EventArgs e)
 	{
-		SaveAndEnable(serviceCheck, deviceCheckOption, serviceCallAlertCheck, remoteMonitorCheck, remoteKillCheck, remoteActivateCheck, boardModeCheck);
+		SaveAndEnable(sender, serviceCheck, deviceCheckOption, serviceCallAlertCheck, remoteMonitorCheck, remoteKillCheck, remoteActivateCheck, boardModeCheck);
 	}
 
 	private void cbSms_CheckedChanged(object sender, EventArgs e)
 	{
-		SaveAndEnable(smsCheck, newSmsCheck, presetSmsCheck, inboxSmsCheck, outboxSmsCheck, draftsSmsCheck, sysInfCheck);
+		SaveAndEnable(sender, smsCheck, newSmsCheck, presetSmsCheck, inboxSmsCheck, outboxSmsCheck, draftsSmsCheck, sysInfCheck);
 	}
 
 	private void cbPhoneBook_CheckedChanged(object sender, EventArgs e)
 	{
-		SaveAndEnable(phoneBookCheck, callNumCheck, phoneNewContactCheck, allPhoneContactCheck, checkContactCheck, editPhoneContactCheck, deleteContactCheck);
+		SaveAndEnable(sender, phoneBookCheck, callNumCheck, phoneNewContactCheck, allPhoneContactCheck, checkContactCheck, editPhoneContactCheck, deleteContactCheck);
 	}
 
 	private void cb2ToneContactList_CheckedChanged(object sender, EventArgs e)
 	{
-		SaveAndEnable(tone2ContactCheck, tone2ContactListCheck);
+		SaveAndEnable(sender, tone2ContactCheck, tone2ContactListCheck);
 	}
 
 	private void HandleDeviceSetItemChanged(object sender, EventArgs e) { SaveMenuItem((CheckBox)sender); }

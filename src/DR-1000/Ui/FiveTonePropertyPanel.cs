@@ -304,7 +304,7 @@ public sealed partial class FiveTonePropertyPanel : UserControl
             }
         }
 
-        ((DeviceTreeForm)ParentForm).SetNodeTag(null, "5 Tone Parameter ID" + m5ToneList.ucParaId.ToString(), m5ToneList);
+        ((DeviceTreeForm)ParentForm).SetNodeTag(null, this.Name + StringLoader.Lookup(-1786553434) + m5ToneList.ucParaId.ToString(), m5ToneList);
     }
 
     private void _Validated(object sender, EventArgs e)

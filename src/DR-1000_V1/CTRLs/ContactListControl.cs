@@ -29,8 +29,8 @@ public sealed class ContactListControl : UserControl
         mainForm = pForm;
         InitializeComponent();
 
-        comboBox1.DisplayMember = "ListName";
-        comboBox1.ValueMember = "Value";
+        comboBox1.DisplayMember = "Text";
+        comboBox1.ValueMember = "Key";
         comboBox1.DataSource = GetDataSource();
         btnContact.Enabled = false;
     }

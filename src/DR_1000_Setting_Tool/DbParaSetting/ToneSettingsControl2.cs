@@ -81,14 +81,14 @@ public sealed partial class ToneSettingsControl2 : UserControl
     private void SingleToneSignal_Load()
     {
         //绑定下拉框
-        this.comboBox_ToneNormalType.DisplayMember = "DisplayMember";
-        this.comboBox_ToneNormalType.ValueMember = "ValueMember";
+        this.comboBox_ToneNormalType.DisplayMember = "Text";
+        this.comboBox_ToneNormalType.ValueMember = "Key";
         this.comboBox_ToneNormalType.DataSource = GetNormalTypeSource();
 
-        this.comboBox_RepeatCode.DisplayMember = "DisplayMember";
-        this.comboBox_GroupCallCode.DisplayMember = "DisplayMember";
-        this.comboBox_RepeatCode.ValueMember = "ValueMember";
-        this.comboBox_GroupCallCode.ValueMember = "ValueMember";
+        this.comboBox_RepeatCode.DisplayMember = "Text";
+        this.comboBox_GroupCallCode.DisplayMember = "Text";
+        this.comboBox_RepeatCode.ValueMember = "Key";
+        this.comboBox_GroupCallCode.ValueMember = "Key";
         this.comboBox_RepeatCode.DataSource = this.dsbPanelDbParasTree.BuildParaIdItems();
         this.comboBox_GroupCallCode.DataSource = this.dsbPanelDbParasTree.BuildParaIdItems();
 
@@ -168,7 +168,7 @@ public sealed partial class ToneSettingsControl2 : UserControl
                 break;
             }
         }
-        ((DeviceTreeForm)this.ParentForm).SetNodeTag(null, "Setting 「Configuration Item Signaling」 Item" + dbt5tonesys_change.ucParaId, dbt5tonesys_change);
+        ((DeviceTreeForm)this.ParentForm).SetNodeTag(null, this.Name + StringLoader.Lookup(-1786553434) + dbt5tonesys_change.ucParaId, dbt5tonesys_change);
     }
     #region 事件集合
    

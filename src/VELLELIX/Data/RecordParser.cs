@@ -2352,15 +2352,16 @@ public sealed class RecordParser
         digital.ubEncrypt = bit[0];
 
         bTemp = new byte[1];
-        bit2 = new BitArray(2);
+        bit2 = new BitArray(3);
 
         bit2[0] = bit[1];
         bit2[1] = bit[2];
+        bit2[2] = bit[3];
 
         bit2.CopyTo(bTemp, 0);
         digital.ueEncryptType = bTemp[0];
 
-        digital.ueWorkMode = bit[3];
+        digital.ueWorkMode = bit[4];
 
 
         start++;

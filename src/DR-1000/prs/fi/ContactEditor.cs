@@ -74,12 +74,12 @@ public sealed class ContactEditor : UserControl
     // ラベル処理
     private void LabelText()
     {
-        lName.Text = CodeplugManager.DisplayTexts[64];                     // "名称："
-        lType.Text = CodeplugManager.DisplayTexts[69];                         // "グループ："
-        lResponderAddress.Text = CodeplugManager.DisplayTexts[65];       // "呼出番号："
-        bOk.Text = CodeplugManager.DisplayTexts[500];                           // "OK"
-        bCancel.Text = CodeplugManager.DisplayTexts[38];                    // "キャンセル"
-        lContactList.Text = CodeplugManager.DisplayTexts[68];      // "受話者一覧"
+        lName.Text = CodeplugManager.DisplayTexts[StringLoader.Lookup(64)];                     // "名称："
+        lType.Text = CodeplugManager.DisplayTexts[StringLoader.Lookup(69)];                         // "グループ："
+        lResponderAddress.Text = CodeplugManager.DisplayTexts[StringLoader.Lookup(65)];       // "呼出番号："
+        bOk.Text = CodeplugManager.DisplayTexts[StringLoader.Lookup(500)];                           // "OK"
+        bCancel.Text = CodeplugManager.DisplayTexts[StringLoader.Lookup(38)];                    // "キャンセル"
+        lContactList.Text = CodeplugManager.DisplayTexts[StringLoader.Lookup(68)];      // "受話者一覧"
     }
 
     // コンボボックスの設定
@@ -89,18 +89,18 @@ public sealed class ContactEditor : UserControl
         if (bl_Contact.HasTypeThreeCaller(bfpSettData) == true && bOrg == true)
         {
             lstItem.Add(new BFDX_Common.ListItem("1",
-                CodeplugManager.DisplayTexts[441]));
+                CodeplugManager.DisplayTexts[StringLoader.Lookup(441)]));
             lstItem.Add(new BFDX_Common.ListItem("2",
-                CodeplugManager.DisplayTexts[486]));
+                CodeplugManager.DisplayTexts[StringLoader.Lookup(486)]));
         }
         else
         {
             lstItem.Add(new BFDX_Common.ListItem("1",
-                CodeplugManager.DisplayTexts[441]));
+                CodeplugManager.DisplayTexts[StringLoader.Lookup(441)]));
             lstItem.Add(new BFDX_Common.ListItem("2",
-                CodeplugManager.DisplayTexts[486]));
+                CodeplugManager.DisplayTexts[StringLoader.Lookup(486)]));
             lstItem.Add(new BFDX_Common.ListItem("3",
-                CodeplugManager.DisplayTexts[479]));
+                CodeplugManager.DisplayTexts[StringLoader.Lookup(479)]));
         }
         return lstItem;
     }
@@ -187,7 +187,7 @@ public sealed class ContactEditor : UserControl
         //データ入力値を確認、データセット
         if (iName.Text.Trim() == string.Empty)
         {
-            em_Msg.ShowErrorMessage(fOwnForm, CodeplugManager.DisplayTexts[47]);
+            em_Msg.ShowErrorMessage(fOwnForm, CodeplugManager.DisplayTexts[StringLoader.Lookup(47)]);
             iName.Focus();
             return bRet;
         }
@@ -196,7 +196,7 @@ public sealed class ContactEditor : UserControl
             if (bl_Contact.NameExists(iName.Text.Trim(),
                 DbtContactData.usContactId, bfpSettData) == true)
             {
-                em_Msg.ShowErrorMessage(fOwnForm, CodeplugManager.DisplayTexts[349]);
+                em_Msg.ShowErrorMessage(fOwnForm, CodeplugManager.DisplayTexts[StringLoader.Lookup(349)]);
                 //編集を行い直すようにする
                 iName.Focus();
                 return bRet;
@@ -208,7 +208,7 @@ public sealed class ContactEditor : UserControl
                 //対策として、指定された値に修正する。
                 if (iContactEdit_CheckResponderAddress() == false)
                 {
-                    em_Msg.ShowErrorMessage(fOwnForm, CodeplugManager.DisplayTexts[350]);
+                    em_Msg.ShowErrorMessage(fOwnForm, CodeplugManager.DisplayTexts[StringLoader.Lookup(350)]);
                     //編集を行い直すようにする
                     iResponderAddress.Focus();
                     return bRet;
@@ -285,7 +285,7 @@ public sealed class ContactEditor : UserControl
             if (iType.SelectedIndex == 2)
             {
                 // グループの場合
-                iName.Text = CodeplugManager.DisplayTexts[479];
+                iName.Text = CodeplugManager.DisplayTexts[StringLoader.Lookup(479)];
                 iResponderAddress.Enabled = false;
                 iResponderAddress.Maximum = 16777215;
                 iResponderAddress.Value = iResponderAddress.Maximum;

@@ -798,7 +798,7 @@ public sealed partial class RadioListBuilder
         {
             DBT_DALARM alarm = new DBT_DALARM();
             IList<DBT_CHANNEL> channels = textMethod.GetAnalogChannels(data, false);
-            IList<ListItem> items = alarmMethod.BuildChannelList(channels, false, data);
+            IList<JALBETIX_Common.ListItem> items = alarmMethod.BuildChannelList(channels, false, data);
             for (int i = 0; i < data.GetDAlarms().Count; i++)
             {
                 alarm = data.GetDAlarms()[i];

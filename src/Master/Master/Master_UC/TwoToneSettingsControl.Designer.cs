@@ -207,7 +207,7 @@ public sealed class TwoToneSettingsControl : UserControl
 				break;
 			}
 		}
-		((DeviceTreeForm)this.ParentForm).SetNodeTag(this.nameTextBox.Text.Trim(), StringLoader.Lookup(-1786512528) + this.twoToneSystem.ucParaId.ToString(), this.twoToneSystem);
+		((DeviceTreeForm)this.ParentForm).SetNodeTag(this.nameTextBox.Text.Trim(), this.Name + StringLoader.Lookup(-1786553434) + this.twoToneSystem.ucParaId.ToString(), this.twoToneSystem);
 	}
 
 	private void TwoToneSettingsControl_Validated(object sender, System.EventArgs e)

@@ -123,6 +123,10 @@ public sealed class DeviceTreeForm : Form
         {
             list.Add(new TreeNodeSpec(0, 32, 0, StringLoader.Lookup(-1786525537), CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786523488)], string.Empty));
         }
+        list.Add(new TreeNodeSpec(0, 36, 0, "TwoTone", "2-Tone", string.Empty));
+        list.Add(new TreeNodeSpec(0, 36, 0, "FiveTone", "5-Tone", string.Empty));
+        list.Add(new TreeNodeSpec(0, 37, 0, StringLoader.Lookup(-1786526027), "Telemetry", string.Empty));
+        list.Add(new TreeNodeSpec(0, 31, 0, "UpendSettingsPanel", CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786515621)], string.Empty));
         list.Add(new TreeNodeSpec(65, 18, 0, StringLoader.Lookup(-1786563103), CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786563243)], string.Empty));
         return list.ToArray();
     }
@@ -507,7 +511,36 @@ public sealed class DeviceTreeForm : Form
         childNode = FindNodeByName(StringLoader.Lookup(-1786563103));
         if (childNode != null)
             CreateZoneNodes(childNode);
+        CreateToneNodes(FindNodeByName("TwoTone"), FindNodeByName("FiveTone"));
         rootNode.Expand();
+    }
+
+    void CreateToneNodes(TreeNode twoToneNode, TreeNode fiveToneNode)
+    {
+        twoToneNode.Nodes.Add(StringLoader.Lookup(-1786526351), "2-Tone contacts", 14, 14);
+        foreach (DBT_2TONE_SYS devSys in Context.GetTwoToneSystems())
+            AddToneNode(twoToneNode, StringLoader.Lookup(-1786512123), manager.DecodeUnicodeString(devSys.strName), devSys.ucParaId, devSys);
+        foreach (DBT_2TONE_PROPERTY devProperty in Context.GetTwoToneProperties())
+            AddToneNode(twoToneNode, "DBT_2TONE_Control", "2-Tone Parameter " + (devProperty.ucParaId + 1), devProperty.ucParaId, devProperty);
+        fiveToneNode.Nodes.Add("A5ToneSignalConfigForm", CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786574816)], 36, 36);
+        fiveToneNode.Nodes.Add(StringLoader.Lookup(-1786568960), "5-Tone contacts", 14, 14);
+        foreach (DBT_5TONE_SYS devSys in Context.GetFiveToneSystems())
+            AddToneNode(fiveToneNode, "ToneSettingsControl2", CodeplugManager.DisplayTexts["CONFIG_TONE"] + (devSys.ucParaId + 1), devSys.ucParaId, devSys);
+        foreach (DBT_5TONE_CODE_SEQ devSeq in Context.GetFiveToneCodeSequences())
+            AddToneNode(fiveToneNode, "FiveCallParamForm", CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786574278)] + (devSeq.ucParaId + 1), devSeq.ucParaId, devSeq);
+        foreach (DBT_5TONE_CODE_TELEGRAM devTelegram in Context.GetFiveToneCodeTelegrams())
+            AddToneNode(fiveToneNode, "uc5toneParas", CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786570713)] + (devTelegram.ucParaId + 1), devTelegram.ucParaId, devTelegram);
+        foreach (DBT_5TONE_DECODE_DEF devDecode in Context.GetFiveToneDecodeDefs())
+            AddToneNode(fiveToneNode, "cl-package/idd.defaultPackage-ctl_ComSignal", CodeplugManager.DisplayTexts["0x41D"] + (devDecode.ucParaId + 1), devDecode.ucParaId, devDecode);
+        foreach (DBT_5TONE_AUTO_ACK devAck in Context.GetFiveToneAutoAcks())
+            AddToneNode(fiveToneNode, StringLoader.Lookup(-1786569808), CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786570166)] + (devAck.ucParaId + 1), devAck.ucParaId, devAck);
+        foreach (DBT_5TONE_PROPERTY devProperty in Context.GetFiveToneProperties())
+            AddToneNode(fiveToneNode, "FiveTonePropertyPanel", CodeplugManager.DisplayTexts["FIVE_TONE_PARAMETER"] + (devProperty.ucParaId + 1), devProperty.ucParaId, devProperty);
+    }
+
+    void AddToneNode(TreeNode node, string key, string title, byte id, object tag)
+    {
+        node.Nodes.Add(key + StringLoader.Lookup(SeparatorKey) + id, title, node.ImageIndex, node.ImageIndex).Tag = tag;
     }
 
     private bool JudgeAlarmChildNodeFull(string name, bool isDigital)
@@ -1685,6 +1718,79 @@ public sealed class DeviceTreeForm : Form
             }
             ((ChannelTypeTwoPanel)control).LoadChannel(e.Node, Context);
         }
+        else if (nodeType == StringLoader.Lookup(-1786512123))
+        {
+            if (control == null)
+                AddTonePanel(new TwoToneSettingsControl((DBT_2TONE_SYS)e.Node.Tag), e.Node);
+            else
+                ((TwoToneSettingsControl)control).LoadSettings((DBT_2TONE_SYS)e.Node.Tag);
+        }
+        else if (nodeType == "DBT_2TONE_Control")
+        {
+            if (control == null)
+                AddTonePanel(new ToneSettingsControl((DBT_2TONE_PROPERTY)e.Node.Tag), e.Node);
+            else
+                ((ToneSettingsControl)control).ShowProperty((DBT_2TONE_PROPERTY)e.Node.Tag);
+        }
+        else if (nodeType == "ToneSettingsControl2")
+        {
+            if (control == null)
+                AddTonePanel(new ToneSettingsControl2((DBT_5TONE_SYS)e.Node.Tag), e.Node);
+            else
+                ((ToneSettingsControl2)control).LoadSettings((DBT_5TONE_SYS)e.Node.Tag);
+        }
+        else if (nodeType == "FiveCallParamForm")
+        {
+            if (control == null)
+                AddTonePanel(new ToneSequenceEditor(this, (DBT_5TONE_CODE_SEQ)e.Node.Tag), e.Node);
+            else
+                ((ToneSequenceEditor)control).LoadTone((DBT_5TONE_CODE_SEQ)e.Node.Tag);
+        }
+        else if (nodeType == "uc5toneParas")
+        {
+            if (control == null)
+                AddTonePanel(new ToneCodeSettingsView((DBT_5TONE_CODE_TELEGRAM)e.Node.Tag), e.Node);
+            else
+                ((ToneCodeSettingsView)control).ShowTelegram((DBT_5TONE_CODE_TELEGRAM)e.Node.Tag);
+        }
+        else if (nodeType == "cl-package/idd.defaultPackage-ctl_ComSignal")
+        {
+            if (control == null)
+                AddTonePanel(new FiveToneDecodeEditor(this, (DBT_5TONE_DECODE_DEF)e.Node.Tag), e.Node);
+            else
+                ((FiveToneDecodeEditor)control).LoadDecodeDef((DBT_5TONE_DECODE_DEF)e.Node.Tag);
+        }
+        else if (nodeType == StringLoader.Lookup(-1786569808))
+        {
+            if (control == null)
+                AddTonePanel(new AutoAckEditor((DBT_5TONE_AUTO_ACK)e.Node.Tag), e.Node);
+            else
+                ((AutoAckEditor)control).LoadAutoAck((DBT_5TONE_AUTO_ACK)e.Node.Tag);
+        }
+        else if (nodeType == "FiveTonePropertyPanel")
+        {
+            if (control == null)
+                AddTonePanel(new FiveTonePropertyPanel((DBT_5TONE_PROPERTY)e.Node.Tag), e.Node);
+            else
+                ((FiveTonePropertyPanel)control).LoadProperty((DBT_5TONE_PROPERTY)e.Node.Tag);
+        }
+        else if (nodeType == StringLoader.Lookup(-1786526351) && control == null)
+            AddTonePanel(new ToneContactListControl(this), e.Node);
+        else if (nodeType == StringLoader.Lookup(-1786568960) && control == null)
+            AddTonePanel(new ContactListControl(this), e.Node);
+        else if (nodeType == "A5ToneSignalConfigForm" && control == null)
+            AddTonePanel(new FiveToneSettingsPanel(), e.Node);
+        else if (nodeType == StringLoader.Lookup(-1786526027) && control == null)
+            AddTonePanel(new TelemetryEditor(Context.GetTelemetry()), e.Node);
+        else if (nodeType == "UpendSettingsPanel" && control == null)
+            AddTonePanel(new UpendSettingsPanel(Context.GetUpend()), e.Node);
+    }
+
+    void AddTonePanel(Control panel, TreeNode node)
+    {
+        GuideMenu.Panel2.Controls.Add(panel);
+        panel.Dock = DockStyle.Fill;
+        ShowOnlyPanel(node.Name);
     }
 
     void m_DM037CommMenu_AfterLabelEdit(object sender, NodeLabelEditEventArgs e)
@@ -1979,7 +2085,8 @@ public sealed class DeviceTreeForm : Form
             || key == StringLoader.Lookup(-1786537534)
             || key == StringLoader.Lookup(-1786537630)
             || key == StringLoader.Lookup(-1786536385)
-            || key == StringLoader.Lookup(-1786536195))
+            || key == StringLoader.Lookup(-1786536195)
+            || key == "TwoTone" || key == "FiveTone")
         {
             flg = true;
         }
@@ -2033,6 +2140,8 @@ public sealed class DeviceTreeForm : Form
             thisTN.Tag = (DBT_ZONE)p1;
         else if (key == StringLoader.Lookup(-1786536145) || key == StringLoader.Lookup(-1786557355) || key == StringLoader.Lookup(-1786547173) || key == StringLoader.Lookup(-1786546314))
             thisTN.Tag = (DBT_CHANNEL)p1;
+        else if (thisTN.Parent.Name == "TwoTone" || thisTN.Parent.Name == "FiveTone")
+            thisTN.Tag = p1;
     }
 
     public void SetRootText(string text)

@@ -77,22 +77,22 @@ public sealed class ToneCodeSettingsView : UserControl
     public void BindSysIdList()
     {
         label9.DisplayMember = "Text";
-        label9.ValueMember = "ComboBoxValue";
+        label9.ValueMember = "Key";
         label9.DataSource = codeAssignmentHelper.BuildSystemCodeList(((DeviceTreeForm)ParentForm).Context);
     }
 
     public void BindSeqLists()
     {
         label8.DisplayMember = "Text";
-        label8.ValueMember = "ComboBoxValue";
+        label8.ValueMember = "Key";
         label8.DataSource = codeAssignmentHelper.BuildCodeList(false, ((DeviceTreeForm)ParentForm).Context);
 
         cmbSecondSeq.DisplayMember = "Text";
-        cmbSecondSeq.ValueMember = "ComboBoxValue";
+        cmbSecondSeq.ValueMember = "Key";
         cmbSecondSeq.DataSource = codeAssignmentHelper.BuildCodeList(true, ((DeviceTreeForm)ParentForm).Context);
 
         cmbThirdSeq.DisplayMember = "Text";
-        cmbThirdSeq.ValueMember = "ComboBoxValue";
+        cmbThirdSeq.ValueMember = "Key";
         cmbThirdSeq.DataSource = codeAssignmentHelper.BuildCodeList(true, ((DeviceTreeForm)ParentForm).Context);
     }
 
@@ -141,7 +141,7 @@ public sealed class ToneCodeSettingsView : UserControl
                 break;
             }
 
-        ((DeviceTreeForm)ParentForm).SetNodeTag(null, StringLoader.Lookup(-1786570710) + xn5Telegram.ucParaId, xn5Telegram);
+        ((DeviceTreeForm)ParentForm).SetNodeTag(null, this.Name + StringLoader.Lookup(-1786553434) + xn5Telegram.ucParaId, xn5Telegram);
     }
 
     private void uc5toneParas_Validated(object sender, EventArgs e) //界面数据编辑完成之后的事件

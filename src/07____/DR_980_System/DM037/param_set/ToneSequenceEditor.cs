@@ -87,7 +87,7 @@ public sealed class ToneSequenceEditor : UserControl
 				break;
 			}
 		}
-		((DeviceTreeForm)this.ParentForm).SetNodeTag(null, "FiveCodes." + this.FiveParam.ucParaId.ToString(), this.FiveParam);
+		((DeviceTreeForm)this.ParentForm).SetNodeTag(null, this.Name + StringLoader.Lookup(-1786553434) + this.FiveParam.ucParaId.ToString(), this.FiveParam);
 	}
 
 	private void tBoxCode_KeyPress(object sender, KeyPressEventArgs e)

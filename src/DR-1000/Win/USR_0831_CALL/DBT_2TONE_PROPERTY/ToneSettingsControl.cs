@@ -78,36 +78,36 @@ public sealed class ToneSettingsControl : System.Windows.Forms.UserControl
 
 	private void BindToneSources()
 	{
-		this.cbToneCombi0.DisplayMember = "DisplayMember";
-		this.cbToneCombi0.ValueMember = "ValueMember";
+		this.cbToneCombi0.DisplayMember = "Text";
+		this.cbToneCombi0.ValueMember = "Key";
 		this.cbToneCombi0.DataSource = this.codeplugManager.GetDisplayItems(RadioConstants.ToneKind.SignalingType);
-		this.cbToneCombi1.DisplayMember = "DisplayMember";
-		this.cbToneCombi1.ValueMember = "ValueMember";
+		this.cbToneCombi1.DisplayMember = "Text";
+		this.cbToneCombi1.ValueMember = "Key";
 		this.cbToneCombi1.DataSource = this.codeplugManager.GetDisplayItems(RadioConstants.ToneKind.SignalingType);
-		this.cbToneCombi2.DisplayMember = "DisplayMember";
-		this.cbToneCombi2.ValueMember = "ValueMember";
+		this.cbToneCombi2.DisplayMember = "Text";
+		this.cbToneCombi2.ValueMember = "Key";
 		this.cbToneCombi2.DataSource = this.codeplugManager.GetDisplayItems(RadioConstants.ToneKind.SignalingType);
-		this.cbToneCombi3.DisplayMember = "DisplayMember";
-		this.cbToneCombi3.ValueMember = "ValueMember";
+		this.cbToneCombi3.DisplayMember = "Text";
+		this.cbToneCombi3.ValueMember = "Key";
 		this.cbToneCombi3.DataSource = this.codeplugManager.GetDisplayItems(RadioConstants.ToneKind.SignalingType);
-		this.cbToneCombi4.DisplayMember = "DisplayMember";
-		this.cbToneCombi4.ValueMember = "ValueMember";
+		this.cbToneCombi4.DisplayMember = "Text";
+		this.cbToneCombi4.ValueMember = "Key";
 		this.cbToneCombi4.DataSource = this.codeplugManager.GetDisplayItems(RadioConstants.ToneKind.SignalingType);
 		this.BindCallListSources();
 	}
 
 	public void BindCallListSources()
 	{
-		this.cbCallList0.DisplayMember = "DisplayMember";
-		this.cbCallList1.DisplayMember = "DisplayMember";
-		this.cbCallList2.DisplayMember = "DisplayMember";
-		this.cbCallList3.DisplayMember = "DisplayMember";
-		this.cbCallList4.DisplayMember = "DisplayMember";
-		this.cbCallList0.ValueMember = "ValueMember";
-		this.cbCallList1.ValueMember = "ValueMember";
-		this.cbCallList2.ValueMember = "ValueMember";
-		this.cbCallList3.ValueMember = "ValueMember";
-		this.cbCallList4.ValueMember = "ValueMember";
+		this.cbCallList0.DisplayMember = "Text";
+		this.cbCallList1.DisplayMember = "Text";
+		this.cbCallList2.DisplayMember = "Text";
+		this.cbCallList3.DisplayMember = "Text";
+		this.cbCallList4.DisplayMember = "Text";
+		this.cbCallList0.ValueMember = "Key";
+		this.cbCallList1.ValueMember = "Key";
+		this.cbCallList2.ValueMember = "Key";
+		this.cbCallList3.ValueMember = "Key";
+		this.cbCallList4.ValueMember = "Key";
 		this.cbCallList0.DataSource = this.twoToneHelper.BuildContactList((this.ParentForm as DeviceTreeForm).Context);
 		this.cbCallList1.DataSource = this.twoToneHelper.BuildContactList((this.ParentForm as DeviceTreeForm).Context);
 		this.cbCallList2.DataSource = this.twoToneHelper.BuildContactList((this.ParentForm as DeviceTreeForm).Context);
@@ -171,7 +171,7 @@ public sealed class ToneSettingsControl : System.Windows.Forms.UserControl
 				break;
 			}
 		}
-		(this.ParentForm as DeviceTreeForm).SetNodeTag(null, "2음파라미터" + this.property.ucParaId.ToString(), this.property);
+		(this.ParentForm as DeviceTreeForm).SetNodeTag(null, this.Name + StringLoader.Lookup(-1786553434) + this.property.ucParaId.ToString(), this.property);
 	}
 
 	private void OnValidated(object a, System.EventArgs @as)

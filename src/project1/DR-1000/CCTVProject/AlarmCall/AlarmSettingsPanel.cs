@@ -165,7 +165,7 @@ public sealed class AlarmSettingsPanel : UserControl
         revertContactComboBox.ValueMember = StringLoader.Lookup(-1786555414);
 
         IList<DBT_CHANNEL> l = codeplugManager.GetAnalogChannels(((DeviceTreeForm)this.ParentForm).Context, false);
-        IList<ListItem> m = alarmManager.BuildChannelList(l, false, ((DeviceTreeForm)this.ParentForm).Context);
+        IList<JALBETIX_Common.ListItem> m = alarmManager.BuildChannelList(l, false, ((DeviceTreeForm)this.ParentForm).Context);
 
         if (m.Count != 1 || m[0].Key != ChannelIdNone.ToString()) // 선택 가능한 채널이 있으면
         {

@@ -801,10 +801,12 @@ public sealed class ConfigFileCodec
                             tempData.SetIdentityInfo(cmFillDatastructHelper.BuildIdentityInfo());
                             #endregion
                             returnResult += StringLoader.Lookup(-1786537317);
-                            if (false == ImpDMRBas(ref doc, tempData.GetDmrBasic()))
+                            DBT_DMR_BASIC tempDmrBasic = tempData.GetDmrBasic();
+                            if (false == ImpDMRBas(ref doc, ref tempDmrBasic))
                             {
                                 return false;
                             }
+                            tempData.SetDmrBasic(tempDmrBasic);
 
                             if (false == ImpDmrEncryKeyEnable(ref doc, tempData.GetDmrEncryptKey(), tempData))
                             {
@@ -920,10 +922,12 @@ public sealed class ConfigFileCodec
                             }
 
                             returnResult += StringLoader.Lookup(-1786537249);
-                            if (false == ImpScanBasic(ref doc, tempData.GetScanBasic()))
+                            DBT_SCAN_BASIC tempScanBasic = tempData.GetScanBasic();
+                            if (false == ImpScanBasic(ref doc, ref tempScanBasic))
                             {
                                 return false;
                             }
+                            tempData.SetScanBasic(tempScanBasic);
 
                             XmlNode tempScanSectionNode = tempRootNode.SelectSingleNode(StringLoader.Lookup(-1786517675));
                             if (null != tempScanSectionNode)
@@ -944,10 +948,12 @@ public sealed class ConfigFileCodec
                             }
 
                             returnResult += StringLoader.Lookup(-1786537179);
-                            if (false == ImpRoamBas(ref doc, tempData.GetRoamBasic()))
+                            DBT_ROAM_BASIC tempRoamBasic = tempData.GetRoamBasic();
+                            if (false == ImpRoamBas(ref doc, ref tempRoamBasic))
                             {
                                 return false;
                             }
+                            tempData.SetRoamBasic(tempRoamBasic);
 
                             XmlNode tempRoamSectionNode = tempRootNode.SelectSingleNode(StringLoader.Lookup(-1786517571));
                             if (null != tempRoamSectionNode)
@@ -1130,7 +1136,7 @@ public sealed class ConfigFileCodec
         return false;
     }
 
-    private static bool ImpDMRBas(ref System.Xml.XmlDocument doc, DBT_DMR_BASIC workingData)
+    private static bool ImpDMRBas(ref System.Xml.XmlDocument doc, ref DBT_DMR_BASIC workingData)
     {
         XmlNode tempBasicNode = null;
         try
@@ -1522,7 +1528,7 @@ public sealed class ConfigFileCodec
     /// <summary>
     /// 导入扫描基本信息
     /// </summary>
-    private static bool ImpScanBasic(ref XmlDocument doc, DBT_SCAN_BASIC workingData)
+    private static bool ImpScanBasic(ref XmlDocument doc, ref DBT_SCAN_BASIC workingData)
     {
         XmlNode tempBasicNode = null;
         try
@@ -1625,7 +1631,7 @@ public sealed class ConfigFileCodec
     /// <summary>
     /// 漫游基本信息
     /// </summary>
-    private static bool ImpRoamBas(ref XmlDocument doc, DBT_ROAM_BASIC workingData)
+    private static bool ImpRoamBas(ref XmlDocument doc, ref DBT_ROAM_BASIC workingData)
     {
         XmlNode tempBasicNode = null;
         try

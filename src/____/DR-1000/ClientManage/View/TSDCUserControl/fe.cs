@@ -93,11 +93,11 @@ public sealed class ToneContactEditor : UserControl
 
 	private void InitialForm()
 	{
-		this.comType.DisplayMember = "Caption";
-		this.comType.ValueMember = "Value";
+		this.comType.DisplayMember = "Text";
+		this.comType.ValueMember = "Key";
 		this.comType.DataSource = this.GetTransitTypes();
-		this.com2ToneSys.DisplayMember = "Caption";
-		this.com2ToneSys.ValueMember = "Value";
+		this.com2ToneSys.DisplayMember = "Text";
+		this.com2ToneSys.ValueMember = "Key";
 		this.com2ToneSys.DataSource = this.twoToneContactService.BuildParaItems(this.radioDataSet);
 	}
 

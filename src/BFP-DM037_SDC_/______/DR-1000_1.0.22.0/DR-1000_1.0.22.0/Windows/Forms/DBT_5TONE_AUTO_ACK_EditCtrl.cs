@@ -240,7 +240,7 @@ public sealed class AutoAckEditor : UserControl
                 break;
             }
         }
-        ((DeviceTreeForm)(this.ParentForm)).SetNodeTag(null, StringLoader.Lookup(-1786570159) + model.ucParaId.ToString(), model);
+        ((DeviceTreeForm)(this.ParentForm)).SetNodeTag(null, this.Name + StringLoader.Lookup(-1786553434) + model.ucParaId.ToString(), model);
     }
 
     #endregion 方法

@@ -91,7 +91,7 @@ public sealed class ContactSorter2<T0>
         if (List.Count == 0)
             return List;
 
-        DBT_5TONE_CONTACT Key = null;
+        DBT_5TONE_CONTACT Key = default(DBT_5TONE_CONTACT);
         Int32 nj = 0;
         for (Int32 i = 1; i < List.Count; i++)
         {

@@ -79,13 +79,13 @@ public sealed class FiveToneDecodeEditor : UserControl
 		decodeSeqTwoEditor.Initialize(RadioConstants.ToneKind.FiveTone);
 		decodeSeqThreeEditor.Initialize(RadioConstants.ToneKind.FiveTone);
 
-		cbDecodeType.DisplayMember = "Name";
+		cbDecodeType.DisplayMember = "Text";
 		cbDecodeType.ValueMember = "Key";
 		cbDecodeType.DataSource = listBuilder.BuildDefaultItems();
 
 		BindAutoAckCombo(true);
 
-		cbSeqOneType.DisplayMember = cbSeqTwoType.DisplayMember = cbSeqThreeType.DisplayMember = "Name";
+		cbSeqOneType.DisplayMember = cbSeqTwoType.DisplayMember = cbSeqThreeType.DisplayMember = "Text";
 		cbSeqOneType.ValueMember = cbSeqTwoType.ValueMember = cbSeqThreeType.ValueMember = "Key";
 		cbSeqOneType.DataSource = listBuilder.BuildItems(false);
 		cbSeqTwoType.DataSource = listBuilder.BuildItems(true);
@@ -98,7 +98,7 @@ public sealed class FiveToneDecodeEditor : UserControl
 	/// <param name="isAlarmMode">是否是警报数据模式</param>
 	public void BindAutoAckCombo(bool isAlarmMode)
 	{
-		cbAlarmMode.DisplayMember = "Name";
+		cbAlarmMode.DisplayMember = "Text";
 		cbAlarmMode.ValueMember = "Key";
 
 		cbAlarmMode.DataSource = listBuilder.BuildParaItems(((DeviceTreeForm)this.ParentForm).Context, isAlarmMode);
@@ -227,7 +227,7 @@ public sealed class FiveToneDecodeEditor : UserControl
 				break;
 			}
 		}
-		((DeviceTreeForm)this.ParentForm).SetNodeTag(null, "MainStruDecode5ToneDef : DecodeIndex = " + decodeDef.ucParaId.ToString(), decodeDef);
+		((DeviceTreeForm)this.ParentForm).SetNodeTag(null, this.Name + StringLoader.Lookup(-1786553434) + decodeDef.ucParaId.ToString(), decodeDef);
 	}
 
 	//输入框限制和格式控制

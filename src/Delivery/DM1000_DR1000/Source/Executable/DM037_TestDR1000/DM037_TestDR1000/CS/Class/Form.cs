@@ -106,7 +106,7 @@ backgroundWorker.WorkerReportsProgress = true;
 backgroundWorker.DoWork += new System.ComponentModel.DoWorkEventHandler(Worker_DoWork);
 backgroundWorker.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(Worker_ProgressChanged);
 backgroundWorker.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(Worker_RunWorkerCompleted);if(programmer.IsUsingUsb()){InitUsb();}else{programmer.InitUdpChannel();
-SetConnectionState(true);}tempFolder = Path.GetTempPath() + StringLoader.Lookup(-1786538396);}
+SetConnectionState(true);}tempFolder = Path.GetTempPath() + StringLoader.Lookup(-1786538396);if(operatingMode == RadioConstants.OperatingMode.Read){PopulateChannelList();fileTypeLabel.Visible = fileTypeComboBox.Visible = true;}}
     
     public void ApplyLocalizedText(){if(operatingMode == RadioConstants.OperatingMode.Read){
 	this.Text = CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786538392)];}else if(operatingMode == RadioConstants.OperatingMode.Write){
@@ -250,6 +250,7 @@ fileTypeComboBox.DataSource = (object)entries;}
     /// 选择升级文件.
     /// </summary>
     private void BrowseButton_Click(object sender, System.EventArgs e){if(operatingMode == RadioConstants.OperatingMode.Read){
+	string fileIdName = string.Empty;if(SelectSaveFile(GetSelectedFileCategory(ref fileIdName), fileIdName)){selectedEntry = fileTypeComboBox.SelectedItem as ScanEntry;}
 	return;}if(operatingMode == RadioConstants.OperatingMode.Write){
 	SelectUpdateFile();}}
     
