@@ -21,6 +21,13 @@ internal static class Launcher
 	public static void Start()
 	{
 		LanguageManager.ApplyLanguageSetting();
+		SetDefaults();
+	}
+
+	/// <summary>Apart from Start, so that no catalog of texts is read before the language is loaded.</summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private static void SetDefaults()
+	{
 		CodeplugManager.DefaultPort = DR1000.Properties.Settings.Default.UDPPORT;
 		CodeplugManager.ListenAddress = IPAddress.Parse(DR1000.Properties.Settings.Default.UDPIP);
 		CodeplugManager.CurrentModel = CodeplugManager.DefaultModel;
