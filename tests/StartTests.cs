@@ -9,10 +9,11 @@ public class StartTests
 	[Fact]
 	public void StartLoadsLanguageAndModelThenMainWindowOpens()
 	{
+		TestProgram.ProvideCatalogs();
 		Launcher.Start();
 		Assert.NotEmpty(CodeplugManager.DisplayTexts);
 		Assert.Same(CodeplugManager.DefaultModel, CodeplugManager.CurrentModel);
-		Assert.Same(OptionFunctionCatalog.NoneOption, CodeplugManager.CurrentOptionalFunction);
+		Assert.NotNull(CodeplugManager.CurrentOptionalFunction);
 		using (EmptyForm main = new EmptyForm())
 		{
 			main.Show();

@@ -38,13 +38,13 @@ public sealed class StandInRadio
 	private byte[] readingFile;
 	private string uploadName;
 
-	/// <param name="privateKeyXml">The radio's RSA private key (.NET XML); null = the radio refuses to sign.</param>
+	/// <param name="privateKeyXml">The radio's RSA private key (.NET XML, a leading comment allowed); null = the radio refuses to sign.</param>
 	public StandInRadio(string privateKeyXml)
 	{
 		if (privateKeyXml != null)
 		{
 			rsa = new RSACryptoServiceProvider();
-			rsa.FromXmlString(privateKeyXml);
+			rsa.FromXmlString(privateKeyXml.Substring(privateKeyXml.IndexOf("<RSAKeyValue")));
 		}
 		frames.InitAesCipher();
 		Password = string.Empty;
