@@ -191,8 +191,8 @@ public sealed class ModelSelectionControl : System.Windows.Forms.UserControl {
 
     private void ValidateUserControl(object sender, EventArgs e) {
         try {
-            this.lueOptionFunction.ValueMember = "CodeNumber";
-            this.lueOptionFunction.DisplayMember = "Description";
+            this.lueOptionFunction.ValueMember = "Key";
+            this.lueOptionFunction.DisplayMember = "Value";
 
             this.lblModel.Text = string.Format("{0}:", CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786555446)]);
             this.lblOptionFunction.Text = string.Format("{0}:", CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786556373)]);
