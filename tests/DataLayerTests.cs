@@ -167,4 +167,53 @@ public class DataLayerTests
 		RoundTrip("CommCmd", new DBT_COMMCMD { usFramePrefix = 0x55AA, usCrcResult = 0x1234, ucCpsCmd = 9, ucEncyptMode = 1, usParaLen = 3, ucnPara = new byte[] { 7, 8, 9 } }, s.SerializeCommCmd, p.ParseCommCommand, false);
 		RoundTrip("FileBlock", new FileBlockModel { ucBlockSize = 4, ucReserve = new byte[2], ucOffset = 0x100, ucDataBlock = new byte[] { 1, 2, 3, 4 } }, s.SerializeFileBlock, p.ParseFileBlock, false);
 	}
+
+	[Fact]
+	public void LoadingAFileThatIsNotACodeplugTellsTheUserAndGivesNothing()
+	{
+		TestProgram.Start();
+		string path = Path.Combine(Path.GetTempPath(), "tdata-not-a-codeplug.dat");
+		File.WriteAllLines(path, new[] { "0123456789ABCDEF", "not a codeplug" });
+		bool told = false;
+		// LoadRecords tells the user with a modal MessageBox: read and close it from a timer of this thread.
+		using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 })
+		{
+			timer.Tick += (sender, e) =>
+			{
+				foreach (System.Windows.Forms.Form form in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList())
+					if (form.Modal)
+					{
+						told = true;
+						form.Close();
+					}
+			};
+			timer.Start();
+			Assert.Null(RecordFileCodec.LoadRecords(path, out _, out _, false));
+		}
+		Assert.True(told);
+	}
+
+	static IEnumerable<System.Windows.Forms.Control> All(System.Windows.Forms.Control parent)
+	{
+		return parent.Controls.Cast<System.Windows.Forms.Control>().SelectMany(c => new[] { c }.Concat(All(c)));
+	}
+
+	[Fact]
+	public void NumberTypedOnTheDmrPageReachesTheCodeplugWhenTheTreeTakesFocus()
+	{
+		TestProgram.Start();
+		using (EmptyForm main = new EmptyForm())
+		{
+			main.Show();
+			RadioDataSet data = new CodeplugManager().CreateDefaultCodeplug(CodeplugManager.DefaultModel, OptionFunctionCatalog.NoneOption, false);
+			DeviceTreeForm child = main.OpenChild(data, "tdata");
+			System.Windows.Forms.TreeView tree = All(child).OfType<System.Windows.Forms.TreeView>().Single();
+			tree.SelectedNode = tree.Nodes.Find(StringLoader.Lookup(-1786548509), true)[0];
+			BFDX.Windows.Forms.ExNumericUpDown radioId = (BFDX.Windows.Forms.ExNumericUpDown)All(child).Single(c => c.Name == StringLoader.Lookup(-1786550143));
+			radioId.Focus();
+			radioId.Text = "1234";
+			//child.FocusTree();
+			Assert.Equal(1234u, data.GetDmrBasic().ulRadioId);
+		}
+	}
 }

@@ -139,6 +139,7 @@ public sealed class StandInRadio
 		{
 			reply = Common(command.ucCpsCmd, ResultBadFrame, 0);
 		}
+		// New keys (RPk/WPk writes) take effect after the reply, in Normal mode or on reboot: the program ends its job under the old key.
 		if (command.ucCpsCmd == (byte)CommandCode.CC_IND_DEVICE_REBOOT || Mode == SystemOperation.Normal)
 		{
 			readKey = storedReadKey;

@@ -1,0 +1,186 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using DM037_V2.Model;
+using Xunit;
+
+/// <summary>The codeplug window (File › New) as the user drives it: tree, pages, node menus.</summary>
+public class CodeplugWindowTests
+{
+	static EmptyForm main;
+
+	/// <summary>File › New from the main window, default model, 400-470 MHz.</summary>
+	public static DeviceTreeForm NewWindow()
+	{
+		TestProgram.Start();
+		return New();
+	}
+
+	// Apart from Start: the runtime may initialise the types a method names before it runs it.
+	static DeviceTreeForm New()
+	{
+		if (main == null)
+		{
+			main = new EmptyForm();
+			main.Show();
+		}
+		return main.NewCodeplug(CodeplugManager.DefaultModel, OptionFunctionCatalog.NoneOption, new FrequencyRange(400, 470));
+	}
+
+	public static TreeView Tree(DeviceTreeForm child)
+	{
+		return ModalDialogs.Controls(child).OfType<TreeView>().Single();
+	}
+
+	public static IEnumerable<TreeNode> Nodes(TreeNodeCollection nodes)
+	{
+		foreach (TreeNode node in nodes)
+		{
+			yield return node;
+			foreach (TreeNode sub in Nodes(node.Nodes))
+				yield return sub;
+		}
+	}
+
+	public static TreeNode Node(DeviceTreeForm child, string name)
+	{
+		return Nodes(Tree(child).Nodes).First(n => n.Name == name);
+	}
+
+	/// <summary>Selects the node as a click does; returns the page shown in the right-hand panel.</summary>
+	public static Control Open(DeviceTreeForm child, TreeNode node)
+	{
+		Tree(child).SelectedNode = node;
+		SplitContainer split = ModalDialogs.Controls(child).OfType<SplitContainer>().Single();
+		return split.Panel2.Controls.Cast<Control>().Single(c => c.Visible);
+	}
+
+	/// <summary>The control on the row of a label (pages laid out as label : control).</summary>
+	public static T Field<T>(Control page, string label) where T : Control
+	{
+		Label caption = ModalDialogs.Controls(page).OfType<Label>().First(l => l.Text.StartsWith(label));
+		TableLayoutPanel table = (TableLayoutPanel)caption.Parent;
+		return (T)table.GetControlFromPosition(table.GetColumn(caption) + 1, table.GetRow(caption));
+	}
+
+	/// <summary>Leaves the page as the user does: focus goes back to the tree, the page validates.</summary>
+	internal static void Leave(DeviceTreeForm child, Control page)
+	{
+		page.Select();
+		child.FocusTree();
+	}
+
+	internal static void Menu(DeviceTreeForm child, TreeNode node, int key)
+	{
+		Tree(child).SelectedNode = node;
+		string text = CodeplugManager.DisplayTexts[StringLoader.Lookup(key)];
+		typeof(ContextMenu).GetMethod("OnPopup", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(node.ContextMenu, new object[] { EventArgs.Empty });
+		MenuItem item = node.ContextMenu.MenuItems.Cast<MenuItem>().Single(m => m.Text == text);
+		Assert.True(item.Enabled, text + " is off on " + node.Name);
+		item.PerformClick();
+	}
+
+	public static string Key(TreeNode node)
+	{
+		int sep = node.Name.IndexOf(StringLoader.Lookup(-1786553434), StringComparison.Ordinal);
+		return sep < 0 ? node.Name : node.Name.Substring(0, sep);
+	}
+
+	const int Add = -1786536344, Delete = -1786536321, Copy = -1786536382, Paste = -1786536285;
+	const int ZonesKey = -1786563103, CaptionKey = -1786536069;
+
+	[Fact]
+	public void NewOpensWindowWithTheModelsPages()
+	{
+		DeviceTreeForm child = NewWindow();
+		Assert.Same(main, child.MdiParent);
+		List<string> names = Nodes(Tree(child).Nodes).Select(n => n.Name).ToList();
+		Assert.Equal(CodeplugManager.DefaultModel.ProductName, Tree(child).Nodes[0].Text);
+		foreach (int key in new[] { -1786561111, -1786544594, -1786523612, -1786518684, -1786548509, -1786548835, -1786524137, ZonesKey })
+			Assert.Contains(StringLoader.Lookup(key), names);
+		Assert.Contains(names, n => n.StartsWith(StringLoader.Lookup(-1786547173)));
+	}
+
+	[Fact]
+	public void EveryPageOpensOnItsNode()
+	{
+		DeviceTreeForm child = NewWindow();
+		int seen = ModalDialogs.Seen.Count;
+		List<string> wrong = new List<string>();
+		ModalDialogs.Run(() =>
+		{
+			foreach (TreeNode node in Nodes(Tree(child).Nodes).ToList())
+			{
+				try
+				{
+					Control page = Open(child, node);
+					if (page.Name != Key(node) && page.Name != StringLoader.Lookup(CaptionKey))
+						wrong.Add(node.Name + " shows " + page.Name);
+				}
+				catch (Exception e)
+				{
+					wrong.Add(node.Name + ": " + e.GetType().Name + " " + e.Message + e.StackTrace.Split('\n').FirstOrDefault());
+				}
+			}
+		});
+		Assert.Empty(wrong);
+		Assert.Equal(seen, ModalDialogs.Seen.Count);
+	}
+
+	[Fact]
+	public void ChannelEditReachesTheCodeplug()
+	{
+		DeviceTreeForm child = NewWindow();
+		TreeNode node = Nodes(Tree(child).Nodes).First(n => n.Tag is DBT_CHANNEL);
+		ushort id = ((DBT_CHANNEL)node.Tag).usChId;
+		Control page = Open(child, node);
+		Field<TextBox>(page, "Name").Text = "Edited";
+		Field<NumericUpDown>(page, "RX frequency").Value = 440.125m;
+		Leave(child, page);
+		DBT_CHANNEL saved = child.Context.GetChannels().Single(c => c.usChId == id);
+		Assert.Equal("Edited", saved.strChName);
+		Assert.Equal(440125000u, saved.ulRxFre);
+		Assert.Equal("Edited", node.Text);
+	}
+
+	[Fact]
+	public void ZoneAndChannelAddAndDeleteThroughTheNodeMenu()
+	{
+		DeviceTreeForm child = NewWindow();
+		TreeNode zones = Node(child, StringLoader.Lookup(ZonesKey));
+		int zoneCount = child.Context.GetZones().Count, channelCount = child.Context.GetChannels().Count;
+		Menu(child, zones, Add);
+		Assert.Equal(zoneCount + 1, child.Context.GetZones().Count);
+		TreeNode zone = zones.LastNode;
+		Assert.Same(zone, Tree(child).SelectedNode);
+		Menu(child, zone, Add);
+		Assert.Equal(2, zone.Nodes.Count);
+		Assert.Equal(channelCount + 2, child.Context.GetChannels().Count);
+		Menu(child, zone.LastNode, Delete);
+		Assert.Single(zone.Nodes);
+		Assert.Single(child.Context.GetZones().Last().LstChannel);
+		Assert.Equal(channelCount + 1, child.Context.GetChannels().Count);
+		Menu(child, zone, Delete);
+		Assert.Equal(zoneCount, child.Context.GetZones().Count);
+		Assert.Equal(channelCount, child.Context.GetChannels().Count);
+		Assert.Null(zone.TreeView);
+	}
+
+	[Fact]
+	public void ChannelCopiedAndPastedIntoAZone()
+	{
+		DeviceTreeForm child = NewWindow();
+		TreeNode channel = Nodes(Tree(child).Nodes).First(n => n.Tag is DBT_CHANNEL);
+		TreeNode zone = channel.Parent;
+		string name = channel.Text;
+		int count = child.Context.GetChannels().Count;
+		Menu(child, channel, Copy);
+		Menu(child, zone, Paste);
+		Assert.Equal(count + 1, child.Context.GetChannels().Count);
+		DBT_CHANNEL pasted = (DBT_CHANNEL)zone.LastNode.Tag;
+		Assert.Equal(name + StringLoader.Lookup(-1786536132) + 1, pasted.strChName);
+		Assert.NotEqual(((DBT_CHANNEL)channel.Tag).usChId, pasted.usChId);
+		Assert.Contains(child.Context.GetZones().Single(z => z.ucZoneId == ((DBT_ZONE)zone.Tag).ucZoneId).LstChannel, c => c.usChId == pasted.usChId);
+	}
+}

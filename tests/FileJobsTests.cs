@@ -1,0 +1,109 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DM037_V2.Model;
+using Xunit;
+
+public class FileJobsTests
+{
+	/// <summary>Answers a Mono file dialog with the path: its file-name box, then its accept button.</summary>
+	public static bool ChooseFile(Form form, string path)
+	{
+		ComboBox name = ModalDialogs.Controls(form).OfType<ComboBox>().FirstOrDefault(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
+		if (name == null || !(form.AcceptButton is Button))
+			return false;
+		name.Text = path;
+		((Button)form.AcceptButton).PerformClick();
+		return true;
+	}
+
+	public static EmptyForm MainWithCodeplug(out DeviceTreeForm child)
+	{
+		TestProgram.Start();
+		EmptyForm main = new EmptyForm();
+		main.Show();
+		child = main.NewCodeplug(CodeplugManager.DefaultModel, OptionFunctionCatalog.NoneOption, CodeplugManager.DefaultModel.Frequency);
+		return main;
+	}
+
+	static string TempPath(string name)
+	{
+		string path = Path.Combine(Path.GetTempPath(), "tfile-" + name);
+		File.Delete(path);
+		return path;
+	}
+
+	[Fact]
+	public void EditedCodeplugSavedAndOpenedAgainShowsTheEdit()
+	{
+		using (EmptyForm main = MainWithCodeplug(out DeviceTreeForm child))
+		{
+			DBT_CHANNEL channel = child.Context.GetChannels()[0];
+			channel.strChName = "Edited 1";
+			child.Context.GetChannels()[0] = channel;
+			string path = TempPath("edited.dat");
+			main.SaveCodeplug(child, path);
+			DeviceTreeForm opened = main.OpenCodeplug(path);
+			Assert.Equal("Edited 1", opened.Context.GetChannels()[0].strChName);
+			Assert.Equal(path, opened.GetFilePath());
+		}
+	}
+
+	[Fact]
+	public void OpeningAFileThatIsNotACodeplugShowsTheProgramsMessage()
+	{
+		using (EmptyForm main = MainWithCodeplug(out _))
+		{
+			string path = TempPath("not-a-codeplug.dat");
+			File.WriteAllText(path, "not a codeplug");
+			DeviceTreeForm opened = null;
+			ModalDialogs.Seen.Clear();
+			ModalDialogs.Run(() => opened = main.OpenCodeplug(path));
+			Assert.Null(opened);
+			Assert.Contains(ModalDialogs.Seen, s => s.EndsWith(CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786517955)]));
+		}
+	}
+
+	// Channels, zones and contacts as the program keeps them.
+	static List<string> Lists(RadioDataSet data)
+	{
+		CodeplugManager manager = new CodeplugManager();
+		return data.GetChannels().Select(c => "ch " + c.usChId + " " + c.strChName + " " + c.ulRxFre + " " + c.ulTxFre + " " + c.ucChType)
+			.Concat(data.GetZones().Select(z => "zone " + z.ucZoneId + " " + z.strZoneName + " " + string.Join(",", z.LstChannel.Select(c => c.usChId))))
+			.Concat(data.GetDcontacts().Select(c => "contact " + c.usContactId + " " + c.ulCallerId + " " + manager.DecodeUnicodeString(c.strName))).ToList();
+	}
+
+	[Fact]
+	public void ExportedConfigurationImportsWithTheSameChannelsZonesAndContacts()
+	{
+		using (EmptyForm main = MainWithCodeplug(out DeviceTreeForm child))
+		{
+			RadioDataSet data = child.Context;
+			CodeplugBuilder builder = new CodeplugBuilder();
+			DBT_CHANNEL channel = builder.BuildChannel(data, 1);
+			channel.ulRxFre += 12500;
+			data.GetChannels().Add(channel);
+			DBT_ZONE zone = builder.BuildZone(data);
+			zone.LstChannel.Add(channel);
+			data.GetZones().Add(zone);
+			data.GetDcontacts().Add(builder.BuildDigitalContact(RadioConstants.ChannelType.Digital, data));
+			List<string> expected = Lists(data);
+			Assert.True(expected.Count(s => s.StartsWith("ch ")) >= 2 && expected.Count(s => s.StartsWith("zone ")) >= 2 && expected.Count(s => s.StartsWith("contact ")) >= 2);
+
+			string path = TempPath("config.xml");
+			ModalDialogs.Run(() => ConfigFileCodec.SaveProject(main), f => ChooseFile(f, path));
+			Assert.True(File.Exists(path));
+			ModalDialogs.Run(() => ConfigFileCodec.OpenProject(main, out _), f =>
+			{
+				if (!(f is RangeSelectionForm))
+					return ChooseFile(f, path);
+				f.AcceptButton.PerformClick();
+				return true;
+			});
+			DeviceTreeForm imported = main.MdiChildren.OfType<DeviceTreeForm>().Last();
+			Assert.NotSame(child, imported);
+			Assert.Equal(expected, Lists(imported.Context));
+		}
+	}
+}
