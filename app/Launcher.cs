@@ -5,6 +5,7 @@ using System.Windows.Forms;
 
 [assembly: InternalsVisibleTo("DR1000.Tests")]
 [assembly: InternalsVisibleTo("RadioStandIn")]
+[assembly: System.Reflection.AssemblyProduct("DR-1000 CPS")]
 
 /// <summary>The program's start: settings, language, model, then the main window.</summary>
 internal static class Launcher

@@ -1,28 +1,41 @@
-using System.Configuration;
+using System;
+using System.IO;
+using System.Reflection;
 
 namespace DR1000.Properties
 {
-	/// <summary>The program's saved settings.</summary>
-	public sealed class Settings : ApplicationSettingsBase
+	/// <summary>The program's saved settings: one "name=value" line each, in the user's application data folder.</summary>
+	public sealed class Settings
 	{
-		public static Settings Default { get; } = (Settings)Synchronized(new Settings());
+		public static readonly string FilePath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "DR1000", "settings.txt");
+		public static readonly Settings Default = new Settings();
 
-		[UserScopedSetting, DefaultSettingValue("en-US")]
-		public string Language { get { return (string)this["Language"]; } set { this["Language"] = value; } }
+		public string Language { get; set; } = "en-US";
+		public bool IfUSB { get; set; } = true;
+		public bool IDIncrement { get; set; }
+		public string UDPIP { get; set; } = "127.0.0.1";
+		public int UDPPORT { get; set; } = 10086;
+		public string UpdatePath { get; set; } = string.Empty;
 
-		[UserScopedSetting, DefaultSettingValue("True")]
-		public bool IfUSB { get { return (bool)this["IfUSB"]; } set { this["IfUSB"] = value; } }
+		private Settings()
+		{
+			if (!File.Exists(FilePath))
+				return;
+			foreach (string line in File.ReadAllLines(FilePath))
+			{
+				int eq = line.IndexOf('=');
+				PropertyInfo property = eq < 0 ? null : GetType().GetProperty(line.Substring(0, eq));
+				if (property != null)
+					property.SetValue(this, Convert.ChangeType(line.Substring(eq + 1), property.PropertyType));
+			}
+		}
 
-		[UserScopedSetting, DefaultSettingValue("False")]
-		public bool IDIncrement { get { return (bool)this["IDIncrement"]; } set { this["IDIncrement"] = value; } }
-
-		[UserScopedSetting, DefaultSettingValue("127.0.0.1")]
-		public string UDPIP { get { return (string)this["UDPIP"]; } set { this["UDPIP"] = value; } }
-
-		[UserScopedSetting, DefaultSettingValue("10086")]
-		public int UDPPORT { get { return (int)this["UDPPORT"]; } set { this["UDPPORT"] = value; } }
-
-		[UserScopedSetting, DefaultSettingValue("")]
-		public string UpdatePath { get { return (string)this["UpdatePath"]; } set { this["UpdatePath"] = value; } }
+		public void Save()
+		{
+			Directory.CreateDirectory(Path.GetDirectoryName(FilePath));
+			using (StreamWriter writer = new StreamWriter(FilePath))
+				foreach (PropertyInfo property in GetType().GetProperties())
+					writer.WriteLine(property.Name + "=" + property.GetValue(this));
+		}
 	}
 }

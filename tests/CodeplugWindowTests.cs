@@ -112,6 +112,7 @@ public class CodeplugWindowTests
 		{
 			foreach (TreeNode node in Nodes(Tree(child).Nodes).ToList())
 			{
+				System.IO.File.AppendAllText("/tmp/tui_walk.txt", node.Name + "\n");
 				try
 				{
 					Control page = Open(child, node);

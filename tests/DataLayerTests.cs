@@ -8,6 +8,12 @@ using Xunit;
 
 public class DataLayerTests
 {
+	// Before the test methods are compiled: Mono runs the static initializers they reach (which read the texts) at that time.
+	public DataLayerTests()
+	{
+		TestProgram.Start();
+	}
+
 	static RadioDataSet NewCodeplug()
 	{
 		RadioDataSet data = new CodeplugManager().CreateDefaultCodeplug(CodeplugManager.DefaultModel, OptionFunctionCatalog.NoneOption, false);
@@ -68,7 +74,6 @@ public class DataLayerTests
 	[Fact]
 	public void NewCodeplugSavedAndLoadedGivesEqualTables()
 	{
-		TestProgram.Start();
 		RadioDataSet data = NewCodeplug();
 		string path = Path.Combine(Path.GetTempPath(), "tdata-roundtrip.dat");
 		RecordFileCodec.SaveRecords(path, data, null, null);
@@ -109,7 +114,6 @@ public class DataLayerTests
 	[Fact]
 	public void EachRecordKindSerializedParsedAndSerializedAgainGivesSameBytes()
 	{
-		TestProgram.Start();
 		RadioDataSet data = NewCodeplug();
 		RadioDataSerializer s = new RadioDataSerializer();
 		RecordParser p = new RecordParser();
@@ -171,7 +175,6 @@ public class DataLayerTests
 	[Fact]
 	public void LoadingAFileThatIsNotACodeplugTellsTheUserAndGivesNothing()
 	{
-		TestProgram.Start();
 		string path = Path.Combine(Path.GetTempPath(), "tdata-not-a-codeplug.dat");
 		File.WriteAllLines(path, new[] { "0123456789ABCDEF", "not a codeplug" });
 		bool told = false;
@@ -201,7 +204,6 @@ public class DataLayerTests
 	[Fact]
 	public void NumberTypedOnTheDmrPageReachesTheCodeplugWhenTheTreeTakesFocus()
 	{
-		TestProgram.Start();
 		using (EmptyForm main = new EmptyForm())
 		{
 			main.Show();

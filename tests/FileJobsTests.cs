@@ -20,7 +20,6 @@ public class FileJobsTests
 
 	public static EmptyForm MainWithCodeplug(out DeviceTreeForm child)
 	{
-		TestProgram.Start();
 		EmptyForm main = new EmptyForm();
 		main.Show();
 		child = main.NewCodeplug(CodeplugManager.DefaultModel, OptionFunctionCatalog.NoneOption, CodeplugManager.DefaultModel.Frequency);
@@ -37,6 +36,7 @@ public class FileJobsTests
 	[Fact]
 	public void EditedCodeplugSavedAndOpenedAgainShowsTheEdit()
 	{
+		TestProgram.Start();
 		using (EmptyForm main = MainWithCodeplug(out DeviceTreeForm child))
 		{
 			DBT_CHANNEL channel = child.Context.GetChannels()[0];
@@ -53,6 +53,7 @@ public class FileJobsTests
 	[Fact]
 	public void OpeningAFileThatIsNotACodeplugShowsTheProgramsMessage()
 	{
+		TestProgram.Start();
 		using (EmptyForm main = MainWithCodeplug(out _))
 		{
 			string path = TempPath("not-a-codeplug.dat");
@@ -77,6 +78,7 @@ public class FileJobsTests
 	[Fact]
 	public void ExportedConfigurationImportsWithTheSameChannelsZonesAndContacts()
 	{
+		TestProgram.Start();
 		using (EmptyForm main = MainWithCodeplug(out DeviceTreeForm child))
 		{
 			RadioDataSet data = child.Context;
@@ -93,7 +95,7 @@ public class FileJobsTests
 
 			string path = TempPath("config.xml");
 			ModalDialogs.Run(() => ConfigFileCodec.SaveProject(main), f => ChooseFile(f, path));
-			Assert.True(File.Exists(path));
+			Assert.True(File.Exists(path), string.Join("|", ModalDialogs.Seen));
 			ModalDialogs.Run(() => ConfigFileCodec.OpenProject(main, out _), f =>
 			{
 				if (!(f is RangeSelectionForm))
