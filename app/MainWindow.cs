@@ -24,7 +24,7 @@ public sealed partial class EmptyForm
 			Item("Clone to file...", (s, e) => Show(new FirmwareUpdateForm2(RadioConstants.SystemOperation.CsvOutput))), Item("Clone from file...", (s, e) => Show(new FirmwareUpdateForm2(RadioConstants.SystemOperation.PcSave))), null,
 			Item("Upgrade firmware...", (s, e) => Show(new FirmwareUpdateForm(RadioConstants.OperatingMode.Write))), Item("Download device file...", (s, e) => Show(new FirmwareUpdateForm(RadioConstants.OperatingMode.Read))), null,
 			Item("Change password...", (s, e) => WithCodeplug(f => Show(new DeviceSettingsForm(f.Context)))),
-			Item("Import contacts...", (s, e) => WithCodeplug(f => { if (Show(new ContactImportForm(f.Context)) == DialogResult.OK) f.ReloadTree(); }))));
+			Item("Import contacts...", (s, e) => WithCodeplug(f => { Show(new ContactImportForm(f.Context)); f.ReloadTree(); }))));
 		menu.Items.Add(Menu("Settings", usbItem, Item("Network settings...", (s, e) => Show(new UdpSettingsForm()))));
 		menu.Items.Add(Menu("Help", Item("Help...", (s, e) => Show(new FileViewerForm()))));
 		MainMenuStrip = menu;

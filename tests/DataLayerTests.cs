@@ -214,7 +214,7 @@ public class DataLayerTests
 			BFDX.Windows.Forms.ExNumericUpDown radioId = (BFDX.Windows.Forms.ExNumericUpDown)All(child).Single(c => c.Name == StringLoader.Lookup(-1786550143));
 			radioId.Focus();
 			radioId.Text = "1234";
-			//child.FocusTree();
+			child.FocusTree();
 			Assert.Equal(1234u, data.GetDmrBasic().ulRadioId);
 		}
 	}

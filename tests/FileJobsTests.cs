@@ -26,7 +26,13 @@ public class FileJobsTests
 		return main;
 	}
 
-	static string TempPath(string name)
+	/// <summary>Clicks the main window's menu item of that text.</summary>
+	public static void Click(EmptyForm main, string text)
+	{
+		main.MainMenuStrip.Items.OfType<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.OfType<ToolStripMenuItem>()).Single(i => i.Text == text).PerformClick();
+	}
+
+	public static string TempPath(string name)
 	{
 		string path = Path.Combine(Path.GetTempPath(), "tfile-" + name);
 		File.Delete(path);
@@ -94,9 +100,9 @@ public class FileJobsTests
 			Assert.True(expected.Count(s => s.StartsWith("ch ")) >= 2 && expected.Count(s => s.StartsWith("zone ")) >= 2 && expected.Count(s => s.StartsWith("contact ")) >= 2);
 
 			string path = TempPath("config.xml");
-			ModalDialogs.Run(() => ConfigFileCodec.SaveProject(main), f => ChooseFile(f, path));
+			ModalDialogs.Run(() => Click(main, "Export configuration..."), f => ChooseFile(f, path));
 			Assert.True(File.Exists(path), string.Join("|", ModalDialogs.Seen));
-			ModalDialogs.Run(() => ConfigFileCodec.OpenProject(main, out _), f =>
+			ModalDialogs.Run(() => Click(main, "Import configuration..."), f =>
 			{
 				if (!(f is RangeSelectionForm))
 					return ChooseFile(f, path);

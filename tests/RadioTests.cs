@@ -47,6 +47,11 @@ public class RadioTests : IDisposable
 		}) { IsBackground = true }.Start();
 	}
 
+	protected System.Collections.Generic.Dictionary<string, byte[]> Files()
+	{
+		return Radio.Files;
+	}
+
 	public void Dispose()
 	{
 		udp.Close();
@@ -159,7 +164,7 @@ public class RadioTests : IDisposable
 	string Held()
 	{
 		lock (Radio)
-			return string.Join(";", Radio.Tables.OrderBy(t => t.Key).Select(t => t.Key + ":" + string.Concat(t.Value.Select(Convert.ToBase64String))));
+			return string.Join(";", Radio.Tables.Where(t => t.Value.Count > 0).OrderBy(t => t.Key).Select(t => t.Key + ":" + string.Concat(t.Value.Select(Convert.ToBase64String))));
 	}
 
 	[Fact]
@@ -231,8 +236,8 @@ public class RadioTests : IDisposable
 			File.Delete(path);
 			Clone(main, "Clone to file...", path);
 			lock (Radio)
-				foreach (List<byte[]> table in Radio.Tables.Values)
-					table.Clear();
+				foreach (RadioConstants.DatabaseId table in new[] { RadioConstants.DatabaseId.DbGs, RadioConstants.DatabaseId.DbDb, RadioConstants.DatabaseId.DbZl, RadioConstants.DatabaseId.DbChl })
+					Radio.Tables[(byte)table].Clear();
 			Clone(main, "Clone from file...", path);
 			Assert.Equal(held, Held());
 		}

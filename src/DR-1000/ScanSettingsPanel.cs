@@ -356,7 +356,7 @@ public sealed class ScanSettingsPanel : System.Windows.Forms.UserControl
     }
     private void FirstPriorityComboBox_SelectedValueChanged(object sender, EventArgs e)
     {
-        if (this.isSecondPriorityChanging)
+        if (this.isSecondPriorityChanging || this.isFirstPriorityChanging)
         {
             return;
         }
