@@ -102,17 +102,23 @@ public class CodeplugWindowTests
 		Assert.Contains(names, n => n.StartsWith(StringLoader.Lookup(-1786547173)));
 	}
 
-	[Fact]
-	public void EveryPageOpensOnItsNode()
+	/// <summary>The tone, telemetry and man-down pages (TonePagesTests walks them).</summary>
+	public static bool IsTonePage(TreeNode node)
 	{
-		DeviceTreeForm child = NewWindow();
-		int seen = ModalDialogs.Seen.Count;
+		for (TreeNode n = node; n != null; n = n.Parent)
+			if (n.Name == "TwoTone" || n.Name == "FiveTone" || n.Name == "UpendSettingsPanel" || n.Name == StringLoader.Lookup(-1786526027))
+				return true;
+		return false;
+	}
+
+	/// <summary>Selects each node; returns what went wrong: an exception, or no page (or another page) shown.</summary>
+	public static List<string> OpenEach(DeviceTreeForm child, IEnumerable<TreeNode> nodes)
+	{
 		List<string> wrong = new List<string>();
 		ModalDialogs.Run(() =>
 		{
-			foreach (TreeNode node in Nodes(Tree(child).Nodes).ToList())
+			foreach (TreeNode node in nodes.ToList())
 			{
-				System.IO.File.AppendAllText("/tmp/tui_walk.txt", node.Name + "\n");
 				try
 				{
 					Control page = Open(child, node);
@@ -125,7 +131,15 @@ public class CodeplugWindowTests
 				}
 			}
 		});
-		Assert.Empty(wrong);
+		return wrong;
+	}
+
+	[Fact]
+	public void EveryPageOpensOnItsNode()
+	{
+		DeviceTreeForm child = NewWindow();
+		int seen = ModalDialogs.Seen.Count;
+		Assert.Empty(OpenEach(child, Nodes(Tree(child).Nodes).Where(n => !IsTonePage(n))));
 		Assert.Equal(seen, ModalDialogs.Seen.Count);
 	}
 

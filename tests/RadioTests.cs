@@ -47,11 +47,6 @@ public class RadioTests : IDisposable
 		}) { IsBackground = true }.Start();
 	}
 
-	protected System.Collections.Generic.Dictionary<string, byte[]> Files()
-	{
-		return Radio.Files;
-	}
-
 	public void Dispose()
 	{
 		udp.Close();
@@ -236,8 +231,8 @@ public class RadioTests : IDisposable
 			File.Delete(path);
 			Clone(main, "Clone to file...", path);
 			lock (Radio)
-				foreach (RadioConstants.DatabaseId table in new[] { RadioConstants.DatabaseId.DbGs, RadioConstants.DatabaseId.DbDb, RadioConstants.DatabaseId.DbZl, RadioConstants.DatabaseId.DbChl })
-					Radio.Tables[(byte)table].Clear();
+				foreach (byte table in new[] { (byte)RadioConstants.DatabaseId.DbGs, (byte)RadioConstants.EncryptDbId.DbCl, (byte)RadioConstants.EncryptDbId.DbZl, (byte)RadioConstants.EncryptDbId.DbChl })
+					Radio.Tables[table].Clear();
 			Clone(main, "Clone from file...", path);
 			Assert.Equal(held, Held());
 		}

@@ -817,7 +817,7 @@ public sealed class ScanSettingsPanel : System.Windows.Forms.UserControl
         this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
         this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
         this.Controls.Add(this.layoutPanel);
-        this.Name = "ehRegisterChangeScan";
+        this.Name = "Scan";
         this.Size = new System.Drawing.Size(755, 562);
         this.Load += new System.EventHandler(this.ScanSettingsPanel_Load);
         this.Validated += new System.EventHandler(this.ScanSettingsPanel_Validated);

@@ -302,7 +302,7 @@ public sealed class WorkAloneControl : UserControl {
         this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
         this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
         this.Controls.Add(this.tblWorkAlone);
-        this.Name = "WorkAloneControl";
+        this.Name = "WorkAlone";
         this.Size = new System.Drawing.Size(404, 348);
         this.Load += new System.EventHandler(this.WorkAloneControl_Load);
         this.Validated += new System.EventHandler(this.WorkAloneControl_Validated);

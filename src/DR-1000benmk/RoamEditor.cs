@@ -562,7 +562,7 @@ public sealed partial class RoamEditor : System.Windows.Forms.UserControl
         this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
         this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
         this.Controls.Add(this.tableLayoutPanel);
-        this.Name = "bkq";
+        this.Name = "Roam";
         this.Size = new System.Drawing.Size(804, 504);
         this.Load += new System.EventHandler(this.RoamEditor_Load);
         this.Validated += new System.EventHandler(this.RoamEditor_Validated);

@@ -188,7 +188,7 @@ partial class GroupListEditor
         this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
         this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
         this.Controls.Add(this.LoadBasePanel);
-        this.Name = "CLoad";
+        this.Name = "RxGroup";
         this.Size = new System.Drawing.Size(626, 442);
         this.Load += new System.EventHandler(this.CLoad_Load);
         this.Validated += new System.EventHandler(this.GroupTxTBox_Validated);

@@ -865,7 +865,7 @@ public sealed class DeviceTreeForm : Form
         if (name == CodeplugManager.DisplayTexts[StringLoader.Lookup(MenuDeleteKey)])
         {
             DirectCallAlarmDel.RemoveAlarm(devDalarm.ucDAlarmId, Context);
-            m_DM037CommMenu.Nodes.Remove(node);
+            node.Remove();
             m_DM037CommMenu.SelectedNode = otherSelectNode;
         }
     }
@@ -892,7 +892,7 @@ public sealed class DeviceTreeForm : Form
         if (name == CodeplugManager.DisplayTexts[StringLoader.Lookup(MenuDeleteKey)])
         {
             AreaCallAlarmDel.RemoveAlarmReferences(devAalarm.ucAAlarmId, Context);
-            m_DM037CommMenu.Nodes.Remove(node);
+            node.Remove();
             m_DM037CommMenu.SelectedNode = otherSelectNode;
         }
     }
@@ -919,7 +919,7 @@ public sealed class DeviceTreeForm : Form
         if (name == CodeplugManager.DisplayTexts[StringLoader.Lookup(MenuDeleteKey)])
         {
             ScanDel.RemoveScan(devDscan.ucScanId, Context);
-            m_DM037CommMenu.Nodes.Remove(node);
+            node.Remove();
             m_DM037CommMenu.SelectedNode = otherSelectNode;
         }
     }
@@ -946,7 +946,7 @@ public sealed class DeviceTreeForm : Form
         if (name == CodeplugManager.DisplayTexts[StringLoader.Lookup(MenuDeleteKey)])
         {
             RoamDel.RemoveRoam(devDroam.ucRoamId, Context);
-            m_DM037CommMenu.Nodes.Remove(node);
+            node.Remove();
             m_DM037CommMenu.SelectedNode = otherSelectNode;
         }
     }
@@ -972,7 +972,7 @@ public sealed class DeviceTreeForm : Form
         if (name == CodeplugManager.DisplayTexts[StringLoader.Lookup(MenuDeleteKey)])
         {
             dcgManager.RemoveGroup(devDcgid, Context);
-            m_DM037CommMenu.Nodes.Remove(node);
+            node.Remove();
             m_DM037CommMenu.SelectedNode = otherSelectNode;
             return;
         }
@@ -1024,7 +1024,7 @@ public sealed class DeviceTreeForm : Form
         if (name == CodeplugManager.DisplayTexts[StringLoader.Lookup(MenuDeleteKey)])
         {
             RxListDel.RemoveGroupReferences(devRglist.ucRglId, Context);
-            m_DM037CommMenu.Nodes.Remove(node);
+            node.Remove();
             m_DM037CommMenu.SelectedNode = otherSelectNode;
         }
     }
@@ -1121,7 +1121,7 @@ public sealed class DeviceTreeForm : Form
         if (name == CodeplugManager.DisplayTexts[StringLoader.Lookup(MenuDeleteKey)])
         {
             ZoneEdit.DeleteZone(devZone, Context);
-            m_DM037CommMenu.Nodes.Remove(node);
+            node.Remove();
             m_DM037CommMenu.SelectedNode = otherSelectNode;
             return;
         }
@@ -1231,7 +1231,7 @@ public sealed class DeviceTreeForm : Form
             parentdevZone.LstChannel.Remove(devChannel);
             ZoneAdd.UpdateZone(parentdevZone, Context);
             node.Parent.Tag = parentdevZone;
-            m_DM037CommMenu.Nodes.Remove(node);
+            node.Remove();
             m_DM037CommMenu.SelectedNode = otherSelectNode;
             return;
         }

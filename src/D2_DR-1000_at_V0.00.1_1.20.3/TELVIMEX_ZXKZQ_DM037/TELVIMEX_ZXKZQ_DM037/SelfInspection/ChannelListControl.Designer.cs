@@ -127,7 +127,7 @@ partial class ChannelListControl
         this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
         this.Controls.Add(this.channelDataView);
         this.Controls.Add(this.panel1);
-        this.Name = "ChannelListControl";
+        this.Name = "Zone";
         this.Size = new System.Drawing.Size(690, 471);
         this.Load += new System.EventHandler(this.ChannelListControl_Load);
         ((System.ComponentModel.ISupportInitialize)(this.channelDataView)).EndInit();

@@ -937,7 +937,7 @@ public sealed class AlarmSettingsPanel : UserControl
         this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
         this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
         this.Controls.Add(this.layoutPanel);
-        this.Name = "AlarmSettingsPanel";
+        this.Name = "DAlarm";
         this.Size = new System.Drawing.Size(486, 386);
         this.Load += new System.EventHandler(this.AlarmSettingsPanel_Load);
         this.Validated += new System.EventHandler(this.AlarmSettingsPanel_Validated);
