@@ -17,7 +17,7 @@ public class RadioTests : IDisposable
 {
 	readonly UdpClient udp = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0));
 	readonly bool ifUsb = Settings.Default.IfUSB;
-	StandInRadio Radio;
+	internal StandInRadio Radio;
 
 	/// <summary>A stand-in radio served on 127.0.0.1 (both links), signing with the test key unless told otherwise.</summary>
 	static readonly string Key = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "test-key.xml"));
@@ -53,7 +53,7 @@ public class RadioTests : IDisposable
 		Settings.Default.IfUSB = ifUsb;
 	}
 
-	static T Field<T>(Form form, string name)
+	internal static T Field<T>(Form form, string name)
 	{
 		return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
 	}
