@@ -14,9 +14,9 @@ public class DataLayerTests
 		TestProgram.Start();
 	}
 
-	static RadioDataSet NewCodeplug()
+	/// <summary>A second channel, in a second zone, made by the program's own builder.</summary>
+	internal static void AddChannelInNewZone(RadioDataSet data)
 	{
-		RadioDataSet data = new CodeplugManager().CreateDefaultCodeplug(CodeplugManager.DefaultModel, OptionFunctionCatalog.NoneOption, false);
 		CodeplugBuilder builder = new CodeplugBuilder();
 		DBT_CHANNEL channel = builder.BuildChannel(data, 1);
 		channel.ulRxFre += 12500;
@@ -24,6 +24,13 @@ public class DataLayerTests
 		DBT_ZONE zone = builder.BuildZone(data);
 		zone.LstChannel.Add(channel);
 		data.GetZones().Add(zone);
+	}
+
+	static RadioDataSet NewCodeplug()
+	{
+		RadioDataSet data = new CodeplugManager().CreateDefaultCodeplug(CodeplugManager.DefaultModel, OptionFunctionCatalog.NoneOption, false);
+		CodeplugBuilder builder = new CodeplugBuilder();
+		AddChannelInNewZone(data);
 		data.GetDAlarms().Add(builder.BuildDigitalAlarm(data));
 		data.GetAAlarms().Add(builder.BuildAnalogAlarm(data));
 		data.GetScans().Add(builder.BuildScan(data));

@@ -88,14 +88,8 @@ public class FileJobsTests
 		using (EmptyForm main = MainWithCodeplug(out DeviceTreeForm child))
 		{
 			RadioDataSet data = child.Context;
-			CodeplugBuilder builder = new CodeplugBuilder();
-			DBT_CHANNEL channel = builder.BuildChannel(data, 1);
-			channel.ulRxFre += 12500;
-			data.GetChannels().Add(channel);
-			DBT_ZONE zone = builder.BuildZone(data);
-			zone.LstChannel.Add(channel);
-			data.GetZones().Add(zone);
-			data.GetDcontacts().Add(builder.BuildDigitalContact(RadioConstants.ChannelType.Digital, data));
+			DataLayerTests.AddChannelInNewZone(data);
+			data.GetDcontacts().Add(new CodeplugBuilder().BuildDigitalContact(RadioConstants.ChannelType.Digital, data));
 			List<string> expected = Lists(data);
 			Assert.True(expected.Count(s => s.StartsWith("ch ")) >= 2 && expected.Count(s => s.StartsWith("zone ")) >= 2 && expected.Count(s => s.StartsWith("contact ")) >= 2);
 
