@@ -21,8 +21,16 @@ static class ModalDialogs
 			{
 				handled.Add(form);
 				Seen.Add(form.Text + ": " + Said(form));
-				if (answer == null || !answer(form))
-					form.Close();
+				// The program shows some message boxes from its workers' threads: each form is answered on its own thread.
+				try
+				{
+					form.BeginInvoke((Action)(() =>
+					{
+						if (answer == null || !answer(form))
+							form.Close();
+					}));
+				}
+				catch (InvalidOperationException) { }   // closed meanwhile
 			}
 		};
 		timer.Start();
@@ -30,7 +38,7 @@ static class ModalDialogs
 		finally { timer.Stop(); timer.Dispose(); }
 	}
 
-	static string Said(Form form)
+	public static string Said(Form form)
 	{
 		FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
 		if (text != null)

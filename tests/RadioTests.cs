@@ -68,11 +68,21 @@ public class RadioTests : IDisposable
 			f.BeginInvoke((Action)(() =>
 			{
 				fill(f);
+				BackgroundWorker worker = f.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance).Where(x => x.FieldType == typeof(BackgroundWorker)).Select(x => (BackgroundWorker)x.GetValue(f)).First();
+				ManualResetEvent worked = new ManualResetEvent(false);
+				worker.DoWork += (s, e) => worked.Set();
 				Field<Button>(f, start).PerformClick();
+				// The worker shows its message boxes on its own thread; this one waits without painting (two threads painting at once corrupt libgdiplus) and closes them.
+				HashSet<Form> closed = new HashSet<Form>();
+				while (worker.IsBusy && !worked.WaitOne(20))
+					foreach (Form box in Application.OpenForms.Cast<Form>().Where(o => o.Modal && o.Visible && o.InvokeRequired && closed.Add(o)).ToList())
+					{
+						ModalDialogs.Seen.Add(box.Text + ": " + ModalDialogs.Said(box));
+						box.BeginInvoke((Action)box.Close);
+					}
 				System.Windows.Forms.Timer done = new System.Windows.Forms.Timer { Interval = 200 };
 				done.Tick += (s, e) =>
 				{
-					BackgroundWorker worker = f.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance).Where(x => x.FieldType == typeof(BackgroundWorker)).Select(x => (BackgroundWorker)x.GetValue(f)).First();
 					if (f.Visible && (worker.IsBusy || Application.OpenForms.Cast<Form>().Any(o => o != f && o.Modal && o.Visible)))
 						return;
 					done.Stop();
