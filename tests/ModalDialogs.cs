@@ -20,17 +20,7 @@ static class ModalDialogs
 			foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && !handled.Contains(f)).ToList())
 			{
 				handled.Add(form);
-				Seen.Add(form.Text + ": " + Said(form));
-				// The program shows some message boxes from its workers' threads: each form is answered on its own thread.
-				try
-				{
-					form.BeginInvoke((Action)(() =>
-					{
-						if (answer == null || !answer(form))
-							form.Close();
-					}));
-				}
-				catch (InvalidOperationException) { }   // closed meanwhile
+				Answer(form, answer);
 			}
 		};
 		timer.Start();
@@ -38,7 +28,22 @@ static class ModalDialogs
 		finally { timer.Stop(); timer.Dispose(); }
 	}
 
-	public static string Said(Form form)
+	/// <summary>Records what the dialog said, then answers or closes it on its own thread: the program shows some message boxes from its workers' threads.</summary>
+	public static void Answer(Form form, Func<Form, bool> answer = null)
+	{
+		Seen.Add(form.Text + ": " + Said(form));
+		try
+		{
+			form.BeginInvoke((Action)(() =>
+			{
+				if (answer == null || !answer(form))
+					form.Close();
+			}));
+		}
+		catch (InvalidOperationException) { }   // closed meanwhile
+	}
+
+	static string Said(Form form)
 	{
 		FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
 		if (text != null)

@@ -76,10 +76,7 @@ public class RadioTests : IDisposable
 				HashSet<Form> closed = new HashSet<Form>();
 				while (worker.IsBusy && !worked.WaitOne(20))
 					foreach (Form box in Application.OpenForms.Cast<Form>().Where(o => o.Modal && o.Visible && o.InvokeRequired && closed.Add(o)).ToList())
-					{
-						ModalDialogs.Seen.Add(box.Text + ": " + ModalDialogs.Said(box));
-						box.BeginInvoke((Action)box.Close);
-					}
+						ModalDialogs.Answer(box);
 				System.Windows.Forms.Timer done = new System.Windows.Forms.Timer { Interval = 200 };
 				done.Tick += (s, e) =>
 				{
