@@ -13,20 +13,20 @@ public sealed partial class EmptyForm
 		IsMdiContainer = true;
 		Text = "DR-1000 CPS";
 		ClientSize = new System.Drawing.Size(1000, 700);
-		usbItem = Item("USB link", ToggleUsb);
+		usbItem = Item(CodeplugManager.DisplayTexts["USB 连接"], ToggleUsb);
 		usbItem.Checked = DR1000.Properties.Settings.Default.IfUSB;
 		MenuStrip menu = new MenuStrip();
-		menu.Items.Add(Menu("File", Item("New...", (s, e) => NewCodeplug()), Item("Open...", (s, e) => OpenCodeplug(AskPath(new OpenFileDialog()))),
-			Item("Save", (s, e) => SaveCodeplug(false)), Item("Save As...", (s, e) => SaveCodeplug(true)), null,
-			Item("Import configuration...", (s, e) => ImportConfiguration()), Item("Export configuration...", (s, e) => ConfigFileCodec.SaveProject(this)), null,
-			Item("Exit", (s, e) => Close())));
-		menu.Items.Add(Menu("Radio", Item("Read from radio...", (s, e) => ReadRadio()), Item("Write to radio...", (s, e) => WithCodeplug(f => { f.FocusTree(); Show(new UsbProgrammingForm(RadioConstants.OperatingMode.InRamWriteAndInFlashWrite, f.Context)); })), null,
-			Item("Clone to file...", (s, e) => Show(new FirmwareUpdateForm2(RadioConstants.SystemOperation.CsvOutput))), Item("Clone from file...", (s, e) => Show(new FirmwareUpdateForm2(RadioConstants.SystemOperation.PcSave))), null,
-			Item("Upgrade firmware...", (s, e) => Show(new FirmwareUpdateForm(RadioConstants.OperatingMode.Write))), Item("Download device file...", (s, e) => Show(new FirmwareUpdateForm(RadioConstants.OperatingMode.Read))), null,
-			Item("Change password...", (s, e) => WithCodeplug(f => Show(new DeviceSettingsForm(f.Context)))),
-			Item("Import contacts...", (s, e) => WithCodeplug(f => { Show(new ContactImportForm(f.Context)); f.ReloadTree(); }))));
-		menu.Items.Add(Menu("Settings", usbItem, Item("Network settings...", (s, e) => Show(new UdpSettingsForm()))));
-		menu.Items.Add(Menu("Help", Item("Help...", (s, e) => Show(new FileViewerForm()))));
+		menu.Items.Add(Menu(CodeplugManager.DisplayTexts["文件"], Item(CodeplugManager.DisplayTexts["新建..."], (s, e) => NewCodeplug()), Item(CodeplugManager.DisplayTexts["打开..."], (s, e) => OpenCodeplug(AskPath(new OpenFileDialog()))),
+			Item(CodeplugManager.DisplayTexts["保存"], (s, e) => SaveCodeplug(false)), Item(CodeplugManager.DisplayTexts["另存为..."], (s, e) => SaveCodeplug(true)), null,
+			Item(CodeplugManager.DisplayTexts["导入配置..."], (s, e) => ImportConfiguration()), Item(CodeplugManager.DisplayTexts["导出配置..."], (s, e) => { WithCodeplug(f => f.FocusTree()); ConfigFileCodec.SaveProject(this); }), null,
+			Item(CodeplugManager.DisplayTexts["退出"], (s, e) => Close())));
+		menu.Items.Add(Menu(CodeplugManager.DisplayTexts["对讲机"], Item(CodeplugManager.DisplayTexts["从对讲机读取..."], (s, e) => ReadRadio()), Item(CodeplugManager.DisplayTexts["写入对讲机..."], (s, e) => WithCodeplug(f => { f.FocusTree(); Show(new UsbProgrammingForm(RadioConstants.OperatingMode.InRamWriteAndInFlashWrite, f.Context)); })), null,
+			Item(CodeplugManager.DisplayTexts["克隆到文件..."], (s, e) => Show(new FirmwareUpdateForm2(RadioConstants.SystemOperation.CsvOutput))), Item(CodeplugManager.DisplayTexts["从文件克隆..."], (s, e) => Show(new FirmwareUpdateForm2(RadioConstants.SystemOperation.PcSave))), null,
+			Item(CodeplugManager.DisplayTexts["升级固件..."], (s, e) => Show(new FirmwareUpdateForm(RadioConstants.OperatingMode.Write))), Item(CodeplugManager.DisplayTexts["下载设备文件..."], (s, e) => Show(new FirmwareUpdateForm(RadioConstants.OperatingMode.Read))), null,
+			Item(CodeplugManager.DisplayTexts["修改密码..."], (s, e) => WithCodeplug(f => Show(new DeviceSettingsForm(f.Context)))),
+			Item(CodeplugManager.DisplayTexts["导入联系人..."], (s, e) => WithCodeplug(f => { Show(new ContactImportForm(f.Context)); f.ReloadTree(); }))));
+		menu.Items.Add(Menu(CodeplugManager.DisplayTexts["设置"], usbItem, Item(CodeplugManager.DisplayTexts["网络设置..."], (s, e) => Show(new UdpSettingsForm()))));
+		menu.Items.Add(Menu(CodeplugManager.DisplayTexts["帮助"], Item(CodeplugManager.DisplayTexts["帮助..."], (s, e) => Show(new FileViewerForm()))));
 		MainMenuStrip = menu;
 		Controls.Add(menu);
 	}
@@ -81,8 +81,8 @@ public sealed partial class EmptyForm
 		ModelSelectionControl selection = new ModelSelectionControl();
 		using (Form dialog = new Form())
 		{
-			Button ok = new Button { Text = "OK", DialogResult = DialogResult.OK, Dock = DockStyle.Bottom };
-			dialog.Text = "New";
+			Button ok = new Button { Text = CodeplugManager.DisplayTexts["确定"], DialogResult = DialogResult.OK, Dock = DockStyle.Bottom };
+			dialog.Text = CodeplugManager.DisplayTexts["新建"];
 			dialog.ClientSize = new System.Drawing.Size(selection.Width, selection.Height + ok.Height);
 			selection.Dock = DockStyle.Fill;
 			dialog.Controls.Add(selection);

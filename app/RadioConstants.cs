@@ -110,6 +110,7 @@ public sealed partial class RadioConstants
 
 	/// <summary>
 	/// Digital contact call type, the high nibble (or high byte) of ulCallerId; 0 = any type.
+	/// 1 is a group call and 2 a private call (the contact import composes organisations with 1, devices with 2).
 	/// </summary>
 	public enum ChannelType
 	{
@@ -118,7 +119,7 @@ public sealed partial class RadioConstants
 		CONTACT_ALL_CALL = 2,
 		CONTACT_SERVICE = 3,
 
-		Private = CONTACT_INDIVIDUAL,
+		Private = CONTACT_ALL_CALL,
 		Digital = CONTACT_INDIVIDUAL,
 		AllCall = CONTACT_SERVICE,
 		Group = All,

@@ -182,6 +182,40 @@ public class CodeplugWindowTests
 		Assert.Null(zone.TreeView);
 	}
 
+	static TextBox NameBox(Control page, TreeNode node)
+	{
+		return ModalDialogs.Controls(page).OfType<TextBox>().First(t => t.Text == node.Text);
+	}
+
+	[Fact]
+	public void ListRenamesReachTheirNodesAndEachAlarmNodeOpensItsAlarm()
+	{
+		DeviceTreeForm child = NewWindow();
+		TreeNode other = Node(child, StringLoader.Lookup(ZonesKey));
+		foreach (int list in new[] { -1786536385, -1786537572, -1786537534 })   // RX group, scan and roam lists
+		{
+			TreeNode parent = Node(child, StringLoader.Lookup(list));
+			if (parent.Nodes.Count == 0)
+				Menu(child, parent, Add);
+			TreeNode node = parent.Nodes[0];
+			Control page = Open(child, node);
+			TextBox name = NameBox(page, node);
+			name.Text = "PB " + list;
+			Leave(child, page);
+			Open(child, other);
+			Open(child, node);
+			Assert.Equal("PB " + list, node.Text);
+			Assert.Equal("PB " + list, name.Text);
+		}
+		TreeNode alarms = Node(child, StringLoader.Lookup(-1786537646));
+		while (alarms.Nodes.Count < 3)
+			Menu(child, alarms, Add);
+		Menu(child, alarms.Nodes[1], Delete);
+		Menu(child, alarms, Add);
+		foreach (TreeNode node in alarms.Nodes)
+			NameBox(Open(child, node), node);
+	}
+
 	[Fact]
 	public void ChannelCopiedAndPastedIntoAZone()
 	{

@@ -90,11 +90,16 @@ public class FileJobsTests
 			RadioDataSet data = child.Context;
 			DataLayerTests.AddChannelInNewZone(data);
 			data.GetDcontacts().Add(new CodeplugBuilder().BuildDigitalContact(RadioConstants.ChannelType.Digital, data));
-			List<string> expected = Lists(data);
-			Assert.True(expected.Count(s => s.StartsWith("ch ")) >= 2 && expected.Count(s => s.StartsWith("zone ")) >= 2 && expected.Count(s => s.StartsWith("contact ")) >= 2);
+			TreeNode node = CodeplugWindowTests.Nodes(CodeplugWindowTests.Tree(child).Nodes).First(n => n.Tag is DBT_CHANNEL);
+			TextBox name = CodeplugWindowTests.Field<TextBox>(CodeplugWindowTests.Open(child, node), "Name");
+			name.Select();   // typed into the page, not yet left
+			name.Text = "Typed";
 
 			string path = TempPath("config.xml");
 			ModalDialogs.Run(() => Click(main, "Export configuration..."), f => ChooseFile(f, path));
+			List<string> expected = Lists(data);
+			Assert.True(expected.Count(s => s.StartsWith("ch ")) >= 2 && expected.Count(s => s.StartsWith("zone ")) >= 2 && expected.Count(s => s.StartsWith("contact ")) >= 2);
+			Assert.Contains(expected, s => s.StartsWith("ch ") && s.Contains(" Typed "));
 			Assert.True(File.Exists(path), string.Join("|", ModalDialogs.Seen));
 			ModalDialogs.Run(() => Click(main, "Import configuration..."), f =>
 			{

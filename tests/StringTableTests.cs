@@ -29,6 +29,11 @@ public class StringTableTests
 			Assert.Equal("文件格式错误！", CodeplugManager.DisplayTexts[key]);
 			UseLanguage("fa-IR");
 			Assert.Equal("قالب فایل نامعتبر است.", CodeplugManager.DisplayTexts[key]);
+			using (EmptyForm main = new EmptyForm())
+			{
+				main.Show();
+				Assert.Equal("فایل", main.MainMenuStrip.Items[0].Text);   // the main window's menus too
+			}
 			UseLanguage("en-US");
 			Assert.Equal("The file format is not valid.", CodeplugManager.DisplayTexts[key]);
 		}

@@ -230,7 +230,7 @@ public sealed class ScanSettingsPanel : System.Windows.Forms.UserControl
             }
         }
 
-        ((DeviceTreeForm)this.ParentForm).SetNodeTag(this.scanNameTextBox.Text.Trim(), "scalist.ls" + this.scan.ucScanId.ToString(), this.scan);
+        ((DeviceTreeForm)this.ParentForm).SetNodeTag(this.scanNameTextBox.Text.Trim(), StringLoader.Lookup(-1786527197) + this.scan.ucScanId.ToString(), this.scan);
         return;
     }
     private void AddButton_Click(object sender, EventArgs e)

@@ -176,7 +176,7 @@ public sealed partial class RoamEditor : System.Windows.Forms.UserControl
             }
         }
         //将数据发送到父窗口，用以刷新节点，树节点将使用“ucRoamId”作为“关键字”
-        ((DeviceTreeForm)this.ParentForm).SetNodeTag(txtRoamName.Text.Trim(), "Set" + this.roam.ucRoamId.ToString(), this.roam);
+        ((DeviceTreeForm)this.ParentForm).SetNodeTag(txtRoamName.Text.Trim(), StringLoader.Lookup(-1786523980) + this.roam.ucRoamId.ToString(), this.roam);
     }
     //------------------------------------------------------------------------------
     /// <summary>将一条信息从不在组源移入不在组</summary>

@@ -176,7 +176,7 @@ public sealed partial class GroupListEditor : UserControl
 
         //タイトルに反映
 		((DeviceTreeForm)(this.ParentForm))
-			.SetNodeTag(GroupTxTBox.Text.Trim(), "TR2_DM037_C_LOAD_TXT_TABNAME_UNIQ" + m_MutiRxGrpData.ucRglId.ToString(), m_MutiRxGrpData);
+			.SetNodeTag(GroupTxTBox.Text.Trim(), StringLoader.Lookup(-1786551463) + m_MutiRxGrpData.ucRglId.ToString(), m_MutiRxGrpData);
     }
 
     /// <summary>

@@ -123,9 +123,9 @@ public sealed class DeviceTreeForm : Form
         {
             list.Add(new TreeNodeSpec(0, 32, 0, StringLoader.Lookup(-1786525537), CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786523488)], string.Empty));
         }
-        list.Add(new TreeNodeSpec(0, 36, 0, "TwoTone", "2-Tone", string.Empty));
-        list.Add(new TreeNodeSpec(0, 36, 0, "FiveTone", "5-Tone", string.Empty));
-        list.Add(new TreeNodeSpec(0, 37, 0, StringLoader.Lookup(-1786526027), "Telemetry", string.Empty));
+        list.Add(new TreeNodeSpec(0, 36, 0, "TwoTone", CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786566200)], string.Empty));
+        list.Add(new TreeNodeSpec(0, 36, 0, "FiveTone", CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786565079)], string.Empty));
+        list.Add(new TreeNodeSpec(0, 37, 0, StringLoader.Lookup(-1786526027), CodeplugManager.DisplayTexts["遥测"], string.Empty));
         list.Add(new TreeNodeSpec(0, 31, 0, "UpendSettingsPanel", CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786515621)], string.Empty));
         list.Add(new TreeNodeSpec(65, 18, 0, StringLoader.Lookup(-1786563103), CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786563243)], string.Empty));
         return list.ToArray();
@@ -517,13 +517,13 @@ public sealed class DeviceTreeForm : Form
 
     void CreateToneNodes(TreeNode twoToneNode, TreeNode fiveToneNode)
     {
-        twoToneNode.Nodes.Add(StringLoader.Lookup(-1786526351), "2-Tone contacts", 14, 14);
+        twoToneNode.Nodes.Add(StringLoader.Lookup(-1786526351), CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786566177)], 14, 14);
         foreach (DBT_2TONE_SYS devSys in Context.GetTwoToneSystems())
             AddToneNode(twoToneNode, StringLoader.Lookup(-1786512123), manager.DecodeUnicodeString(devSys.strName), devSys.ucParaId, devSys);
         foreach (DBT_2TONE_PROPERTY devProperty in Context.GetTwoToneProperties())
-            AddToneNode(twoToneNode, "DBT_2TONE_Control", "2-Tone Parameter " + (devProperty.ucParaId + 1), devProperty.ucParaId, devProperty);
+            AddToneNode(twoToneNode, "DBT_2TONE_Control", CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786526381)] + (devProperty.ucParaId + 1), devProperty.ucParaId, devProperty);
         fiveToneNode.Nodes.Add("A5ToneSignalConfigForm", CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786574816)], 36, 36);
-        fiveToneNode.Nodes.Add(StringLoader.Lookup(-1786568960), "5-Tone contacts", 14, 14);
+        fiveToneNode.Nodes.Add(StringLoader.Lookup(-1786568960), CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786565060)], 14, 14);
         foreach (DBT_5TONE_SYS devSys in Context.GetFiveToneSystems())
             AddToneNode(fiveToneNode, "ToneSettingsControl2", CodeplugManager.DisplayTexts["CONFIG_TONE"] + (devSys.ucParaId + 1), devSys.ucParaId, devSys);
         foreach (DBT_5TONE_CODE_SEQ devSeq in Context.GetFiveToneCodeSequences())
@@ -1468,7 +1468,7 @@ public sealed class DeviceTreeForm : Form
             DBT_DALARM devDalarm = (DBT_DALARM)e.Node.Tag;
             for (int i = 0; i < Context.GetDAlarms().Count; i++)
             {
-                if (i == index)
+                if (Context.GetDAlarms()[i].ucDAlarmId == devDalarm.ucDAlarmId)
                 {
                     devDalarm = Context.GetDAlarms()[i];
                 }

@@ -580,14 +580,14 @@ public sealed class AlarmSettingsPanel : UserControl
         this.layoutPanel.Controls.Add(this.nameTextBox, 3, 2);
         this.layoutPanel.Controls.Add(this.autoCallCheckBox, 2, 6);
         this.layoutPanel.Controls.Add(this.hotRecvDurationLabel, 2, 8);
-        this.layoutPanel.Controls.Add(this.alarmCallCountUpDown, 3, 8);
+        this.layoutPanel.Controls.Add(this.alarmCallCountUpDown, 3, 9);
         this.layoutPanel.Controls.Add(this.alarmCallCountLabel, 2, 9);
-        this.layoutPanel.Controls.Add(this.hotRecvDurationUpDown, 3, 9);
+        this.layoutPanel.Controls.Add(this.hotRecvDurationUpDown, 3, 8);
         this.layoutPanel.Controls.Add(this.hotMicDurationLabel, 2, 10);
         this.layoutPanel.Controls.Add(this.impoliteTryCountLabel, 2, 12);
         this.layoutPanel.Controls.Add(this.politeTryCountLabel, 2, 11);
-        this.layoutPanel.Controls.Add(this.politeTryCountUpDown, 3, 12);
-        this.layoutPanel.Controls.Add(this.impoliteTryCountUpDown, 3, 11);
+        this.layoutPanel.Controls.Add(this.politeTryCountUpDown, 3, 11);
+        this.layoutPanel.Controls.Add(this.impoliteTryCountUpDown, 3, 12);
         this.layoutPanel.Controls.Add(this.hotMicDurationUpDown, 3, 10);
         this.layoutPanel.Controls.Add(this.priorityCallCheckBox, 2, 13);
         this.layoutPanel.Controls.Add(this.localBeepCheckBox, 2, 7);

@@ -122,6 +122,10 @@ public sealed class FiveToneDecodeEditor : UserControl
 		this.lblTitle.Text = CodeplugManager.DisplayTexts["0x41D"] + (decodeDef.ucParaId + 1).ToString();
 
 		cbDecodeType.SelectedValue = decodeDef.ucDecodeType.ToString();
+		if (cbDecodeType.SelectedValue == null)
+		{
+			cbDecodeType.SelectedIndex = 0;
+		}
 
 		lastDecodeType = decodeDef.ucDecodeType.ToString();
 
