@@ -48,10 +48,25 @@ public class FileJobsTests
 			DBT_CHANNEL channel = child.Context.GetChannels()[0];
 			channel.strChName = "Edited 1";
 			child.Context.GetChannels()[0] = channel;
+			// One-touch call 2 on the Buttons page, picked from the grid's drop-downs: digital, the first contact.
+			Control page = CodeplugWindowTests.Open(child, CodeplugWindowTests.Node(child, StringLoader.Lookup(-1786544594)));
+			DataGridView grid = ModalDialogs.Controls(page).OfType<DataGridView>().Single();
+			foreach (int column in new[] { 0, 1 })
+			{
+				grid.CurrentCell = grid[column, 1];
+				ComboBox choice = (ComboBox)grid.EditingControl;
+				choice.SelectedIndex = 1;
+				typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(choice, new object[] { System.EventArgs.Empty });
+			}
+			grid.CurrentCell = grid[0, 0];
+			CodeplugWindowTests.Leave(child, page);
 			string path = TempPath("edited.dat");
 			main.SaveCodeplug(child, path);
 			DeviceTreeForm opened = main.OpenCodeplug(path);
 			Assert.Equal("Edited 1", opened.Context.GetChannels()[0].strChName);
+			DB_ONE_TOUCH_ACCESS_NUM key = opened.Context.GetButton().tnOneTouch[1];
+			Assert.Equal(0, key.ucCallMode);
+			Assert.Equal(child.Context.GetDcontacts()[0].usContactId, key.usDstDContackId);
 			Assert.Equal(path, opened.GetFilePath());
 		}
 	}

@@ -32,8 +32,15 @@ public class FirmwareTests : IDisposable
 
 	static void Upgrade(string package)
 	{
+		bool inside = false;   // the OK button lies within the dialog
 		using (FirmwareUpdateForm form = new FirmwareUpdateForm(RadioConstants.OperatingMode.Write))
-			RadioTests.Job(() => form.ShowDialog(), typeof(FirmwareUpdateForm), f => RadioTests.Field<TextBox>(f, "filePathTextBox").Text = package, "startButton");
+			RadioTests.Job(() => form.ShowDialog(), typeof(FirmwareUpdateForm), f =>
+			{
+				Button start = RadioTests.Field<Button>(f, "startButton");
+				inside = f.ClientRectangle.Contains(f.RectangleToClient(start.RectangleToScreen(start.ClientRectangle)));
+				RadioTests.Field<TextBox>(f, "filePathTextBox").Text = package;
+			}, "startButton");
+		Assert.True(inside);
 	}
 
 	[Fact]

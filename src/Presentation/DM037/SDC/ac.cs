@@ -314,6 +314,7 @@ public sealed class OneTouchKeyPanel : UserControl
     public void RefreshOneTouchRows()
     {
         buttonInfo = ((DeviceTreeForm)ParentForm).Context.GetButton();
+        oneTouchGrid.EndEdit(DataGridViewDataErrorContexts.LeaveControl);   // the first cell may be in edit since its row was made, before it had a list or a value
 
         ///=============================
         /// 통화방식 
@@ -349,6 +350,9 @@ public sealed class OneTouchKeyPanel : UserControl
             DataGridViewComboBoxCell modeCell = oneTouchGrid.Rows[i].Cells[StringLoader.Lookup(-1786559384)] as DataGridViewComboBoxCell;
             /// Drop down size set.
             modeCell.DropDownWidth = 110;
+            modeCell.DisplayMember = callModeColumn.DisplayMember;
+            modeCell.ValueMember = callModeColumn.ValueMember;
+            modeCell.DataSource = list0;
 
             DataGridViewComboBoxCell contactCell = oneTouchGrid.Rows[i].Cells[StringLoader.Lookup(-1786559419)] as DataGridViewComboBoxCell;
             contactCell.DropDownWidth = 210;
@@ -590,6 +594,8 @@ public sealed class OneTouchKeyPanel : UserControl
     private void oneTouchGrid_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
     {
         DataGridView dataGridView = sender as DataGridView;
+        if (e.Control is ComboBox)
+            ((ComboBox)e.Control).SelectedValue = oneTouchGrid.CurrentCell.Value;   // Mono's drop-down starts on its first item
         if (dataGridView != null && dataGridView.CurrentCell.ColumnIndex == 1 && e.Control is DataGridViewComboBoxEditingControl)
         {
             ComboBox comboBox = e.Control as ComboBox;
@@ -835,6 +841,47 @@ public sealed class OneTouchKeyPanel : UserControl
 
     private void oneTouchGrid_DataError(object sender, DataGridViewDataErrorEventArgs e)
     {
+    }
+
+    /// <summary>
+    /// Shows a cell's key as its list's text (Mono's combo cells show the key itself).
+    /// </summary>
+    private void oneTouchGrid_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+    {
+        if (e.RowIndex < 0 || e.ColumnIndex < 0)
+            return;
+        IList<ListItem> items = ((DataGridViewComboBoxCell)oneTouchGrid.Rows[e.RowIndex].Cells[e.ColumnIndex]).DataSource as IList<ListItem>;
+        for (int i = 0; items != null && i < items.Count; i++)
+        {
+            if (items[i].Key.Equals(e.Value))
+            {
+                e.Value = items[i].Text;
+                e.FormattingApplied = true;
+                return;
+            }
+        }
+    }
+
+    /// <summary>
+    /// Keeps the chosen item's key as the cell's value (Mono's combo cells keep the text the user chose).
+    /// </summary>
+    private void oneTouchGrid_CellEndEdit(object sender, DataGridViewCellEventArgs e)
+    {
+        DataGridViewComboBoxCell cell = (DataGridViewComboBoxCell)oneTouchGrid.Rows[e.RowIndex].Cells[e.ColumnIndex];
+        IList<ListItem> items = cell.DataSource as IList<ListItem>;
+        for (int i = 0; items != null && i < items.Count; i++)
+        {
+            if (items[i].Key.Equals(cell.Value))
+                return;
+        }
+        for (int i = 0; items != null && i < items.Count; i++)
+        {
+            if (items[i].Text.Equals(cell.Value))
+            {
+                cell.Value = items[i].Key;
+                return;
+            }
+        }
     }
 
     private void NumericUpDown_KeyPress(object sender, KeyPressEventArgs e)
@@ -1572,6 +1619,8 @@ public sealed class OneTouchKeyPanel : UserControl
         oneTouchGrid.TabIndex = 20;
         oneTouchGrid.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(oneTouchGrid_DataError);
         oneTouchGrid.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(oneTouchGrid_EditingControlShowing);
+        oneTouchGrid.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(oneTouchGrid_CellFormatting);
+        oneTouchGrid.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(oneTouchGrid_CellEndEdit);
         callModeColumn.HeaderText = StringLoader.Lookup(-1786545630);
         callModeColumn.Name = StringLoader.Lookup(-1786559384);
         callModeColumn.Width = 80;

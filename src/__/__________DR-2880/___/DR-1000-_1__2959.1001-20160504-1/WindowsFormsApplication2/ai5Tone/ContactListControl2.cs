@@ -105,6 +105,8 @@ public sealed class ContactListControl2 : UserControl
         Point loc = rowBounds.Location;
         Rectangle headerBounds = new Rectangle(loc.X, loc.Y, JCallerListGrid.RowHeadersWidth - 4, rowBounds.Height);
         TextRenderer.DrawText(e.Graphics, (e.RowIndex + 1).ToString(), JCallerListGrid.RowHeadersDefaultCellStyle.Font, headerBounds, JCallerListGrid.RowHeadersDefaultCellStyle.ForeColor, TextFormatFlags.Right | TextFormatFlags.VerticalCenter);
+        if (JCallerListGrid.Rows[e.RowIndex].Cells[1].Value != null)
+            return;   // filled on the row's first paint: each write repaints the row
 
         DBT_DCONTACT background;
         background = (DBT_DCONTACT)JCallerListGrid.Rows[e.RowIndex].DataBoundItem;

@@ -457,7 +457,6 @@ fileTypeComboBox.DataSource = (object)entries;}
 	this.fileLabel.Size = new System.Drawing.Size(65, 12);
 	this.fileLabel.TabIndex = 10;
 	this.fileLabel.Text = StringLoader.Lookup(-1786538050);
-	this.tableLayoutPanel.SetColumnSpan(this.filePathTextBox, 2);
 	this.filePathTextBox.Dock = System.Windows.Forms.DockStyle.Fill;
 	this.filePathTextBox.Location = new System.Drawing.Point(94, 76);
 	this.filePathTextBox.Name = StringLoader.Lookup(-1786538097);
