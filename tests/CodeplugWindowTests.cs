@@ -111,7 +111,7 @@ public class CodeplugWindowTests
 		return false;
 	}
 
-	/// <summary>Selects each node; returns what went wrong: an exception, or no page (or another page) shown.</summary>
+	/// <summary>Selects and leaves each node; returns what went wrong: an exception, or no page (or another page) shown.</summary>
 	public static List<string> OpenEach(DeviceTreeForm child, IEnumerable<TreeNode> nodes)
 	{
 		List<string> wrong = new List<string>();
@@ -124,6 +124,7 @@ public class CodeplugWindowTests
 					Control page = Open(child, node);
 					if (page.Name != Key(node) && page.Name != StringLoader.Lookup(CaptionKey))
 						wrong.Add(node.Name + " shows " + page.Name);
+					Leave(child, page);
 				}
 				catch (Exception e)
 				{

@@ -52,7 +52,12 @@ public class ContactImportTests
 			string[] contacts = child.Context.GetDcontacts().Select(c => manager.DecodeUnicodeString(c.strName) + " " + c.ulCallerId.ToString("X8")).ToArray();
 			showContacts();
 			ContactListControl2 page = ModalDialogs.Controls(child).OfType<ContactListControl2>().Single(c => c.Visible);
-			Assert.Equal(contacts.Length, ModalDialogs.Controls(page).OfType<DataGridView>().Single().Rows.Count);
+			DataGridView grid = ModalDialogs.Controls(page).OfType<DataGridView>().Single();
+			Assert.Equal(contacts.Length, grid.Rows.Count);
+			grid.Refresh();   // the rows fill their name, call type and number as they paint
+			string[] shown = grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value + ": " + r.Cells[2].Value).ToArray();
+			Assert.Contains("Org A: Group call", shown);
+			Assert.Contains("Dev 1: Private call", shown);
 			// High-version radio: group calls 1 << 28, private calls 2 << 28, plus the DMR id.
 			Assert.Subset(new System.Collections.Generic.HashSet<string>(contacts), new System.Collections.Generic.HashSet<string> { "Org A 10000100", "Org B 10000200", "Dev 1 20002001", "Dev 2 20002002", "Dev 3 20002003" });
 		}
