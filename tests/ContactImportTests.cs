@@ -58,6 +58,7 @@ public class ContactImportTests
 			string[] shown = grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value + ": " + r.Cells[2].Value).ToArray();
 			Assert.Contains("Org A: Group call", shown);
 			Assert.Contains("Dev 1: Private call", shown);
+			grid.CurrentCell = grid[1, grid.Rows.Count - 1];   // a row beyond the old count: no page from before the import still bound to the list
 			// High-version radio: group calls 1 << 28, private calls 2 << 28, plus the DMR id.
 			Assert.Subset(new System.Collections.Generic.HashSet<string>(contacts), new System.Collections.Generic.HashSet<string> { "Org A 10000100", "Org B 10000200", "Dev 1 20002001", "Dev 2 20002002", "Dev 3 20002003" });
 		}

@@ -426,7 +426,7 @@ public sealed class ContactImportForm : Form {
 		this.gbBtn.Name = "gbBtn";
 		this.gbBtn.RowCount = 2;
 		this.gbBtn.RowStyles.Add(new System.Windows.Forms.RowStyle());
-		this.gbBtn.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+		this.gbBtn.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
 		this.gbBtn.Size = new System.Drawing.Size(684, 62);
 		this.gbBtn.TabIndex = 0;
 		// 

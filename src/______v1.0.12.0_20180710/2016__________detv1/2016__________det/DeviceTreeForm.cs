@@ -2224,7 +2224,8 @@ public sealed class DeviceTreeForm : Form
 
     public void ReloadTree()
     {
-        GuideMenu.Panel2.Controls.Clear();
+        while (GuideMenu.Panel2.Controls.Count > 0)
+            GuideMenu.Panel2.Controls[0].Dispose();   // a page left undisposed stays bound to the codeplug's lists
         RedrawTree();
         m_DM037CommMenu.SelectedNode = m_DM037CommMenu.Nodes[0];
     }
