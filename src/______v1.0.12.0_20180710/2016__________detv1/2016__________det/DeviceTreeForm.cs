@@ -1464,7 +1464,6 @@ public sealed class DeviceTreeForm : Form
         }
         else if (nodeType == StringLoader.Lookup(-1786551123))
         {
-            int index = Convert.ToInt32(e.Node.Name.Substring(e.Node.Name.Length - 1, 1));
             DBT_DALARM devDalarm = (DBT_DALARM)e.Node.Tag;
             for (int i = 0; i < Context.GetDAlarms().Count; i++)
             {
