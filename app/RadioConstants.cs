@@ -122,7 +122,7 @@ public sealed partial class RadioConstants
 		Private = CONTACT_ALL_CALL,
 		Digital = CONTACT_INDIVIDUAL,
 		AllCall = CONTACT_SERVICE,
-		Group = All,
+		Group = CONTACT_INDIVIDUAL,
 	}
 
 	/// <summary>
