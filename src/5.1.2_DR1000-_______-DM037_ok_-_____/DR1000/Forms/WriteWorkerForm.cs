@@ -240,7 +240,7 @@ public sealed class UsbProgrammingForm : Form
                         proUSB.ResetPipe();
                     }
 
-                    backgroundWorker.RunWorkerAsync();
+                    backgroundWorker.RunWorkerAsync(txtBoxSettingsPwd.Text.Trim());
                 }
                 else
                 {
@@ -292,7 +292,7 @@ public sealed class UsbProgrammingForm : Form
                         this,
                         worker,
                         ref stData,
-                        txtBoxSettingsPwd.Text.Trim()
+                        (string)e.Argument
                     )) return;
 
                     for (int i = stData.GetPresetSms().Count; i < 10; i++ )
@@ -314,16 +314,16 @@ public sealed class UsbProgrammingForm : Form
                         stData.GetZones()[i] = zoneInfo;
                     }
 
-                    stData.SetTitle(txtBoxSettingsPwd.Text.Trim());
+                    stData.SetTitle((string)e.Argument);
                     CodeplugManager.CurrentCodeplug = stData;
 
-                    DialogResult = DialogResult.OK;
+                    e.Result = true;
                 }
                 else if (BasicInfoDataIndex == RadioConstants.OperatingMode.InRamWriteAndInFlashWrite)
                 {
                     if (readData.GetZones().Count == 0 || readData.GetChannels().Count == 0)
                     {
-                        FM.ShowErrorMessage(this, CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786543717)]);
+                        Invoke((MethodInvoker)delegate { FM.ShowErrorMessage(this, CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786543717)]); });
                         return;
                     }
 
@@ -332,7 +332,7 @@ public sealed class UsbProgrammingForm : Form
                     stTempData.ulRadioId = (uint)newStartID;
                     readData.SetDmrBasic(stTempData);
 
-                    e.Result = FM.WriteCodeplug(this, worker, BasicInfoDataIndex, readData, txtBoxSettingsPwd.Text.Trim(), (byte)1, false);
+                    e.Result = FM.WriteCodeplug(this, worker, BasicInfoDataIndex, readData, (string)e.Argument, (byte)1, false);
 
                     stTempData.ulRadioId = (uint)oldStartID;
                     readData.SetDmrBasic(stTempData);
@@ -368,7 +368,17 @@ public sealed class UsbProgrammingForm : Form
         Cursor = Cursors.Default;
         progressBar.Value = 0;
 
-        if (BasicInfoDataIndex == RadioConstants.OperatingMode.InRamWriteAndInFlashWrite && (bool)e.Result)
+        if (e.Error != null)
+        {
+            FM.ShowErrorMessage(this, e.Error.Message);
+        }
+
+        if (BasicInfoDataIndex == RadioConstants.OperatingMode.BasicInfo && e.Error == null && (bool)e.Result)
+        {
+            DialogResult = DialogResult.OK;
+        }
+
+        if (BasicInfoDataIndex == RadioConstants.OperatingMode.InRamWriteAndInFlashWrite && e.Error == null && (bool)e.Result)
         {
             TransferID();
         }
@@ -376,6 +386,12 @@ public sealed class UsbProgrammingForm : Form
 
     private void WriteWorkerForm_FormClosing(object sender, FormClosingEventArgs e)
     {
+        if (backgroundWorker != null && backgroundWorker.IsBusy)
+        {
+            e.Cancel = true;
+            return;
+        }
+
         try
         {
             if (FM.IsUsingUsb() && proUSB != null)
