@@ -607,7 +607,7 @@ public sealed class RadioProgrammer
                 }
 
 
-                if ((d.GetProductInfo().usRfFreqLow != DevInfo.usRfFreqLow) &&
+                if ((d.GetProductInfo().usRfFreqLow != DevInfo.usRfFreqLow) ||
                    (d.GetProductInfo().usRfFreqHigh != DevInfo.usRfFreqHigh))
                 {
                     ShowErrorMessage(a, CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786542424)]);
@@ -674,7 +674,7 @@ public sealed class RadioProgrammer
                         return false;
                     }
 
-                    if ((d.GetProductInfo().usRfFreqLow != _devInfo.usRfFreqLow) &&
+                    if ((d.GetProductInfo().usRfFreqLow != _devInfo.usRfFreqLow) ||
                         (d.GetProductInfo().usRfFreqHigh != _devInfo.usRfFreqHigh))
                     {
                         ShowErrorMessage(a, CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786542424)]);
