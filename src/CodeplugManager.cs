@@ -378,7 +378,7 @@ public sealed class CodeplugManager
             else
             {
                 bytes = new byte[(int)(length / 2)];
-                for (int i = 0; i < length; i += 2)
+                for (int i = 0; i + 1 < length; i += 2)
                 {
                     bytes[(int)(i / 2)] = Convert.ToByte(str.Substring(i, 2), 16);
                 }
