@@ -145,10 +145,11 @@ public sealed class ScanSettingsPanel : System.Windows.Forms.UserControl
 
         this.txChannelComboBox.DisplayMember = "Value";
         this.txChannelComboBox.ValueMember = "Key";
+        string txKey = this.txChannelKey;
         this.txChannelComboBox.DataSource = this.scanManager.BuildChannelItems(this.scan, RadioConstants.ListKind.TxChannel, this.channels, (ushort)65535);
-        if (string.Empty != this.txChannelKey)
+        if (string.Empty != txKey)
         {
-            this.txChannelComboBox.SelectedValue = this.scan.usTxChId.ToString();
+            this.txChannelComboBox.SelectedValue = txKey;
             if (null == this.txChannelComboBox.SelectedValue)
             {
                 this.txChannelComboBox.SelectedIndex = 0;
@@ -427,7 +428,7 @@ public sealed class ScanSettingsPanel : System.Windows.Forms.UserControl
     }
     private void TxChannelComboBox_SelectedIndexChanged(object sender, EventArgs e)
     {
-        ListItem item = this.secondPriorityComboBox.SelectedItem as ListItem;
+        ListItem item = this.txChannelComboBox.SelectedItem as ListItem;
         if (null != item)
         {
             this.txChannelKey = item.Key;
