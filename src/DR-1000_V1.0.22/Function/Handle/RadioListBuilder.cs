@@ -603,7 +603,7 @@ public sealed partial class RadioListBuilder
                     if (zone.LstChannel[j].usChId == usChId)
                     {
                         zone.LstChannel.RemoveAt(j);
-                        if (node != null)
+                        if (node != null && node.Tag is DBT_ZONE && ((DBT_ZONE)node.Tag).ucZoneId == zone.ucZoneId)
                         {
                             node.Tag = zone;
                         }
