@@ -67,7 +67,7 @@ public sealed class ContactImportForm : Form {
 	}
 
 	private bool IsContactValid(ChannelType _ContactType, int _ContactNumber) {
-		if (_ContactType == ChannelType.All) {
+		if (_ContactType == ChannelType.Group) {
 			if ((_ContactNumber < 0) || (_ContactNumber > Limits.ORGCODE_Max)) {
 				return false;
 			}
