@@ -1613,6 +1613,7 @@ public sealed class ConfigFileCodec
                 tempData.usnChArray[tempIndex] = System.Convert.ToUInt16(intNode);
                 tempIndex++;
             }
+            tempData.ucChNum = (byte)tempIndex;
 
             if (!exist)
             {
@@ -1659,8 +1660,11 @@ public sealed class ConfigFileCodec
                 workingData.ucActiveSiteSearch = System.Convert.ToByte(tempBasicInfo);
             }
 
-            tempBasicInfo = ImpConstPart(tempBasicNode, StringLoader.Lookup(-1786537450), workingData.ucAutoRoamSearchTime.ToString());
+            tempBasicInfo = ImpConstPart(tempBasicNode, StringLoader.Lookup(-1786537450), workingData.ucSiteSearchTime.ToString());
             workingData.ucSiteSearchTime = Convert.ToByte(tempBasicInfo);
+
+            tempBasicInfo = ImpConstPart(tempBasicNode, StringLoader.Lookup(-1786537346), workingData.ucRssiCheckTime.ToString());
+            workingData.ucRssiCheckTime = Convert.ToByte(tempBasicInfo);
 
             tempBasicInfo = ImpConstPart(tempBasicNode, StringLoader.Lookup(-1786537372), workingData.ucAutoRoamSearchTime.ToString());
             workingData.ucAutoRoamSearchTime = Convert.ToByte(tempBasicInfo);
@@ -1735,6 +1739,7 @@ public sealed class ConfigFileCodec
                 tempData.usnChArray[tempIndex] = usUnitIds;
                 tempIndex++;
             }
+            tempData.ucChNum = (byte)tempIndex;
 
             if (!exist)
             {
