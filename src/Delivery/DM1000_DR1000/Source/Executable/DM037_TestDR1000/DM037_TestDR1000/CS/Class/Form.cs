@@ -222,7 +222,8 @@ fileTypeComboBox.DataSource = (object)entries;}
 	cancelButton.Enabled = true;
 	startButton.Enabled = true;
 	this.Cursor = System.Windows.Forms.Cursors.Default;
-	progressBar.Value = 0;}
+	progressBar.Value = 0;if(e.Error != null){
+	messageHelper.ShowErrorMessage((System.Windows.Forms.Form)this, e.Error.Message);}}
     
     /// <summary>
     /// USB 状态改变 Message 协助中转.
@@ -236,7 +237,9 @@ fileTypeComboBox.DataSource = (object)entries;}
     /// <summary>
     /// 窗体关闭.
     /// </summary>
-    private void FirmwareUpdateForm_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e){try{if(programmer.IsUsingUsb() && (object)proUsb != null){
+    private void FirmwareUpdateForm_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e){if(backgroundWorker != null && backgroundWorker.IsBusy){
+	e.Cancel = true;
+	return;}try{if(programmer.IsUsingUsb() && (object)proUsb != null){
 	proUsb.DeviceChange -= new System.EventHandler(OnUsbDeviceChange);
 	proUsb.Dispose();}else if((object)programmer.UdpChannel != null){
 	programmer.UdpChannel.UdpClose();}}catch{}
