@@ -194,7 +194,7 @@ public sealed class DeviceSettingsForm : Form
                 co.ShowErrorMessage(this, CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786542427)]);
                 return;
             }
-            if (_model.GetProductInfo().usRfFreqLow != productInfo.usRfFreqLow && _model.GetProductInfo().usRfFreqHigh != productInfo.usRfFreqHigh)
+            if (_model.GetProductInfo().usRfFreqLow != productInfo.usRfFreqLow || _model.GetProductInfo().usRfFreqHigh != productInfo.usRfFreqHigh)
             {
                 co.ShowErrorMessage(this, CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786542424)]);
                 return;
@@ -248,6 +248,11 @@ public sealed class DeviceSettingsForm : Form
     }
     void OnFormClosing(object sender, FormClosingEventArgs e)
     {
+        if (backgroundWorker != null && backgroundWorker.IsBusy)
+        {
+            e.Cancel = true;
+            return;
+        }
         try
         {
             if (co.IsUsingUsb() && proUsbDevice != null)
