@@ -113,7 +113,7 @@ public sealed class ToneContactEditor : UserControl
 	private void SaveData()
 	{
 		string oldName = this.codeplugManager.DecodeUnicodeString(this.dbt2ToneContact.strName);
-		if (oldName == string.Empty)
+		if (this.txtName.Text.Trim() == string.Empty)
 		{
 			this.txtName.Text = oldName;
 		}
