@@ -116,7 +116,10 @@ public sealed class ParaIdManager
             NDbt = NMyRadioStation.GetFiveToneCodeTelegrams()[i];
             if (NDbt.uc5toneSysId == NDeletedValue)
             {
-                NDbt.uc5toneSysId = NMyRadioStation.GetFiveToneSystems()[i].ucParaId;
+                if (NMyRadioStation.GetFiveToneSystems().Count > 0)
+                {
+                    NDbt.uc5toneSysId = NMyRadioStation.GetFiveToneSystems()[0].ucParaId;
+                }
             }
             NMyRadioStation.GetFiveToneCodeTelegrams()[i] = NDbt;
         }
