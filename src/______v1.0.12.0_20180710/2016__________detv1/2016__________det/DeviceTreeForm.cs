@@ -61,7 +61,8 @@ public sealed class DeviceTreeForm : Form
         else
             rxGroupListLimit = Limits.RxGroupListMax;
         RedrawTree();
-        m_DM037CommMenu.SelectedNode = m_DM037CommMenu.Nodes[0];
+        if (m_DM037CommMenu.Nodes.Count > 0)
+            m_DM037CommMenu.SelectedNode = m_DM037CommMenu.Nodes[0];
         this.Icon = null;
     }
 
@@ -1077,6 +1078,7 @@ public sealed class DeviceTreeForm : Form
             }
             ZoneCopyFact = new RadioListBuilder();
             num2 = devZone.LstChannel.Count;
+            int channelCountBefore = Context.GetChannels().Count;
             for (pq = 0; pq < num2; pq++)
             {
                 devChannel = ZoneCopyFact.CloneChannel(devZone.LstChannel[pq]);
@@ -1088,6 +1090,8 @@ public sealed class DeviceTreeForm : Form
                     {
                         if (name1.Length > 16)
                         {
+                            while (Context.GetChannels().Count > channelCountBefore)
+                                Context.GetChannels().RemoveAt(Context.GetChannels().Count - 1);
                             programmer.ShowErrorMessage((Form)this, CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786536181)]);
                             return;
                         }
