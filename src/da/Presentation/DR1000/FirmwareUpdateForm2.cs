@@ -328,6 +328,11 @@ public sealed class FirmwareUpdateForm2 : Form
         try
         {
 
+            if (work != null && work.IsBusy)
+            {
+                e.Cancel = true;
+                return;
+            }
             if (programmer.IsUsingUsb() == true && usbDevice != null)
             {
                 usbDevice.DeviceChange -= UsbDevice_DeviceChange;
