@@ -135,7 +135,7 @@ internal sealed class ValueHolder : ValueBase
 	/// <returns></returns>
 	public override ValueBase Clone()
 	{
-		ValueHolder copy = new ValueHolder(value);
+		ValueHolder copy = new ValueHolder(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(value));
 		copy.jy(jy());
 		return copy;
 	}
