@@ -337,7 +337,7 @@ public sealed class ModelSelectionControl : System.Windows.Forms.UserControl {
     }
 
     private int GetOptionalFeatureValue() {
-        int TmpOptionalFunctionResult = 0x04;
+        int TmpOptionalFunctionResult = 0x30;
         if (this.chkGPSFunc.Checked == true) {
             TmpOptionalFunctionResult |= 0x01;
         }
