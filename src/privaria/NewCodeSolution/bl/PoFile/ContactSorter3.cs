@@ -87,10 +87,9 @@ public sealed class ContactSorter3<T>
         }
         else if (PropertyName == StringLoader.Lookup(-1786525489))
         {
-            char[] firstChars = comHelper.RemoveInvalidChars(first.strName).ToCharArray();
-            char[] secondChars = comHelper.RemoveInvalidChars(second.strName).ToCharArray();
+            char[] firstChars = comHelper.RemoveInvalidChars((SortBy ? first : second).strName).ToCharArray();
+            char[] secondChars = comHelper.RemoveInvalidChars((SortBy ? second : first).strName).ToCharArray();
             result = 0;
-            if (SortBy)
             {
                 int length = firstChars.Length > secondChars.Length ? secondChars.Length : firstChars.Length;
                 for (int i = 0; i < length; i++)
@@ -99,11 +98,11 @@ public sealed class ContactSorter3<T>
                     {
                         if (firstChars[i] > secondChars[i])
                         {
-                            result = firstChars.Length >= secondChars.Length ? -1 : 0;
+                            result = -1;
                         }
                         else
                         {
-                            result = firstChars.Length > secondChars.Length ? -1 : 0;
+                            result = 0;
                         }
                         break;
                     }
