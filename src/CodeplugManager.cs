@@ -581,6 +581,17 @@ public sealed class CodeplugManager
         return RemoveInvalidChars(DecodeUnicodeString(offset));
     }
 
+    /// <summary>
+    /// Sets a grid cell only when its value changes: each set repaints the row, so a row's post-paint would never end
+    /// </summary>
+    public static void SetCellValue(DataGridViewCell cell, object value)
+    {
+        if (!Equals(cell.Value, value))
+        {
+            cell.Value = value;
+        }
+    }
+
     public string GetInvalidCharacters(RadioConstants.ToneKind kind)
     {
         string str = string.Empty;

@@ -95,7 +95,7 @@ public sealed class PresetSmsPanel : UserControl
 		DBT_PRESET_SMS dBT_PRESET_SMS = (DBT_PRESET_SMS)smsGrid.Rows[e.RowIndex].DataBoundItem;
 		if (dBT_PRESET_SMS.ucSmsId != byte.MaxValue)
 		{
-			smsGrid.Rows[e.RowIndex].Cells[0].Value = textCodec.DecodeText(dBT_PRESET_SMS.strContent);
+			CodeplugManager.SetCellValue(smsGrid.Rows[e.RowIndex].Cells[0], textCodec.DecodeText(dBT_PRESET_SMS.strContent));
 		}
 	}
 

@@ -142,7 +142,7 @@ public sealed class ToneContactListControl : UserControl {
         int rowNumber = e.RowIndex + 1;
         TextRenderer.DrawText(graphics, rowNumber.ToString(), this.dataGrid.RowHeadersDefaultCellStyle.Font, headerBounds, this.dataGrid.RowHeadersDefaultCellStyle.ForeColor, TextFormatFlags.Right | TextFormatFlags.VerticalCenter);
         DBT_2TONE_CONTACT contact = (DBT_2TONE_CONTACT)this.dataGrid.Rows[e.RowIndex].DataBoundItem;
-        this.dataGrid.Rows[e.RowIndex].Cells[1].Value = this.codeplugManager.RemoveInvalidChars(contact.strName);
+        CodeplugManager.SetCellValue(this.dataGrid.Rows[e.RowIndex].Cells[1], this.codeplugManager.RemoveInvalidChars(contact.strName));
         DataGridViewCell typeCell = this.dataGrid.Rows[e.RowIndex].Cells[2];
         object typeText;
         if (contact.ucTransitType == 1) {
@@ -151,10 +151,10 @@ public sealed class ToneContactListControl : UserControl {
         else {
             typeText = CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786525964)];
         }
-        typeCell.Value = typeText;
-        this.dataGrid.Rows[e.RowIndex].Cells[3].Value = this.twoToneEditor.GetToneSystemName(contact.uc2ToneSysId, ((DeviceTreeForm)this.ParentForm).Context);
-        this.dataGrid.Rows[e.RowIndex].Cells[4].Value = (contact.usFirstToneFre / 10).ToString(StringLoader.Lookup(-1786526545));
-        this.dataGrid.Rows[e.RowIndex].Cells[5].Value = (contact.usSecondToneFre / 10).ToString(StringLoader.Lookup(-1786526545));
+        CodeplugManager.SetCellValue(typeCell, typeText);
+        CodeplugManager.SetCellValue(this.dataGrid.Rows[e.RowIndex].Cells[3], this.twoToneEditor.GetToneSystemName(contact.uc2ToneSysId, ((DeviceTreeForm)this.ParentForm).Context));
+        CodeplugManager.SetCellValue(this.dataGrid.Rows[e.RowIndex].Cells[4], (contact.usFirstToneFre / 10).ToString(StringLoader.Lookup(-1786526545)));
+        CodeplugManager.SetCellValue(this.dataGrid.Rows[e.RowIndex].Cells[5], (contact.usSecondToneFre / 10).ToString(StringLoader.Lookup(-1786526545)));
     }
     
     private void DataGrid_CellClick(object sender, DataGridViewCellEventArgs e) {

@@ -92,19 +92,11 @@ public sealed partial class ChannelListControl : UserControl
         var rxFrequency = rxfre.ToString("0.0000");
         var txfre = this.codeplugManager.ComputeRatio((int)model.ulTxFre, 1000000);
         var txFrequency = txfre.ToString("0.0000");
-        SetCellValue(this.channelDataView.Rows[e.RowIndex].Cells[0], model.strChName);
-        SetCellValue(this.channelDataView.Rows[e.RowIndex].Cells[1], rxFrequency);
-        SetCellValue(this.channelDataView.Rows[e.RowIndex].Cells[2], txFrequency);
-        SetCellValue(this.channelDataView.Rows[e.RowIndex].Cells[3], model.channelPart1.ubNetWorking ? "低" : "高");
-        SetCellValue(this.channelDataView.Rows[e.RowIndex].Cells[4], WorkMode((RadioConstants.ChannelKind)(int)model.ucChType));
-    }
-
-    private static void SetCellValue(DataGridViewCell cell, object value)
-    {
-        if (!Equals(cell.Value, value))
-        {
-            cell.Value = value;
-        }
+        CodeplugManager.SetCellValue(this.channelDataView.Rows[e.RowIndex].Cells[0], model.strChName);
+        CodeplugManager.SetCellValue(this.channelDataView.Rows[e.RowIndex].Cells[1], rxFrequency);
+        CodeplugManager.SetCellValue(this.channelDataView.Rows[e.RowIndex].Cells[2], txFrequency);
+        CodeplugManager.SetCellValue(this.channelDataView.Rows[e.RowIndex].Cells[3], model.channelPart1.ubNetWorking ? "低" : "高");
+        CodeplugManager.SetCellValue(this.channelDataView.Rows[e.RowIndex].Cells[4], WorkMode((RadioConstants.ChannelKind)(int)model.ucChType));
     }
 
     private void Datagridview_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
