@@ -233,4 +233,69 @@ public class CodeplugWindowTests
 		Assert.NotEqual(((DBT_CHANNEL)channel.Tag).usChId, pasted.usChId);
 		Assert.Contains(child.Context.GetZones().Single(z => z.ucZoneId == ((DBT_ZONE)zone.Tag).ucZoneId).LstChannel, c => c.usChId == pasted.usChId);
 	}
+
+	[Fact]
+	public void ZoneAndPresetSmsListsRepaintWithoutSettingTheirCellsAgain()
+	{
+		DeviceTreeForm child = NewWindow();
+		DBT_PRESET_SMS message = child.Context.GetPresetSms()[0];
+		message.ucSmsId = 0;
+		message.strContent = new TextFieldCodec().EncodeText("Hello", 512);
+		child.Context.GetPresetSms()[0] = message;
+		foreach (TreeNode node in new[] { Node(child, StringLoader.Lookup(ZonesKey)).Nodes[0], Node(child, "PresetSms") })
+		{
+			DataGridView grid = ModalDialogs.Controls(Open(child, node)).OfType<DataGridView>().Single();
+			grid.Refresh();
+			int changes = 0;
+			grid.CellValueChanged += (s, e) => changes++;
+			grid.Refresh();   // a set cell repaints its row: a post-paint that sets one never stops painting
+			Assert.Equal(0, changes);
+		}
+	}
+
+	static T Member<T>(Control page, string name)
+	{
+		return (T)page.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(page);
+	}
+
+	[Fact]
+	public void ScanTxChannelChosenBeforeAChannelIsAddedIsKept()
+	{
+		DeviceTreeForm child = NewWindow();
+		TreeNode scans = Node(child, StringLoader.Lookup(-1786537572));
+		Menu(child, scans, Add);
+		Control page = Open(child, scans.LastNode);
+		ComboBox tx = Member<ComboBox>(page, "txChannelComboBox");
+		tx.SelectedIndex = tx.Items.Count - 1;
+		string chosen = (string)tx.SelectedValue;
+		Assert.NotEqual(chosen, child.Context.GetScans().Last().usTxChId.ToString());
+		Member<Button>(page, "addButton").PerformClick();
+		Leave(child, page);
+		Assert.Equal(chosen, child.Context.GetScans().Last().usTxChId.ToString());
+	}
+
+	[Fact]
+	public void NewWithCustomOptionsGivesTheCheckedFunctions()
+	{
+		TestProgram.Start();
+		NewWithCustomOptions();
+	}
+
+	// Apart from Start, as New is.
+	static void NewWithCustomOptions()
+	{
+		using (EmptyForm main = new EmptyForm())
+		{
+			main.Show();
+			ModalDialogs.Run(() => FileJobsTests.Click(main, "New..."), f =>
+			{
+				ModelSelectionControl selection = ModalDialogs.Controls(f).OfType<ModelSelectionControl>().Single();
+				Member<ComboBox>(selection, "lueOptionFunction").SelectedValue = 0x43;   // custom: the check boxes choose
+				Member<CheckBox>(selection, "chkGPSFunc").Checked = true;
+				((Button)f.AcceptButton).PerformClick();
+				return true;
+			});
+			Assert.Same(OptionFunctionCatalog.GpsOption, main.MdiChildren.OfType<DeviceTreeForm>().Single().Context.GetOptionalFunctions());
+		}
+	}
 }

@@ -93,7 +93,9 @@ public class FileJobsTests
 		CodeplugManager manager = new CodeplugManager();
 		return data.GetChannels().Select(c => "ch " + c.usChId + " " + c.strChName + " " + c.ulRxFre + " " + c.ulTxFre + " " + c.ucChType)
 			.Concat(data.GetZones().Select(z => "zone " + z.ucZoneId + " " + z.strZoneName + " " + string.Join(",", z.LstChannel.Select(c => c.usChId))))
-			.Concat(data.GetDcontacts().Select(c => "contact " + c.usContactId + " " + c.ulCallerId + " " + manager.DecodeUnicodeString(c.strName))).ToList();
+			.Concat(data.GetDcontacts().Select(c => "contact " + c.usContactId + " " + c.ulCallerId + " " + manager.DecodeUnicodeString(c.strName)))
+			.Concat(data.GetScans().Select(s => "scan " + s.ucScanId + " of " + s.ucChNum))
+			.Concat(new[] { "roam search " + data.GetRoamBasic().ucSiteSearchTime + " RSSI check " + data.GetRoamBasic().ucRssiCheckTime }).ToList();
 	}
 
 	[Fact]
@@ -105,6 +107,14 @@ public class FileJobsTests
 			RadioDataSet data = child.Context;
 			DataLayerTests.AddChannelInNewZone(data);
 			data.GetDcontacts().Add(new CodeplugBuilder().BuildDigitalContact(RadioConstants.ChannelType.Digital, data));
+			DBT_SCAN scan = new CodeplugBuilder().BuildScan(data);
+			scan.usnChArray[1] = data.GetChannels()[1].usChId;
+			scan.ucChNum = 2;
+			data.GetScans().Add(scan);
+			DBT_ROAM_BASIC roam = data.GetRoamBasic();
+			roam.ucSiteSearchTime = 3;
+			roam.ucRssiCheckTime = 4;
+			data.SetRoamBasic(roam);
 			TreeNode node = CodeplugWindowTests.Nodes(CodeplugWindowTests.Tree(child).Nodes).First(n => n.Tag is DBT_CHANNEL);
 			TextBox name = CodeplugWindowTests.Field<TextBox>(CodeplugWindowTests.Open(child, node), "Name");
 			name.Select();   // typed into the page, not yet left

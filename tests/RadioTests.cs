@@ -197,12 +197,15 @@ public class RadioTests : IDisposable
 		using (EmptyForm main = MainWithSeededRadio("Held 1"))
 		{
 			FrequencyRange band = CodeplugManager.DefaultModel.Frequency;
-			DeviceTreeForm child = main.NewCodeplug(CodeplugManager.DefaultModel, OptionFunctionCatalog.NoneOption, new FrequencyRange(band.Minimum + 1, band.Maximum + 1));
-			string held = Held();
-			ModalDialogs.Seen.Clear();
-			Write(main, child, "");
-			Assert.Contains(ModalDialogs.Seen, s => s.EndsWith(Text(-1786542424)));
-			Assert.Equal(held, Held());
+			foreach (FrequencyRange other in new[] { new FrequencyRange(band.Minimum + 1, band.Maximum + 1), new FrequencyRange(band.Minimum, band.Maximum + 1) })
+			{
+				DeviceTreeForm child = main.NewCodeplug(CodeplugManager.DefaultModel, OptionFunctionCatalog.NoneOption, other);
+				string held = Held();
+				ModalDialogs.Seen.Clear();
+				Write(main, child, "");
+				Assert.Contains(ModalDialogs.Seen, s => s.EndsWith(Text(-1786542424)));
+				Assert.Equal(held, Held());
+			}
 		}
 	}
 
