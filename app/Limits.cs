@@ -32,17 +32,13 @@ public static class Limits
 	// 接收组
 	public const int MaxRxGroupMembers = 16;                 // usnGroupArray[16]
 	public const int RxGroupListMax = 64;
-	public const int bew = RxGroupListMax;
 	public const int RxGroupListMaxHigh = 128;
-	public const int bex = RxGroupListMaxHigh;
 
 	// 数字联系人
 	public const int MAX_CONTACT_OLDER = 1000;
 	public const int CONTACT_MAX1 = MAX_CONTACT_OLDER;
-	public const int beu = MAX_CONTACT_OLDER;
 	public const int MAX_CONTACT_NEWER = 2000;
 	public const int CONTACT_MAX2 = MAX_CONTACT_NEWER;
-	public const int bev = MAX_CONTACT_NEWER;
 	public const int ORGCODE_Max = 16777215;
 	public const int DEVCODE_Max = 16776415;
 
@@ -52,20 +48,17 @@ public static class Limits
 
 	// 扫描 / 漫游 / 告警 / 短信
 	public const int ScanMax = 32;
-	public const int bep = ScanMax;
 	public const int RoamMax = 32;
 	public const int MAX_ROAM_NUM = RoamMax;
 	public const int DigitalAlarmMax = 16;
 	public const int MaxDAlarmCount = DigitalAlarmMax;
 	public const int AnalogAlarmMax = 16;
-	public const int beo = AnalogAlarmMax;
-	public const int bez = 10;
+	public const int MaxPresetSms = 10;
 
 	// 二音
 	public const int MaxTwoToneSystems = 8;
 	public const int CONTACT_MAXCOUNT_2TONE = 64;
-	public const int bfb = CONTACT_MAXCOUNT_2TONE;
-	public const int bfc = 16;                               // 2-tone properties
+	public const int MaxTwoToneProperties = 16;
 
 	// 五音
 	public const int MAX_SYS_NUM = 8;
@@ -73,7 +66,7 @@ public static class Limits
 	public const int MaxFiveToneContacts = CONTACT_MAXCOUNT_5TONE;
 	public const int MaxFiveToneProperties = 16;
 	public const int FiveToneSequenceCount = 16;
-	public const int bfe = 32;                               // 5-tone code telegrams
+	public const int MaxFiveToneCodeTelegrams = 32;
 	public const int MaxPaletteCount = 16;                   // 5-tone decode definitions
 	public const int MaxAutoAckCount = 16;
 }

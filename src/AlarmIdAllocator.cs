@@ -20,7 +20,7 @@ public sealed class AlarmIdAllocator
     {
         byte freeId = 0;
         bool used = false;
-        for (int i = 0; i < Limits.beo; i++)
+        for (int i = 0; i < Limits.AnalogAlarmMax; i++)
         {
             used = false;
             foreach (DM037_V2.Model.DBT_AALARM model in dataSet.GetAAlarms())
@@ -46,7 +46,7 @@ public sealed class AlarmIdAllocator
     {
         String prefix = CodeplugManager.DisplayTexts["alarm"];
         String name = String.Empty;
-        for (int i = 0; i < Limits.beo; i++)
+        for (int i = 0; i < Limits.AnalogAlarmMax; i++)
         {
             name = prefix + (i + 1).ToString();
             if (!IsAlarmNameTaken(name, 255, dataSet))

@@ -44,7 +44,7 @@ internal sealed class ArrayValue2 : ComparableBase
         rval.Data(Data());
         rval.Indices(Indices());
         rval.bdw(bdw());
-        rval.jy(jy());
+        rval.Tag(Tag());
 
         return rval;
     }
@@ -56,7 +56,7 @@ internal sealed class ArrayValue2 : ComparableBase
 
     public override ValueBase Merge(ValueBase other)
     {
-        jy(other.jy());
+        Tag(other.Tag());
         ValueKind mc = other.GetTypeCode();
         if (mc == ValueKind.ArrayElement)
         {

@@ -37,7 +37,7 @@ internal sealed class BoundFieldValue : StubBase
 
 	public override ValueBase Merge(ValueBase o)
 	{
-		this.jy(o.jy());
+		this.Tag(o.Tag());
 		ValueKind kind = o.GetTypeCode();
 		if (kind == ValueKind.BoundField)
 		{
@@ -56,7 +56,7 @@ internal sealed class BoundFieldValue : StubBase
 		BoundFieldValue copy = new BoundFieldValue();
 		copy.SetValue(this.state);
 		copy.SetField(this.fi);
-		copy.jy(this.jy());
+		copy.Tag(this.Tag());
 		return copy;
 	}
 }

@@ -17,7 +17,6 @@ internal sealed class ByteValue : ValueBase
         return _value;
     }
     public byte GetValue() { return _value; }
-    public byte ka() { return _value; }
     public byte Value() { return _value; }
 
     /// <summary>
@@ -37,7 +36,7 @@ internal sealed class ByteValue : ValueBase
     {
         ByteValue field = new ByteValue();
         field.SetByte(_value);
-        field.jy(jy());
+        field.Tag(Tag());
         return field;
     }
 
@@ -110,7 +109,7 @@ internal sealed class ByteValue : ValueBase
     /// <returns>フィールド</returns>
     public override ValueBase Merge(ValueBase field)
     {
-        jy(field.jy());
+        Tag(field.Tag());
         switch (field.GetTypeCode())
         {
             case ValueKind.FtSTRING:

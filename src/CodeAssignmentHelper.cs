@@ -19,7 +19,7 @@ public sealed class CodeAssignmentHelper
         byte nbaParaID = 0;
         bool nbAutoAck = false;
 
-        for (int i = 0; i < Limits.bfe; i++)
+        for (int i = 0; i < Limits.MaxFiveToneCodeTelegrams; i++)
         {
             nbAutoAck = false;
 

@@ -864,7 +864,7 @@ public sealed class CodeplugBuilder
 
 	public DM037_V2.Model.DBT_RX_GROUP_LIST BuildRxGroupList(RadioDataSet radioData)
 	{
-		int rglHigh = ((!radioData.GetRadio().HightVer) ? Limits.bew : Limits.bex);
+		int rglHigh = ((!radioData.GetRadio().HightVer) ? Limits.RxGroupListMax : Limits.RxGroupListMaxHigh);
 		RxGroupManager groupManager = new RxGroupManager(rglHigh);
 		DM037_V2.Model.DBT_RX_GROUP_LIST result = default(DM037_V2.Model.DBT_RX_GROUP_LIST);
 		result.ucRglId = groupManager.FindFreeGroupId(radioData);
@@ -902,7 +902,7 @@ public sealed class CodeplugBuilder
 		System.Collections.Generic.IList<DM037_V2.Model.DBT_PRESET_SMS> obj = new System.Collections.Generic.List<DM037_V2.Model.DBT_PRESET_SMS>();
 		DM037_V2.Model.DBT_PRESET_SMS item = default(DM037_V2.Model.DBT_PRESET_SMS);
 		int num = 0;
-		while (num < Limits.bez)
+		while (num < Limits.MaxPresetSms)
 		{
 			item = default(DM037_V2.Model.DBT_PRESET_SMS);
 			item.ucSmsId = byte.MaxValue;

@@ -44,9 +44,9 @@ public sealed class ContactListControl2 : UserControl
         _extendedMode = extendedMode;
 
         if (extendedMode)
-            _maxCount = Limits.bev;
+            _maxCount = Limits.MAX_CONTACT_NEWER;
         else
-            _maxCount = Limits.beu;
+            _maxCount = Limits.MAX_CONTACT_OLDER;
 
         btnDelete.Enabled = false;
     }

@@ -21,7 +21,7 @@ internal sealed class IndexedEntry : StubBase
 
     public override ValueBase Merge(ValueBase other)
     {
-        jy(other.jy());
+        Tag(other.Tag());
         ValueKind kind = other.GetTypeCode();
         if (kind == ValueKind.Index)
         {
@@ -38,7 +38,7 @@ internal sealed class IndexedEntry : StubBase
     {
         IndexedEntry copy = new IndexedEntry();
         copy.SetStoredIndex(storedIndex);
-        copy.jy(jy());
+        copy.Tag(Tag());
         return copy;
     }
 }

@@ -23,7 +23,7 @@ internal sealed class IntPtrWrapper : ValueBase
         IntPtrWrapper a = new IntPtrWrapper();
 
         a.Value(this.mpTelecontrolBridge);
-        a.jy(this.jy());
+        a.Tag(this.Tag());
         return a;
     }
 
@@ -46,7 +46,7 @@ internal sealed class IntPtrWrapper : ValueBase
 
     public override ValueBase Merge(ValueBase bValue)
     {
-        this.jy(bValue.jy());
+        this.Tag(bValue.Tag());
         switch (bValue.GetTypeCode())
         {
             case ValueKind.IntPtr:

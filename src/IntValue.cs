@@ -69,7 +69,7 @@ internal sealed class IntValue : ValueBase
   {
     IntValue chVar = new IntValue();
     chVar.SetValue(this.azb);
-    chVar.jy(jy());
+    chVar.Tag(Tag());
     return chVar;
   }
 
@@ -80,14 +80,14 @@ internal sealed class IntValue : ValueBase
 
   public override ValueBase Merge(ValueBase ikcbVar)
   {
-    jy(ikcbVar.jy());
+    Tag(ikcbVar.Tag());
     switch (ikcbVar.GetTypeCode())
     {
       case ValueKind.Bool:
-        SetValue((int)Convert.ToByte(((BoolValue)ikcbVar).aza()));
+        SetValue((int)Convert.ToByte(((BoolValue)ikcbVar).GetBool()));
         break;
       case ValueKind.Byte:
-        SetValue((int)((ByteValue)ikcbVar).ka());
+        SetValue((int)((ByteValue)ikcbVar).GetByte());
         break;
       case ValueKind.Short:
         SetValue((int)((ShortValue)ikcbVar).Value());
@@ -105,7 +105,7 @@ internal sealed class IntValue : ValueBase
         SetValue(Convert.ToInt32(((LongValue)ikcbVar).GetValue()));
         break;
       case ValueKind.Enum:
-        SetValue(Convert.ToInt32((object)((EnumWrapper)ikcbVar).bsz()));
+        SetValue(Convert.ToInt32((object)((EnumWrapper)ikcbVar).GetEnumValue()));
         break;
       case ValueKind.Object:
         SetValue(Convert.ToInt32(((ValueHolder2)ikcbVar).GetStoredValue()));

@@ -48,7 +48,7 @@ internal sealed class LongValue : ValueBase
         LongValue befData
             = new LongValue();
         befData.SetValue(this.data);
-        befData.jy(this.jy());
+        befData.Tag(this.Tag());
         return befData;
     }
 
@@ -68,7 +68,7 @@ internal sealed class LongValue : ValueBase
     /// <returns>Data</returns>
     public override ValueBase Merge(ValueBase value)
     {
-        this.jy(value.jy());
+        this.Tag(value.Tag());
 
         switch (value.GetTypeCode())
         {

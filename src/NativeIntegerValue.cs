@@ -16,7 +16,7 @@ internal sealed class NativeIntegerValue : ValueBase
     {
         var clone = new NativeIntegerValue();
         clone.Value(this.value);
-        clone.jy(this.jy());
+        clone.Tag(this.Tag());
         return clone;
     }
 
@@ -37,14 +37,14 @@ internal sealed class NativeIntegerValue : ValueBase
 
     public override ValueBase Merge(ValueBase other)
     {
-        this.jy(other.jy());
+        this.Tag(other.Tag());
         switch (other.GetTypeCode())
         {
             case ValueKind.UIntPtr:
                 this.Value(((NativeIntegerValue)other).Value());
                 break;
             case ValueKind.Byte:
-                this.Value((nuint)((ByteValue)other).ka());
+                this.Value((nuint)((ByteValue)other).GetByte());
                 break;
             case ValueKind.Int32:
                 this.Value((nuint)((IntValue)other).GetValue());
@@ -71,7 +71,7 @@ internal sealed class NativeIntegerValue : ValueBase
                 this.Value((nuint)((DoubleValue)other).dfs());
                 break;
             case ValueKind.Enum:
-                this.Value((nuint)System.Convert.ToUInt64(((EnumWrapper)other).bsz()));
+                this.Value((nuint)System.Convert.ToUInt64(((EnumWrapper)other).GetEnumValue()));
                 break;
             default:
                 throw new System.ArgumentOutOfRangeException();

@@ -213,7 +213,7 @@ internal sealed class ULongValue : ValueBase
     /// <returns>フィールド</returns>
     public override ValueBase Merge(ValueBase field)
     {
-        jy(field.jy());
+        Tag(field.Tag());
         switch (field.GetTypeCode())
         {
             case ValueKind.FtSTRING:
@@ -279,7 +279,7 @@ internal sealed class ULongValue : ValueBase
     {
         ULongValue field = new ULongValue();
         field.WriteValue(_value);
-        field.jy(jy());
+        field.Tag(Tag());
         return field;
     }
 }

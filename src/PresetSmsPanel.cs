@@ -52,7 +52,7 @@ public sealed class PresetSmsPanel : UserControl
 		try
 		{
 			((DeviceTreeForm)base.ParentForm).Context.SetPresetSms(presetSmsList);
-			for (int i = 0; i < 10; i++)
+			for (int i = 0; i < Limits.MaxPresetSms; i++)
 			{
 				if (smsGrid[0, i].Value == null)
 				{

@@ -188,7 +188,7 @@ public sealed class RecordFileCodec {
             }
 
             if (dev != null) {
-                for (int ii = dev.GetPresetSms().Count; ii < 10; ii++) {
+                for (int ii = dev.GetPresetSms().Count; ii < Limits.MaxPresetSms; ii++) {
                     DM037_V2.Model.DBT_PRESET_SMS pre = new DM037_V2.Model.DBT_PRESET_SMS();
                     pre.ucSmsId = 255;
                     dev.GetPresetSms().Add(pre);

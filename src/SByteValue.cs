@@ -72,7 +72,7 @@ internal sealed class SByteValue : ValueBase
 	{
 		var copy = new SByteValue();
 		copy.SetSByte(this.value);
-		copy.jy(this.jy());
+		copy.Tag(this.Tag());
 		return copy;
 	}
 
@@ -83,7 +83,7 @@ internal sealed class SByteValue : ValueBase
 
 	public override ValueBase Merge(ValueBase source)
 	{
-		this.jy(source.jy());
+		this.Tag(source.Tag());
 		switch (source.GetTypeCode())
 		{
 		case ValueKind.Bool:

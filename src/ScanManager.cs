@@ -25,7 +25,7 @@ public sealed class ScanManager
         byte rval = 0;
         int count;
         bool tagB = false;
-        for (count = 0; count < Limits.bep; count++)
+        for (count = 0; count < Limits.ScanMax; count++)
         {
             tagB = false;
             foreach (DBT_SCAN scan in dataBase.GetScans())
@@ -47,7 +47,7 @@ public sealed class ScanManager
         string prefix = CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786554659)];
         string rval = String.Empty;
 
-        for (int i = 0; i < Limits.bep; i++)
+        for (int i = 0; i < Limits.ScanMax; i++)
         {
             rval = prefix + (i + 1).ToString();
 

@@ -89,7 +89,7 @@ public sealed class ToneContactListControl : UserControl {
             this.dataGrid.DataSource = null;
             this.dataGrid.AutoGenerateColumns = false;
             this.dataGrid.DataSource = ((DeviceTreeForm)this.ParentForm).Context.GetTwoToneContacts();
-            if (((DeviceTreeForm)this.ParentForm).Context.GetTwoToneContacts().Count >= Limits.bfb) {
+            if (((DeviceTreeForm)this.ParentForm).Context.GetTwoToneContacts().Count >= Limits.CONTACT_MAXCOUNT_2TONE) {
                 this.addButton.Enabled = false;
             }
             else {

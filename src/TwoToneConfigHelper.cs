@@ -15,7 +15,7 @@ public sealed class TwoToneConfigHelper
   {
     byte castId = 0;
     bool Used                     = false;
-    for (int i = 0; i < Limits.bfc; i++)
+    for (int i = 0; i < Limits.MaxTwoToneProperties; i++)
     {
       Used = false;
       foreach (DBT_2TONE_PROPERTY casTonePropertyInfo in ibxVar.GetTwoToneProperties())

@@ -70,7 +70,7 @@ internal sealed class UShortValue : ValueBase
     {
         UShortValue m = new UShortValue();
         m.Value(_T003);
-        m.jy(jy());
+        m.Tag(Tag());
         return m;
     }
 
@@ -81,7 +81,7 @@ internal sealed class UShortValue : ValueBase
 
     public override ValueBase Merge(ValueBase obj)
     {
-        jy(obj.jy());
+        Tag(obj.Tag());
         switch (obj.GetTypeCode())
         {
             case ValueKind.Bool:

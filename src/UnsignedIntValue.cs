@@ -37,7 +37,7 @@ internal sealed class UnsignedIntValue : ValueBase
     {
         UnsignedIntValue clone = new UnsignedIntValue();
         clone.SetValue(_value);
-        clone.jy(this.jy());
+        clone.Tag(this.Tag());
         return clone;
     }
 
@@ -48,7 +48,7 @@ internal sealed class UnsignedIntValue : ValueBase
 
     public override ValueBase Merge(ValueBase source)
     {
-        this.jy(source.jy());
+        this.Tag(source.Tag());
         switch (source.GetTypeCode())
         {
             case ValueKind.Bool: SetValue((UInt32)Convert.ToByte(((BoolValue)source).GetValue())); break;

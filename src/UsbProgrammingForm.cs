@@ -295,7 +295,7 @@ public sealed class UsbProgrammingForm : Form
                         (string)e.Argument
                     )) return;
 
-                    for (int i = stData.GetPresetSms().Count; i < 10; i++ )
+                    for (int i = stData.GetPresetSms().Count; i < Limits.MaxPresetSms; i++ )
                     {
                         DBT_PRESET_SMS stSMSItem = new DBT_PRESET_SMS
                         {

@@ -82,7 +82,7 @@ internal sealed class ValueHolder : ValueBase
 	/// <returns></returns>
 	public override ValueBase Merge(ValueBase obj)
 	{
-		jy(obj.jy());
+		Tag(obj.Tag());
 
 		switch (obj.GetTypeCode())
 		{
@@ -136,7 +136,7 @@ internal sealed class ValueHolder : ValueBase
 	public override ValueBase Clone()
 	{
 		ValueHolder copy = new ValueHolder(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(value));
-		copy.jy(jy());
+		copy.Tag(Tag());
 		return copy;
 	}
 

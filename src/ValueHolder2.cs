@@ -48,7 +48,7 @@ internal sealed class ValueHolder2 : ValueBase
     /// <returns>当前对象</returns>
     public override ValueBase Merge(ValueBase source)
     {
-        jy(source.jy());
+        Tag(source.Tag());
         SetStoredValue(source.GetBoxedValue());
         return this;
     }
@@ -61,7 +61,7 @@ internal sealed class ValueHolder2 : ValueBase
     {
         var oClone = new ValueHolder2();
         oClone.SetStoredValue(storedValue);
-        oClone.jy(jy());
+        oClone.Tag(Tag());
         return oClone;
     }
 }

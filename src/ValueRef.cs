@@ -23,7 +23,7 @@ internal sealed class ValueRef : StubBase
 
     public override ValueBase Merge(ValueBase other)
     {
-        jy(other.jy());
+        Tag(other.Tag());
         ValueKind rc = other.GetTypeCode();
         if (rc == ValueKind.Reference)
         {
@@ -41,7 +41,7 @@ internal sealed class ValueRef : StubBase
         ValueRef rv = new ValueRef();
 
         rv.Target(Target());
-        rv.jy(jy());
+        rv.Tag(Tag());
 
         return rv;
     }

@@ -9,7 +9,7 @@ public class RuntimeTests
 	{
 		IntValue slot = new IntValue();
 		slot.SetValue(value);
-		slot.jy(tag);
+		slot.Tag(tag);
 		return slot;
 	}
 
@@ -20,7 +20,7 @@ public class RuntimeTests
 		LongValue wide = new LongValue();
 		wide.Merge(Int(-70000, 7));
 		Assert.Equal(-70000L, wide.GetValue());
-		Assert.Equal(7, wide.jy());
+		Assert.Equal(7, wide.Tag());
 		ByteValue narrow = new ByteValue();
 		narrow.Merge(Int(0x1FF, 3));
 		Assert.Equal((byte)0xFF, narrow.GetByte());
@@ -41,7 +41,7 @@ public class RuntimeTests
 		IntValue copy = (IntValue)original.Clone();
 		original.SetValue(1);
 		Assert.Equal(42, copy.GetValue());
-		Assert.Equal(9, copy.jy());
+		Assert.Equal(9, copy.Tag());
 		// A kind the switch does not know is refused.
 		Assert.Throws<ArgumentOutOfRangeException>(() => Int(0, 0).Merge(new MethodBaseValue()));
 	}

@@ -5,12 +5,12 @@ internal abstract class ValueBase
 {
 	private int tag;
 
-	public int jy() { return this.tag; }
-	public void jy(int value) { this.tag = value; }
+	public int Tag() { return this.tag; }
+	public void Tag(int value) { this.tag = value; }
 	public abstract ValueKind GetTypeCode();
 	public virtual object GetBoxedValue() { throw new NotSupportedException(); }
 	public virtual void Apply(object value) { throw new NotSupportedException(); }
-	public virtual ValueBase Merge(ValueBase other) { this.jy(other.jy()); this.Apply(other.GetBoxedValue()); return this; }
+	public virtual ValueBase Merge(ValueBase other) { this.Tag(other.Tag()); this.Apply(other.GetBoxedValue()); return this; }
 	public virtual ValueBase Clone() { return (ValueBase)this.MemberwiseClone(); }
 }
 

@@ -7,7 +7,6 @@ internal sealed class BoolValue : ValueBase
 	private bool value;
 
 	public bool GetValue() { return this.value; }
-	public bool aza() { return this.value; }
 	public bool GetBool() { return this.value; }
 	public override ValueKind GetTypeCode() { return ValueKind.Bool; }
 	public override object GetBoxedValue() { return this.value; }
