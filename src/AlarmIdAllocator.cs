@@ -91,18 +91,18 @@ public sealed class AlarmIdAllocator
                 break;
             }
         }
-        DM037_V2.Model.DBT_CHANNEL model2 = new DM037_V2.Model.DBT_CHANNEL();
+        DM037_V2.Model.DBT_CHANNEL channel = new DM037_V2.Model.DBT_CHANNEL();
         for (int i = 0; i < dataSet.GetChannels().Count; i++)
         {
-            model2 = dataSet.GetChannels()[i];
-            if (model2.ucChType == 1 || model2.ucChType == 3)
+            channel = dataSet.GetChannels()[i];
+            if (channel.ucChType == 1 || channel.ucChType == 3)
             {
-                if (model2.ucAlarmId == alarmId)
+                if (channel.ucAlarmId == alarmId)
                 {
-                    model2.ucAlarmId = 255;
+                    channel.ucAlarmId = 255;
                 }
             }
-            dataSet.GetChannels()[i] = model2;
+            dataSet.GetChannels()[i] = channel;
         }
     }
 }

@@ -57,8 +57,8 @@ internal sealed class ArrayValue2 : ComparableBase
     public override ValueBase Merge(ValueBase other)
     {
         Tag(other.Tag());
-        ValueKind mc = other.GetTypeCode();
-        if (mc == ValueKind.ArrayElement)
+        ValueKind kind = other.GetTypeCode();
+        if (kind == ValueKind.ArrayElement)
         {
             ArrayValue2 data = (ArrayValue2)other;
             Data(data.Data());

@@ -14,7 +14,7 @@ public sealed class AutoAckHelper
     private CodeplugManager _cm = new CodeplugManager();
     public AutoAckHelper() { }
     #region 查找空闲参数编号
-    public byte FindFreeParaId(RadioDataSet fxVar)
+    public byte FindFreeParaId(RadioDataSet dataSet)
     {
         int i;
         bool find;
@@ -23,7 +23,7 @@ public sealed class AutoAckHelper
         for (i = 0; i < Limits.MaxAutoAckCount; i++)
         {
             find = false;
-            foreach (DBT_5TONE_AUTO_ACK Model in fxVar.GetFiveToneAutoAcks())
+            foreach (DBT_5TONE_AUTO_ACK Model in dataSet.GetFiveToneAutoAcks())
             {
                 if (Model.ucParaId == i)
                 {
@@ -45,15 +45,15 @@ public sealed class AutoAckHelper
     /// <summary>
     /// 取所有参数表加上“未使用”的参数表列表，作为图元数据表对象的下拉框的数据源列表。
     /// </summary>
-    /// <param name="fxVar"></param>
+    /// <param name="dataSet"></param>
     /// <returns></returns>
-    public IList<ListItem> GetCodeTelegramItems(RadioDataSet fxVar)
+    public IList<ListItem> GetCodeTelegramItems(RadioDataSet dataSet)
     {
         byte num = 254;
         IList<ListItem> itemLi = new List<ListItem>();
 
         itemLi.Add(new ListItem(num.ToString(), CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786542922)]));
-        foreach (DBT_5TONE_CODE_TELEGRAM Model in fxVar.GetFiveToneCodeTelegrams())
+        foreach (DBT_5TONE_CODE_TELEGRAM Model in dataSet.GetFiveToneCodeTelegrams())
         {
             if (Model.ucParaId != 255)
             {
@@ -69,15 +69,15 @@ public sealed class AutoAckHelper
     /// 删除一个表
     /// </summary>
     /// <param name="toneAutoAckId"></param>
-    /// <param name="fxVar"></param>
-    public void RemoveAutoAck(byte toneAutoAckId, RadioDataSet fxVar)
+    /// <param name="dataSet"></param>
+    public void RemoveAutoAck(byte toneAutoAckId, RadioDataSet dataSet)
     {
         int i;
-        for (i = 0; i < fxVar.GetFiveToneAutoAcks().Count; i++)
+        for (i = 0; i < dataSet.GetFiveToneAutoAcks().Count; i++)
         {
-            if (fxVar.GetFiveToneAutoAcks()[i].ucParaId == toneAutoAckId)
+            if (dataSet.GetFiveToneAutoAcks()[i].ucParaId == toneAutoAckId)
             {
-                fxVar.GetFiveToneAutoAcks().RemoveAt(i);
+                dataSet.GetFiveToneAutoAcks().RemoveAt(i);
                 break;
             }
         }
@@ -85,28 +85,28 @@ public sealed class AutoAckHelper
         // 将与ToneAutoAckId相同的DBT_5TONE_DECODE_DEF.ucAutoAckId赋值为 255，不关联。
         DBT_5TONE_DECODE_DEF decode_DEF;
         decode_DEF = new DBT_5TONE_DECODE_DEF();
-        for (int j = 0; j < fxVar.GetFiveToneDecodeDefs().Count; j++)
+        for (int j = 0; j < dataSet.GetFiveToneDecodeDefs().Count; j++)
         {
-            decode_DEF = fxVar.GetFiveToneDecodeDefs()[j];
+            decode_DEF = dataSet.GetFiveToneDecodeDefs()[j];
             if (decode_DEF.ucAutoAckId == toneAutoAckId)
             {
                 decode_DEF.ucAutoAckId = 255;
             }
-            fxVar.GetFiveToneDecodeDefs()[j] = decode_DEF;
+            dataSet.GetFiveToneDecodeDefs()[j] = decode_DEF;
         }
     }
     #endregion
 
     #region 读取
-    public DBT_5TONE_AUTO_ACK FindAutoAck(byte toneAutoAckId, RadioDataSet fxVar)
+    public DBT_5TONE_AUTO_ACK FindAutoAck(byte toneAutoAckId, RadioDataSet dataSet)
     {
         DBT_5TONE_AUTO_ACK info;
         info = new DBT_5TONE_AUTO_ACK();
-        for (int i = 0; i < fxVar.GetFiveToneAutoAcks().Count; i++)
+        for (int i = 0; i < dataSet.GetFiveToneAutoAcks().Count; i++)
         {
-            if (fxVar.GetFiveToneAutoAcks()[i].ucParaId == toneAutoAckId)
+            if (dataSet.GetFiveToneAutoAcks()[i].ucParaId == toneAutoAckId)
             {
-                info = fxVar.GetFiveToneAutoAcks()[i];
+                info = dataSet.GetFiveToneAutoAcks()[i];
                 break;
             }
         }

@@ -142,16 +142,16 @@ public sealed class ChannelAlarmManager
             }
             continue;
         }
-        DBT_CHANNEL usDefChannel = new DBT_CHANNEL();
+        DBT_CHANNEL channel = new DBT_CHANNEL();
         for (int i = 0; i < objPkg.GetChannels().Count; i++)
         {
-            usDefChannel = objPkg.GetChannels()[i];
-            if (usDefChannel.ucChType == 0 || usDefChannel.ucChType == 2)
+            channel = objPkg.GetChannels()[i];
+            if (channel.ucChType == 0 || channel.ucChType == 2)
             {
-                if (usDefChannel.ucAlarmId == ucAlarmID)
-                    usDefChannel.ucAlarmId = 0xFF;
+                if (channel.ucAlarmId == ucAlarmID)
+                    channel.ucAlarmId = 0xFF;
             }
-            objPkg.GetChannels()[i] = usDefChannel;
+            objPkg.GetChannels()[i] = channel;
         }
     }
 }

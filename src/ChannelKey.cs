@@ -27,8 +27,7 @@ internal sealed class ChannelKey
 
 	public override bool Equals(object other)
 	{
-		object obj = other;
-		if (obj is ChannelKey)
+		if (other is ChannelKey)
 		{
 			return IsSameKey((ChannelKey)other);
 		}
