@@ -12,47 +12,47 @@ public sealed class CodeAssignmentHelper
     /// <summary>
     /// 코드 텔레그램에서 사용되지 않은 가장 작은 ucParaId를 찾는다.
     /// </summary>
-    /// <param name="a"></param>
+    /// <param name="dataSet"></param>
     /// <returns></returns>
-    public byte FindFreeCode(RadioDataSet a)
+    public byte FindFreeCode(RadioDataSet dataSet)
     {
-        byte nbaParaID = 0;
-        bool nbAutoAck = false;
+        byte freeId = 0;
+        bool used = false;
 
         for (int i = 0; i < Limits.MaxFiveToneCodeTelegrams; i++)
         {
-            nbAutoAck = false;
+            used = false;
 
-            foreach (DBT_5TONE_CODE_TELEGRAM item in a.GetFiveToneCodeTelegrams())
+            foreach (DBT_5TONE_CODE_TELEGRAM item in dataSet.GetFiveToneCodeTelegrams())
             {
                 if (item.ucParaId == i)
                 {
-                    nbAutoAck = true;
+                    used = true;
                     break;
                 }
             }
 
-            if (nbAutoAck == false)
+            if (used == false)
             {
-                nbaParaID = (byte)i;
+                freeId = (byte)i;
                 break;
             }
         }
 
-        return nbaParaID;
+        return freeId;
     }
 
     /// <summary>
     /// 5Tone 목록에 출력할 목록을 리턴한다.
     /// </summary>
-    /// <param name="a"></param>
+    /// <param name="dataSet"></param>
     /// <returns></returns>
-    public IList<ListItem> BuildSystemCodeList(RadioDataSet a)
+    public IList<ListItem> BuildSystemCodeList(RadioDataSet dataSet)
     {
         IList<ListItem> list = new List<ListItem>();
         list.Add(new ListItem(0xff.ToString(), CodeplugManager.DisplayTexts["CHaBwɰwθ"]));//신호없음
 
-        foreach (DBT_5TONE_SYS item in a.GetFiveToneSystems())
+        foreach (DBT_5TONE_SYS item in dataSet.GetFiveToneSystems())
         {
             if (item.ucParaId != 0xff)
             {
@@ -67,17 +67,17 @@ public sealed class CodeAssignmentHelper
     /// Code 8 Digit에 출력할 목록을 리턴한다.
     /// True 면 신호 없음 추가
     /// </summary>
-    /// <param name="a"></param>
+    /// <param name="withNone"></param>
     /// <returns></returns>
-    public IList<ListItem> BuildCodeList(bool a, RadioDataSet b)
+    public IList<ListItem> BuildCodeList(bool withNone, RadioDataSet dataSet)
     {
         IList<ListItem> list = new List<ListItem>();
-        if (a)
+        if (withNone)
         {
             list.Add(new ListItem(0xff.ToString(), CodeplugManager.DisplayTexts["CHaBwɰwθ"]));//신호없음 추가
         }
 
-        foreach (DBT_5TONE_CODE_SEQ item in b.GetFiveToneCodeSequences())
+        foreach (DBT_5TONE_CODE_SEQ item in dataSet.GetFiveToneCodeSequences())
         {
             list.Add(new ListItem(item.ucParaId.ToString(), CodeplugManager.DisplayTexts["<wθ"] + (item.ucParaId + 1).ToString()));//신호 추가
         }
@@ -88,51 +88,51 @@ public sealed class CodeAssignmentHelper
     /// <summary>
     /// Code 8 remove
     /// </summary>
-    /// <param name="a"></param>
+    /// <param name="codeTelegramId"></param>
     /// <returns></returns>
-    public void ReplaceCodeReferences(byte a, RadioDataSet b)
+    public void ReplaceCodeReferences(byte codeTelegramId, RadioDataSet dataSet)
     {
-        for (int i = 0; i < b.GetFiveToneCodeTelegrams().Count; i++)
+        for (int i = 0; i < dataSet.GetFiveToneCodeTelegrams().Count; i++)
         {
-            if (b.GetFiveToneCodeTelegrams()[i].ucParaId == a)
+            if (dataSet.GetFiveToneCodeTelegrams()[i].ucParaId == codeTelegramId)
             {
-                b.GetFiveToneCodeTelegrams().RemoveAt(i);
+                dataSet.GetFiveToneCodeTelegrams().RemoveAt(i);
                 break;
             }
         }
 
         DBT_5TONE_AUTO_ACK AutoMsg = new DBT_5TONE_AUTO_ACK();
-        for (int i = 0; i < b.GetFiveToneAutoAcks().Count; i++)
+        for (int i = 0; i < dataSet.GetFiveToneAutoAcks().Count; i++)
         {
-            AutoMsg = b.GetFiveToneAutoAcks()[i];
-            if (AutoMsg.ucAckTelegramId == a)
+            AutoMsg = dataSet.GetFiveToneAutoAcks()[i];
+            if (AutoMsg.ucAckTelegramId == codeTelegramId)
             {
-                AutoMsg.ucAckTelegramId = b.GetFiveToneCodeTelegrams()[0].ucParaId;
+                AutoMsg.ucAckTelegramId = dataSet.GetFiveToneCodeTelegrams()[0].ucParaId;
             }
-            b.GetFiveToneAutoAcks()[i] = AutoMsg;
+            dataSet.GetFiveToneAutoAcks()[i] = AutoMsg;
         }
 
         DBT_5TONE_PROPERTY Prop = new DBT_5TONE_PROPERTY();
-        for (int i = 0; i < b.GetFiveToneProperties().Count; i++)
+        for (int i = 0; i < dataSet.GetFiveToneProperties().Count; i++)
         {
-            Prop = b.GetFiveToneProperties()[i];
-            if (Prop.ucOnlineCodeTelegram == a)
+            Prop = dataSet.GetFiveToneProperties()[i];
+            if (Prop.ucOnlineCodeTelegram == codeTelegramId)
             {
-                Prop.ucOnlineCodeTelegram = b.GetFiveToneCodeTelegrams()[0].ucParaId;
+                Prop.ucOnlineCodeTelegram = dataSet.GetFiveToneCodeTelegrams()[0].ucParaId;
             }
-            if (Prop.ucOfflineCodeTelegram == a)
+            if (Prop.ucOfflineCodeTelegram == codeTelegramId)
             {
-                Prop.ucOfflineCodeTelegram = b.GetFiveToneCodeTelegrams()[0].ucParaId;
+                Prop.ucOfflineCodeTelegram = dataSet.GetFiveToneCodeTelegrams()[0].ucParaId;
             }
 
             for (int j = 0; j < 5; j++)
             {
-                if (Prop.ucCallList[j] == a)
+                if (Prop.ucCallList[j] == codeTelegramId)
                 {
-                    Prop.ucCallList[j] = b.GetFiveToneCodeTelegrams()[0].ucParaId;
+                    Prop.ucCallList[j] = dataSet.GetFiveToneCodeTelegrams()[0].ucParaId;
                 }
             }
-            b.GetFiveToneProperties()[i] = Prop;
+            dataSet.GetFiveToneProperties()[i] = Prop;
         }
     }
 }
