@@ -92,24 +92,23 @@ public sealed class ContactSorter2<T0>
             return List;
 
         DBT_5TONE_CONTACT Key = default(DBT_5TONE_CONTACT);
-        Int32 nj = 0;
+        Int32 j = 0;
         for (Int32 i = 1; i < List.Count; i++)
         {
             Key = List[i];
-            for (nj = i; nj > 0 && Compare(List[nj - 1], Key) < 0; nj--)
+            for (j = i; j > 0 && Compare(List[j - 1], Key) < 0; j--)
             {
-                List[nj] = List[nj - 1];
+                List[j] = List[j - 1];
             }
-            List[nj] = Key;
+            List[j] = Key;
         }
         return List;
     }
 
     private int Compare(DBT_5TONE_CONTACT x, DBT_5TONE_CONTACT y)
     {
-        String Val = "";
         int temp = 0;
-        switch (Val = PropertyName)
+        switch (PropertyName)
         {
             case "ucParaId":
                 {
@@ -125,15 +124,15 @@ public sealed class ContactSorter2<T0>
                 }
             case "strName":
                 {
-                    String oString = _codeplugManager.DecodeUnicodeString(x.strName);
-                    String pString = _codeplugManager.DecodeUnicodeString(y.strName);
+                    String xName = _codeplugManager.DecodeUnicodeString(x.strName);
+                    String yName = _codeplugManager.DecodeUnicodeString(y.strName);
                     if (SortBy)
                     {
-                        temp = pString.CompareTo(oString);
+                        temp = yName.CompareTo(xName);
                     }
                     else
                     {
-                        temp = oString.CompareTo(pString);
+                        temp = xName.CompareTo(yName);
                     }
                     break;
                 }
