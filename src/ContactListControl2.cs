@@ -108,12 +108,12 @@ public sealed class ContactListControl2 : UserControl
         if (JCallerListGrid.Rows[e.RowIndex].Cells[1].Value != null)
             return;   // filled on the row's first paint: each write repaints the row
 
-        DBT_DCONTACT background;
-        background = (DBT_DCONTACT)JCallerListGrid.Rows[e.RowIndex].DataBoundItem;
-        JCallerListGrid.Rows[e.RowIndex].Cells[1].Value = _codeplugManager.DecodeUnicodeString(background.strName);
+        DBT_DCONTACT contact;
+        contact = (DBT_DCONTACT)JCallerListGrid.Rows[e.RowIndex].DataBoundItem;
+        JCallerListGrid.Rows[e.RowIndex].Cells[1].Value = _codeplugManager.DecodeUnicodeString(contact.strName);
 
         //전화번호 스트링으로 변경
-        _contactManager.SplitCallerId(background.ulCallerId, ref _telCode, ref _telNumber, _extendedMode);
+        _contactManager.SplitCallerId(contact.ulCallerId, ref _telCode, ref _telNumber, _extendedMode);
         JCallerListGrid.Rows[e.RowIndex].Cells[2].Value = TelCodeToStr(_telCode);
         JCallerListGrid.Rows[e.RowIndex].Cells[3].Value = _telNumber.ToString();
     }
@@ -121,16 +121,16 @@ public sealed class ContactListControl2 : UserControl
     //전화번호 코드번호에서 문자로
     private string TelCodeToStr(int code)
     {
-        string scTemp = string.Empty;
+        string text = string.Empty;
 
         switch (code)
         {
-            case 1: scTemp = CodeplugManager.DisplayTexts["E}H|fB.UxGE0"]; break;
-            case 2: scTemp = CodeplugManager.DisplayTexts["0>EE6M0>?U..B>M7CH?"]; break;
-            case 3: scTemp = CodeplugManager.DisplayTexts["CH?3.EA0M|MEUMXE0"]; break;
+            case 1: text = CodeplugManager.DisplayTexts["E}H|fB.UxGE0"]; break;
+            case 2: text = CodeplugManager.DisplayTexts["0>EE6M0>?U..B>M7CH?"]; break;
+            case 3: text = CodeplugManager.DisplayTexts["CH?3.EA0M|MEUMXE0"]; break;
         }
 
-        return scTemp;
+        return text;
     }
 
 
@@ -173,18 +173,18 @@ public sealed class ContactListControl2 : UserControl
     //그리드 체크 상태
     private int CheckedCount()
     {
-        int a = 0;
+        int count = 0;
 
         for (int i = 0; i < JCallerListGrid.Rows.Count; i++)
         {
             if ((JCallerListGrid.Rows[i].Cells[0].Value != null) &&
                 (JCallerListGrid.Rows[i].Cells[0].Value.ToString() == "true"))
             {
-                a++;
+                count++;
             }
         }
 
-        return a;
+        return count;
     }
 
     // 그리드 항목 추가버튼
@@ -194,11 +194,11 @@ public sealed class ContactListControl2 : UserControl
 
         DBT_DCONTACT cont = _codeplugBuilder.BuildDigitalContact(RadioConstants.ChannelType.Digital, ((DeviceTreeForm)ParentForm).Context);
 
-        ContactEditor jyidpara = new ContactEditor(this.ParentForm, cont, ((DeviceTreeForm)ParentForm).Context, true);
+        ContactEditor editor = new ContactEditor(this.ParentForm, cont, ((DeviceTreeForm)ParentForm).Context, true);
 
-        jyidpara.Dock = System.Windows.Forms.DockStyle.Fill;
+        editor.Dock = System.Windows.Forms.DockStyle.Fill;
 
-        form.Controls.Add(jyidpara);
+        form.Controls.Add(editor);
         form.Text = CodeplugManager.DisplayTexts["{VQ-Ề׉ܨ٬"];
 
         form.ShowDialog();
@@ -210,12 +210,12 @@ public sealed class ContactListControl2 : UserControl
     {
         int i;
 
-        string mss = CodeplugManager.DisplayTexts["wzu ^<CH?wUS( vCHa"];
+        string message = CodeplugManager.DisplayTexts["wzu ^<CH?wUS( vCHa"];
 
         if (CheckedCount() == JCallerListGrid.Rows.Count)
-            mss = CodeplugManager.DisplayTexts["޿§׼Ҽ¡̩Ὓ|zu ^<CH?wUS( vCHa"];
+            message = CodeplugManager.DisplayTexts["޿§׼Ҽ¡̩Ὓ|zu ^<CH?wUS( vCHa"];
 
-        if (_radioProgrammer.ShowConfirmMessage(ParentForm, mss) == DialogResult.OK)
+        if (_radioProgrammer.ShowConfirmMessage(ParentForm, message) == DialogResult.OK)
         {
             DBT_DCONTACT select_data;
             select_data = new DBT_DCONTACT();
@@ -258,9 +258,9 @@ public sealed class ContactListControl2 : UserControl
         {
             BlankForm form = new BlankForm();
             DBT_DCONTACT select_data = (DBT_DCONTACT)JCallerListGrid.Rows[e.RowIndex].DataBoundItem;
-            ContactEditor jyidpara = new ContactEditor(this.ParentForm, select_data, ((DeviceTreeForm)ParentForm).Context, false);
-            jyidpara.Dock = System.Windows.Forms.DockStyle.Fill;
-            form.Controls.Add(jyidpara);
+            ContactEditor editor = new ContactEditor(this.ParentForm, select_data, ((DeviceTreeForm)ParentForm).Context, false);
+            editor.Dock = System.Windows.Forms.DockStyle.Fill;
+            form.Controls.Add(editor);
             form.Text = CodeplugManager.DisplayTexts["{VQ-Ề׉ܨ٬"];
             form.ShowDialog();
             cboSearch_SelectedIndexChanged(null, null);
