@@ -24,14 +24,14 @@ public sealed class CodeplugManager
         -1786531115), StringLoader.Lookup(
         -1786531033), StringLoader.Lookup(
         -1786529252), new FrequencyRange((ushort)400, (ushort)480), true, false, false, new ModelFunctionX(new ModelFunctionX.GeneralSettingX(false, true, false, false, false), new ModelFunctionX.UISettingX(false, false, false, false, false, false, true), new ModelFunctionX.ButtonSettingX(true, true, true, false, true, true, true), new ModelFunctionX.MenuSettingX(false, false, false, false, true, true, false, true, false, true, true, true, false, true, true, false, false), new ModelFunctionX.GPSX(false, false, true), new ModelFunctionX.BluetoothX(true), new ModelFunctionX.GPIOX(true), new ModelFunctionX.DigitAlarmX(false, true, true), null, null, null, new ModelFunctionX.DMRSettingX(true, true, true, true), new ModelFunctionX.EncryptX(true, true), new ModelFunctionX.ContactGroupX(true), null, null, new ModelFunctionX.ChannelX(true, false, false, false, true, true, true, false, true, true, true, false, true, false, true), new ModelFunctionX.ChannelX(false, false, false, false, false, false, false, false, false, false, false, false, true, true, false), new ModelFunctionX.ChannelX(false, false, false, false, true, true, true, false, false, true, true, false, true, true, true)), true);
-    private static string base_pathway;
+    private static string dataDirectory;
     public static RadioDataSet CurrentCodeplug = null;
     public static bool IsSimulated = false;
 
     public static IList<DBT_CHANNEL> ChannelList = new List<DBT_CHANNEL>();
     public static IList<DBT_RX_GROUP_LIST> RxGroupList = new List<DBT_RX_GROUP_LIST>();
 
-    private static OwnerTag simplelog = new OwnerTag();
+    private static OwnerTag currentSettings = new OwnerTag();
 
     public static int DefaultPort = 10086;
     public static IPAddress ListenAddress = IPAddress.Any;
@@ -39,20 +39,20 @@ public sealed class CodeplugManager
 
     public static string GetDataDirectory()
     {
-        if (string.IsNullOrWhiteSpace(base_pathway))
+        if (string.IsNullOrWhiteSpace(dataDirectory))
         {
-            base_pathway = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + StringLoader.Lookup(-1786531018);
+            dataDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + StringLoader.Lookup(-1786531018);
             if (!string.IsNullOrWhiteSpace(Application.CompanyName))
-                base_pathway = base_pathway + Application.CompanyName + StringLoader.Lookup(
+                dataDirectory = dataDirectory + Application.CompanyName + StringLoader.Lookup(
                     -1786531018);
 
             if (!string.IsNullOrWhiteSpace(Application.ProductName))
-                base_pathway = base_pathway + Application.ProductName + StringLoader.Lookup(
+                dataDirectory = dataDirectory + Application.ProductName + StringLoader.Lookup(
                     -1786531018);
         }
-        if (!Directory.Exists(base_pathway))
+        if (!Directory.Exists(dataDirectory))
         {
-            Directory.CreateDirectory(base_pathway);
+            Directory.CreateDirectory(dataDirectory);
 
             var directory = new DirectoryInfo(Application.StartupPath + StringLoader.Lookup(
                 -1786531010));
@@ -61,14 +61,14 @@ public sealed class CodeplugManager
 
                 foreach (var info in directory.GetFiles())
                 {
-                    info.CopyTo(Path.Combine(base_pathway, info.Name), true);
+                    info.CopyTo(Path.Combine(dataDirectory, info.Name), true);
                 }
             }
         }
 
 
 
-        return base_pathway;
+        return dataDirectory;
     }
 
 
@@ -76,18 +76,18 @@ public sealed class CodeplugManager
 
     internal static OwnerTag GetCurrentSettings()
     {
-        return simplelog;
+        return currentSettings;
     }
 
     internal static void SetCurrentSettings(OwnerTag ownerTag)
     {
-        simplelog = ownerTag;
+        currentSettings = ownerTag;
     }
 
-    public RadioDataSet CreateDefaultCodeplug(Model lm, OptionalFunction optionFunction, bool doutifPcProg)
+    public RadioDataSet CreateDefaultCodeplug(Model model, OptionalFunction optionFunction, bool withoutDefaultEntries)
     {
         var programmer = new EncryptKeyManager();
-        var deviceInfo = new RadioDataSet(lm);
+        var deviceInfo = new RadioDataSet(model);
 
         deviceInfo.SetOptionalFunctions(optionFunction);
 
@@ -95,8 +95,8 @@ public sealed class CodeplugManager
         var builder = new CodeplugBuilder();
         deviceInfo.SetProductInfo(builder.BuildProductInfo(deviceInfo));
         deviceInfo.SetIdentityInfo(builder.BuildIdentityInfo());
-        string machineType = lm.ProductName;
-        if (lm.ProductName.Equals(StringLoader.Lookup(
+        string machineType = model.ProductName;
+        if (model.ProductName.Equals(StringLoader.Lookup(
             -1786531069)))
         {
             machineType = StringLoader.Lookup(-1786531044);
@@ -104,7 +104,7 @@ public sealed class CodeplugManager
         deviceInfo.SetGsSettings(builder.BuildGeneralSettings(machineType));
         deviceInfo.SetUiPrompt(builder.BuildUiPrompt());
 
-        if (lm.Equals(DefaultModel))
+        if (model.Equals(DefaultModel))
         {
             deviceInfo.SetButton(builder.BuildOneTouchButtonConfig());
         }
@@ -140,7 +140,7 @@ public sealed class CodeplugManager
 
         deviceInfo.SetScanBasic(builder.BuildScanBasic());
         deviceInfo.SetRoamBasic(builder.BuildRoamBasic());
-        if (!doutifPcProg)
+        if (!withoutDefaultEntries)
         {
 
             deviceInfo.SetDmrKeyTablesPrimary(new List<DBT_DMR_ENCRYPT_KEY_T>());
@@ -160,16 +160,16 @@ public sealed class CodeplugManager
             deviceInfo.GetRxGroupLists().Add(builder.BuildRxGroupList(deviceInfo));
 
             deviceInfo.SetChannels(new List<DBT_CHANNEL>());
-            DBT_CHANNEL tempV = builder.BuildChannel(deviceInfo, 0);
-            deviceInfo.GetChannels().Add(tempV);
-            DBT_CHANNEL v = builder.BuildChannel(deviceInfo, 1);
-            deviceInfo.GetChannels().Add(v);
+            DBT_CHANNEL firstChannel = builder.BuildChannel(deviceInfo, 0);
+            deviceInfo.GetChannels().Add(firstChannel);
+            DBT_CHANNEL secondChannel = builder.BuildChannel(deviceInfo, 1);
+            deviceInfo.GetChannels().Add(secondChannel);
             DBT_CHANNEL thirdChannel = builder.BuildChannel(deviceInfo, 2);
             deviceInfo.GetChannels().Add(thirdChannel);
             DBT_ZONE zone = builder.BuildZone(deviceInfo);
             deviceInfo.SetZones(new List<DBT_ZONE>());
-            zone.LstChannel.Add(tempV);
-            zone.LstChannel.Add(v);
+            zone.LstChannel.Add(firstChannel);
+            zone.LstChannel.Add(secondChannel);
             zone.LstChannel.Add(thirdChannel);
             deviceInfo.GetZones().Add(zone);
 
@@ -279,15 +279,15 @@ public sealed class CodeplugManager
         return result;
     }
 
-    public string DecodeUnicodeString(byte[] offset)
+    public string DecodeUnicodeString(byte[] bytes)
     {
-        if (offset.Length == 33)
+        if (bytes.Length == 33)
         {
-            byte[] newOffset = new byte[offset.Length - 1];
-            Array.Copy(offset, 0, newOffset, 0, newOffset.Length);
-            offset = newOffset;
+            byte[] trimmed = new byte[bytes.Length - 1];
+            Array.Copy(bytes, 0, trimmed, 0, trimmed.Length);
+            bytes = trimmed;
         }
-        string str = System.Text.Encoding.Unicode.GetString(offset);
+        string str = System.Text.Encoding.Unicode.GetString(bytes);
         int idx = str.IndexOf('\0');
         if (idx == 0)
         {
@@ -319,11 +319,11 @@ public sealed class CodeplugManager
         return result;
     }
 
-    public string DecodeAsciiString(byte[] offset)
+    public string DecodeAsciiString(byte[] bytes)
     {
 
         char[] charSeparators = new char[] { '\0' };
-        string str = System.Text.Encoding.ASCII.GetString(offset).TrimEnd(charSeparators);
+        string str = System.Text.Encoding.ASCII.GetString(bytes).TrimEnd(charSeparators);
         int idx = str.IndexOf('\0');
         if (idx == 0)
         {
@@ -336,10 +336,10 @@ public sealed class CodeplugManager
         return str;
     }
 
-    public string DecodeAsciiText(byte[] offset)
+    public string DecodeAsciiText(byte[] bytes)
     {
         char[] charSeparators = new char[] { '\0' };
-        string str = System.Text.Encoding.ASCII.GetString(offset).TrimEnd(charSeparators);
+        string str = System.Text.Encoding.ASCII.GetString(bytes).TrimEnd(charSeparators);
         int idx = str.IndexOf('\0');
         if (idx == 0)
         {
@@ -377,10 +377,10 @@ public sealed class CodeplugManager
             }
             else
             {
-                bytes = new byte[(int)(length / 2)];
+                bytes = new byte[length / 2];
                 for (int i = 0; i + 1 < length; i += 2)
                 {
-                    bytes[(int)(i / 2)] = Convert.ToByte(str.Substring(i, 2), 16);
+                    bytes[i / 2] = Convert.ToByte(str.Substring(i, 2), 16);
                 }
             }
             Array.Copy(bytes, 0, result, 0, Math.Min(bytes.Length, max_length));
@@ -389,26 +389,26 @@ public sealed class CodeplugManager
     }
 
 
-    public byte[] CompactBytes(byte[] arrby)
+    public byte[] CompactBytes(byte[] values)
     {
-        byte[] arrby2 = new byte[arrby.Length];
-        for (int i = 0; i < arrby.Length; ++i)
+        byte[] compacted = new byte[values.Length];
+        for (int i = 0; i < values.Length; ++i)
         {
-            arrby2[i] = 255;
+            compacted[i] = 255;
         }
-        for (int i = 0; i < arrby.Length; ++i)
+        for (int i = 0; i < values.Length; ++i)
         {
-            if (arrby[i] == (byte)255)
+            if (values[i] == (byte)255)
                 continue;
-            for (int j = 0; j < arrby2.Length; ++j)
+            for (int j = 0; j < compacted.Length; ++j)
             {
-                if (arrby2[j] != (byte)255)
+                if (compacted[j] != (byte)255)
                     continue;
-                arrby2[j] = arrby[i];
+                compacted[j] = values[i];
                 break;
             }
         }
-        return arrby2;
+        return compacted;
     }
 
     public ushort[] CompactUShorts(ushort[] nums)
@@ -433,15 +433,15 @@ public sealed class CodeplugManager
         return tmp;
     }
 
-    public void ReplaceChannel(DBT_CHANNEL dBT_CHANNEL, RadioDataSet deviceInfo)
+    public void ReplaceChannel(DBT_CHANNEL channel, RadioDataSet deviceInfo)
     {
         for (int i = 0; i < deviceInfo.GetZones().Count; i++)
         {
             for (int k = 0; k < deviceInfo.GetZones()[i].LstChannel.Count; k++)
             {
-                if (deviceInfo.GetZones()[i].LstChannel[k].usChId == dBT_CHANNEL.usChId)
+                if (deviceInfo.GetZones()[i].LstChannel[k].usChId == channel.usChId)
                 {
-                    deviceInfo.GetZones()[i].LstChannel[k] = dBT_CHANNEL;
+                    deviceInfo.GetZones()[i].LstChannel[k] = channel;
                     return;
                 }
             }
@@ -521,12 +521,12 @@ public sealed class CodeplugManager
         return lst;
     }
 
-    public int CountUsedBytes(byte[] offset)
+    public int CountUsedBytes(byte[] bytes)
     {
         int result = 0;
-        for (int i = 0; i < offset.Length; i++)
+        for (int i = 0; i < bytes.Length; i++)
         {
-            if (offset[i] != (byte)255)
+            if (bytes[i] != (byte)255)
             {
                 result++;
             }
@@ -534,12 +534,12 @@ public sealed class CodeplugManager
         return result;
     }
 
-    public int CountUsedUShorts(ushort[] offset)
+    public int CountUsedUShorts(ushort[] values)
     {
         int result = 0;
-        for (int i = 0; i < offset.Length; i++)
+        for (int i = 0; i < values.Length; i++)
         {
-            if (offset[i] != 65535)
+            if (values[i] != 65535)
             {
                 result++;
             }
@@ -562,10 +562,10 @@ public sealed class CodeplugManager
         return lst;
     }
 
-    public string RemoveInvalidChars(string Text)
+    public string RemoveInvalidChars(string text)
     {
         string str = string.Empty;
-        char[] chars = Text.ToCharArray();
+        char[] chars = text.ToCharArray();
         for (int i = 0; i < chars.Length; i++)
         {
             if (GetInvalidCharacters(RadioConstants.ToneKind.FiveTone).IndexOf(chars[i]) < 0)
@@ -576,9 +576,9 @@ public sealed class CodeplugManager
         return str;
     }
 
-    public string RemoveInvalidChars(byte[] offset)
+    public string RemoveInvalidChars(byte[] bytes)
     {
-        return RemoveInvalidChars(DecodeUnicodeString(offset));
+        return RemoveInvalidChars(DecodeUnicodeString(bytes));
     }
 
     /// <summary>
@@ -621,12 +621,12 @@ public sealed class CodeplugManager
         {
             lst.Add(new ListItem((byte.MaxValue).ToString(), DisplayTexts[StringLoader.Lookup(-1786554552)]));
         }
-        foreach (DBT_5TONE_CODE_TELEGRAM dBT_5TONE_CODE_TELEGRAM in deviceInfo.GetFiveToneCodeTelegrams())
+        foreach (DBT_5TONE_CODE_TELEGRAM telegram in deviceInfo.GetFiveToneCodeTelegrams())
         {
-            if (dBT_5TONE_CODE_TELEGRAM.ucParaId != (byte)255)
+            if (telegram.ucParaId != (byte)255)
             {
-                lst.Add(new ListItem(dBT_5TONE_CODE_TELEGRAM.ucParaId.ToString(),
-                    DisplayTexts[StringLoader.Lookup(-1786570713)] + (dBT_5TONE_CODE_TELEGRAM.ucParaId + 1).ToString()));
+                lst.Add(new ListItem(telegram.ucParaId.ToString(),
+                    DisplayTexts[StringLoader.Lookup(-1786570713)] + (telegram.ucParaId + 1).ToString()));
             }
         }
         return lst;
@@ -687,10 +687,10 @@ public sealed class CodeplugManager
         return model;
     }
 
-    public Model GetModelFromBytes(byte[] offset)
+    public Model GetModelFromBytes(byte[] bytes)
     {
         byte[] srcBytes = new byte[7];
-        System.Buffer.BlockCopy(offset, 0, srcBytes, 0, 7);
+        System.Buffer.BlockCopy(bytes, 0, srcBytes, 0, 7);
         string info = DecodeAsciiString(srcBytes) + StringLoader.Lookup(
             -1786554569);
         Model model = FindModel(info, false);
@@ -1168,18 +1168,18 @@ public sealed class CodeplugManager
             return;
         }
         int iterWidth = ddl.Width;
-        Graphics gra = ddl.CreateGraphics();
+        Graphics graphics = ddl.CreateGraphics();
         for (int i = 0; i < ddl.Items.Count; i++)
         {
             object item = ddl.Items[i];
             string textTemp = item.ToString();
-            Size itemSize = gra.MeasureString(textTemp, ddl.Font).ToSize();
+            Size itemSize = graphics.MeasureString(textTemp, ddl.Font).ToSize();
             if (itemSize.Width > iterWidth - 16)
             {
                 iterWidth = itemSize.Width + 16;
             }
         }
-        gra.Dispose();
+        graphics.Dispose();
         ddl.DropDownWidth = iterWidth;
     }
 
