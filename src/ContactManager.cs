@@ -10,10 +10,10 @@ public sealed class ContactManager
     private CodeplugManager comHelper = new CodeplugManager();
     private const byte AnalogChannelType = 1;
 
-    private int GetContactNum(bool isB)
+    private int GetContactNum(bool highVersion)
     {
         int contactTotal;
-        if (isB)
+        if (highVersion)
         {
             contactTotal = Limits.MAX_CONTACT_NEWER;
         }
@@ -29,7 +29,7 @@ public sealed class ContactManager
     {
         int i;
         bool isfind;
-        ushort productId = 0;
+        ushort freeId = 0;
 
         isfind = false;
 
@@ -48,11 +48,11 @@ public sealed class ContactManager
             }
             if (!isfind)
             {
-                productId = (ushort)i;
+                freeId = (ushort)i;
                 break;
             }
         }
-        return productId;
+        return freeId;
     }
 
     public ushort NextSortId(RadioDataSet codeplug)
@@ -126,7 +126,7 @@ public sealed class ContactManager
         return call_id;
     }
 
-    public bool IsCallerIdUsed(ushort productId, int sId, RadioConstants.ChannelType con_type, RadioDataSet codeplug)
+    public bool IsCallerIdUsed(ushort contactId, int sId, RadioConstants.ChannelType con_type, RadioDataSet codeplug)
     {
         bool isfind = false;
         int type = 0, call_id = 0;
@@ -141,7 +141,7 @@ public sealed class ContactManager
                 }
                 else
                 {
-                    if (contact.usContactId == productId)
+                    if (contact.usContactId == contactId)
                     {
                         continue;
                     }
@@ -155,7 +155,7 @@ public sealed class ContactManager
             {
                 if (type == (int)con_type && call_id == sId)
                 {
-                    if (contact.usContactId == productId)
+                    if (contact.usContactId == contactId)
                     {
                         continue;
                     }
@@ -191,43 +191,43 @@ public sealed class ContactManager
         }
     }
 
-    public void RemoveContact(ushort ProductId, RadioDataSet codeplug, bool isRecLink)
+    public void RemoveContact(ushort contactId, RadioDataSet codeplug, bool isRecLink)
     {
         int i;
         if (isRecLink)
         {
             for (i = 0; i < codeplug.GetButton().tnOneTouch.Length; i++)
             {
-                if (codeplug.GetButton().tnOneTouch[i].usDstDContackId == ProductId)
+                if (codeplug.GetButton().tnOneTouch[i].usDstDContackId == contactId)
                 {
                     codeplug.GetButton().tnOneTouch[i].usDstDContackId = (ushort)65535;
                 }
             }
             for (int j = 0; j < codeplug.GetRxGroupLists().Count; j++)
             {
-                DBT_RX_GROUP_LIST rgl = codeplug.GetRxGroupLists()[j];
-                for (i = 0; i < rgl.usnGroupArray.Length; i++)
+                DBT_RX_GROUP_LIST rxGroupList = codeplug.GetRxGroupLists()[j];
+                for (i = 0; i < rxGroupList.usnGroupArray.Length; i++)
                 {
-                    if (rgl.usnGroupArray[i] == ProductId)
+                    if (rxGroupList.usnGroupArray[i] == contactId)
                     {
-                        rgl.usnGroupArray[i] = (ushort)65535;
-                        rgl.ucGroupNum = (byte)(rgl.ucGroupNum - 1);
-                        rgl.usnGroupArray = comHelper.CompactUShorts(rgl.usnGroupArray);
-                        codeplug.GetRxGroupLists()[j] = rgl;
+                        rxGroupList.usnGroupArray[i] = (ushort)65535;
+                        rxGroupList.ucGroupNum = (byte)(rxGroupList.ucGroupNum - 1);
+                        rxGroupList.usnGroupArray = comHelper.CompactUShorts(rxGroupList.usnGroupArray);
+                        codeplug.GetRxGroupLists()[j] = rxGroupList;
                         break;
                     }
                 }
             }
             for (int j = 0; j < codeplug.GetDcgs().Count; j++)
             {
-                DBT_DCG gl = codeplug.GetDcgs()[j];
-                for (i = 0; i < gl.usnContactArray.Length; i++)
+                DBT_DCG dcg = codeplug.GetDcgs()[j];
+                for (i = 0; i < dcg.usnContactArray.Length; i++)
                 {
-                    if (gl.usnContactArray[i] == ProductId)
+                    if (dcg.usnContactArray[i] == contactId)
                     {
-                        gl.usnContactArray[i] = (ushort)65535;
-                        gl.usnContactArray = comHelper.CompactUShorts(gl.usnContactArray);
-                        codeplug.GetDcgs()[j] = gl;
+                        dcg.usnContactArray[i] = (ushort)65535;
+                        dcg.usnContactArray = comHelper.CompactUShorts(dcg.usnContactArray);
+                        codeplug.GetDcgs()[j] = dcg;
                         break;
                     }
                 }
@@ -241,7 +241,7 @@ public sealed class ContactManager
                 if (channel.ucChType != AnalogChannelType)
                 {
                     DBT_CHANNEL_DIGITAL digt = channel.tDigital;
-                    if (digt.usDefContactId == ProductId)
+                    if (digt.usDefContactId == contactId)
                     {
                         digt.usDefContactId = (ushort)65535;
                         channel.tDigital = digt;
@@ -255,7 +255,7 @@ public sealed class ContactManager
 
         for (i = 0; i < codeplug.GetDcontacts().Count; i++)
         {
-            if (codeplug.GetDcontacts()[i].usContactId == ProductId)
+            if (codeplug.GetDcontacts()[i].usContactId == contactId)
             {
                 codeplug.GetDcontacts().RemoveAt(i);
                 break;
@@ -264,22 +264,22 @@ public sealed class ContactManager
 
     }
 
-    public void SplitCallerId(uint dateLong, ref int type, ref int sid, bool hightver)
+    public void SplitCallerId(uint callerId, ref int type, ref int sid, bool hightver)
     {
         if (hightver)
         {
-            type = (int)(dateLong >> 28);
-            sid = (int)(dateLong & 0x0FFFFFFF);
+            type = (int)(callerId >> 28);
+            sid = (int)(callerId & 0x0FFFFFFF);
         }
         else
         {
-            byte[] chart1 = BitConverter.GetBytes(dateLong);
-            byte[] chart2 = new byte[3];
-            Array.Copy(chart1, 0, chart2, 0, 3);
-            byte[] chart3 = new byte[4];
-            Array.Copy(chart2, 0, chart3, 0, 3);
-            sid = BitConverter.ToInt32(chart3, 0);
-            type = chart1[3];
+            byte[] callerIdBytes = BitConverter.GetBytes(callerId);
+            byte[] idBytes = new byte[3];
+            Array.Copy(callerIdBytes, 0, idBytes, 0, 3);
+            byte[] paddedIdBytes = new byte[4];
+            Array.Copy(idBytes, 0, paddedIdBytes, 0, 3);
+            sid = BitConverter.ToInt32(paddedIdBytes, 0);
+            type = callerIdBytes[3];
         }
 
     }
@@ -287,12 +287,12 @@ public sealed class ContactManager
     public int GetCallerContactId(RadioDataSet codeplug)
     {
         int Id = -1;
-        int sid = 0, type = 0;
+        int type = 0, sid = 0;
         for (int i = 0; i < codeplug.GetDcontacts().Count; i++)
         {
-            SplitCallerId(codeplug.GetDcontacts()[i].ulCallerId, ref sid, ref type, codeplug.GetRadio().HightVer);
+            SplitCallerId(codeplug.GetDcontacts()[i].ulCallerId, ref type, ref sid, codeplug.GetRadio().HightVer);
             //Individual Type Only
-            if (sid == 1)
+            if (type == 1)
             {
                 Id = codeplug.GetDcontacts()[i].usContactId;
                 break;
@@ -301,27 +301,27 @@ public sealed class ContactManager
         return Id;
     }
 
-    public uint ComposeCallerId(int type, int sId, bool is_b)
+    public uint ComposeCallerId(int type, int sId, bool highVersion)
     {
-        if (is_b)
+        if (highVersion)
         {
             return (uint)((type << 28) + (sId & 0x0FFFFFFF));
         }
         else
         {
             byte temp = (byte)type;
-            byte[] cha = BitConverter.GetBytes(sId);
-            cha[3] = temp;
-            return BitConverter.ToUInt32(cha, 0);
+            byte[] bytes = BitConverter.GetBytes(sId);
+            bytes[3] = temp;
+            return BitConverter.ToUInt32(bytes, 0);
         }
     }
 
-    public DBT_DCONTACT GetContactById(ushort ProductId, RadioDataSet codeplug)
+    public DBT_DCONTACT GetContactById(ushort contactId, RadioDataSet codeplug)
     {
         DBT_DCONTACT contact = new DBT_DCONTACT();
         for (int i = 0; i < codeplug.GetDcontacts().Count; i++)
         {
-            if (codeplug.GetDcontacts()[i].usContactId == ProductId)
+            if (codeplug.GetDcontacts()[i].usContactId == contactId)
             {
                 contact = codeplug.GetDcontacts()[i]; break;
             }
@@ -329,13 +329,13 @@ public sealed class ContactManager
         return contact;
     }
 
-    public bool NameExists(string ContactName, ushort ProductId, RadioDataSet codeplug)
+    public bool NameExists(string ContactName, ushort contactId, RadioDataSet codeplug)
     {
         bool found = false;
 
         for (int i = 0; i < codeplug.GetDcontacts().Count; i++)
         {
-            if (codeplug.GetDcontacts()[i].usContactId != ProductId)
+            if (codeplug.GetDcontacts()[i].usContactId != contactId)
             {
                 if (comHelper.RemoveInvalidChars(codeplug.GetDcontacts()[i].strName) == ContactName)
                 {
@@ -351,8 +351,8 @@ public sealed class ContactManager
     {
         if (codeplug.GetDcontacts().Count > 1)
         {
-            ContactSorter3<DBT_DCONTACT> sn = new ContactSorter3<DBT_DCONTACT>(codeplug.GetDcontacts(), StringLoader.Lookup(-1786525489));
-            IList<DBT_DCONTACT> sortArray = sn.Sort();
+            ContactSorter3<DBT_DCONTACT> sorter = new ContactSorter3<DBT_DCONTACT>(codeplug.GetDcontacts(), StringLoader.Lookup(-1786525489));
+            IList<DBT_DCONTACT> sortArray = sorter.Sort();
             codeplug.SetDcontacts(sortArray);
             RenumberSortIds(codeplug);
         }
@@ -369,19 +369,19 @@ public sealed class ContactManager
         }
     }
 
-    public string GenerateContactName(RadioConstants.ChannelType pmt, RadioDataSet codeplug)
+    public string GenerateContactName(RadioConstants.ChannelType contactType, RadioDataSet codeplug)
     {
-        FindFreeCallerId(pmt, codeplug);
+        FindFreeCallerId(contactType, codeplug);
         string conName = string.Empty;
-        if (pmt == RadioConstants.ChannelType.CONTACT_SERVICE)
+        if (contactType == RadioConstants.ChannelType.CONTACT_SERVICE)
         {
             conName = CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786548467)];
         }
-        else if (pmt == RadioConstants.ChannelType.CONTACT_INDIVIDUAL)
+        else if (contactType == RadioConstants.ChannelType.CONTACT_INDIVIDUAL)
         {
             conName = CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786548429)];
         }
-        else if (pmt == RadioConstants.ChannelType.CONTACT_ALL_CALL)
+        else if (contactType == RadioConstants.ChannelType.CONTACT_ALL_CALL)
         {
             conName = CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786548474)];
         }
@@ -401,8 +401,8 @@ public sealed class ContactManager
     {
         if (codeplug.GetDcontacts().Count > 1)
         {
-            ContactSorter3<DBT_DCONTACT> sn = new ContactSorter3<DBT_DCONTACT>(codeplug.GetDcontacts(), StringLoader.Lookup(-1786531649));
-            IList<DBT_DCONTACT> sortArray = sn.Sort();
+            ContactSorter3<DBT_DCONTACT> sorter = new ContactSorter3<DBT_DCONTACT>(codeplug.GetDcontacts(), StringLoader.Lookup(-1786531649));
+            IList<DBT_DCONTACT> sortArray = sorter.Sort();
             codeplug.SetDcontacts(sortArray);
             RenumberSortIds(codeplug);
         }
@@ -442,9 +442,9 @@ public sealed class ContactManager
                 {
                     if (codeplug.GetChannels()[j].tDigital.usDefContactId != (ushort)65535 && codeplug.GetChannels()[j].tDigital.usDefContactId == codeplug.GetDcontacts()[i].usContactId)
                     {
-                        DBT_DCONTACT ops = codeplug.GetDcontacts()[i];
-                        ops.ubInUse = 1;
-                        codeplug.GetDcontacts()[i] = ops;
+                        DBT_DCONTACT contact = codeplug.GetDcontacts()[i];
+                        contact.ubInUse = 1;
+                        codeplug.GetDcontacts()[i] = contact;
                         isinuse = true;
                         break;
                     }
@@ -456,9 +456,9 @@ public sealed class ContactManager
                 {
                     if (onetouch.usDstDContackId != (ushort)65535 && onetouch.usDstDContackId == codeplug.GetDcontacts()[i].usContactId)
                     {
-                        DBT_DCONTACT ops = codeplug.GetDcontacts()[i];
-                        ops.ubInUse = 1;
-                        codeplug.GetDcontacts()[i] = ops;
+                        DBT_DCONTACT contact = codeplug.GetDcontacts()[i];
+                        contact.ubInUse = 1;
+                        codeplug.GetDcontacts()[i] = contact;
                         break;
                     }
                 }
@@ -474,9 +474,9 @@ public sealed class ContactManager
     {
         for (int i = 0; i < codeplug.GetDcontacts().Count; i++)
         {
-            DBT_DCONTACT ops = codeplug.GetDcontacts()[i];
-            ops.ubInUse = 0;
-            codeplug.GetDcontacts()[i] = ops;
+            DBT_DCONTACT contact = codeplug.GetDcontacts()[i];
+            contact.ubInUse = 0;
+            codeplug.GetDcontacts()[i] = contact;
         }
     }
 
@@ -487,11 +487,11 @@ public sealed class ContactManager
     {
         var count = 0;
 
-        DBT_DCONTACT ops = new DBT_DCONTACT();
+        DBT_DCONTACT contact = new DBT_DCONTACT();
         foreach (DBT_DCONTACT item in codeplug.GetDcontacts())
         {
-            ops = item;
-            if (ops.ubJson == true)
+            contact = item;
+            if (contact.ubJson == true)
             {
                 count++;
             }
@@ -501,29 +501,29 @@ public sealed class ContactManager
 
     public DBT_DCONTACT GetContactByCallerId(uint callId, RadioDataSet codeplug)
     {
-        DBT_DCONTACT ops = new DBT_DCONTACT();
+        DBT_DCONTACT contact = new DBT_DCONTACT();
         for (int i = 0; i < codeplug.GetDcontacts().Count; i++)
         {
             if (codeplug.GetDcontacts()[i].ulCallerId == callId)
             {
-                ops = codeplug.GetDcontacts()[i];
+                contact = codeplug.GetDcontacts()[i];
                 break;
             }
         }
-        return ops;
+        return contact;
     }
 
     public DBT_DCONTACT GetContactByName(string name, RadioDataSet codeplug)
     {
-        DBT_DCONTACT ops = new DBT_DCONTACT();
+        DBT_DCONTACT contact = new DBT_DCONTACT();
         for (int i = 0; i < codeplug.GetDcontacts().Count; i++)
         {
             if (codeplug.GetDcontacts()[i].strName == comHelper.EncodeUnicodeFixed(name, 34))
             {
-                ops = codeplug.GetDcontacts()[i];
+                contact = codeplug.GetDcontacts()[i];
                 break;
             }
         }
-        return ops;
+        return contact;
     }
 }
