@@ -36,9 +36,9 @@ public sealed class DcgGroupManager
 		{
 			flag = false;
 			// 現在設定されている全てのDCG分確認
-			foreach (DBT_DCG dBT_DCG in configData.GetDcgs())
+			foreach (DBT_DCG dcg in configData.GetDcgs())
 			{
-				if (dBT_DCG.ucDcgId == i)
+				if (dcg.ucDcgId == i)
 				{
 					flag = true;
 					break;
@@ -90,14 +90,14 @@ public sealed class DcgGroupManager
 	{
 		bool blFlag = false;
 
-		foreach (DBT_DCG dBT_DCG in configData.GetDcgs())
+		foreach (DBT_DCG dcg in configData.GetDcgs())
 		{
-			if(dBT_DCG.ucDcgId == uiGroupId)
+			if(dcg.ucDcgId == uiGroupId)
 			{
 				continue;		// 現在選択されているグループの場合はチェックしない
 			}
 
-			if ((codeplugManager.RemoveInvalidChars(dBT_DCG.strName) == strName))
+			if ((codeplugManager.RemoveInvalidChars(dcg.strName) == strName))
 			{
 				blFlag = true;
 				break;
@@ -109,11 +109,11 @@ public sealed class DcgGroupManager
 	/// <summary>
 	/// グループ内外の連絡先リスト作成メソッド
 	/// </summary>
-	/// <param name="dBT_DCG">DCG情報</param>
+	/// <param name="dcg">DCG情報</param>
 	/// <param name="configData">設定情報</param>
 	/// <param name="otherContacts">グループ外の連絡先リスト</param>
 	/// <returns>グループ内の連絡先リスト</returns>
-	public IList<ListItem> SplitContactsByMembership(DBT_DCG dBT_DCG, RadioDataSet configData, out IList<ListItem> otherContacts)
+	public IList<ListItem> SplitContactsByMembership(DBT_DCG dcg, RadioDataSet configData, out IList<ListItem> otherContacts)
 	{
 		ContactManager contactManager = new ContactManager();
 		int highPart = 0;
@@ -129,7 +129,7 @@ public sealed class DcgGroupManager
 			contactManager.SplitCallerId(configData.GetDcontacts()[i].ulCallerId, ref highPart, ref lowPart, configData.GetRadio().HightVer);
 
 			// グループに登録されているか確認
-			foreach (ushort usContactId in dBT_DCG.usnContactArray)
+			foreach (ushort usContactId in dcg.usnContactArray)
 			{
 				if (usContactId == configData.GetDcontacts()[i].usContactId)
 				{
@@ -155,14 +155,14 @@ public sealed class DcgGroupManager
 	/// <summary>
 	/// DCG設定グループ内の連絡先数取得メソッド
 	/// </summary>
-	/// <param name="dBT_DCG">DCG情報</param>
+	/// <param name="dcg">DCG情報</param>
 	/// <returns>連絡先数</returns>
-	public int CountContacts(DBT_DCG dBT_DCG)
+	public int CountContacts(DBT_DCG dcg)
 	{
 		int result = 0;
-		for (int i = 0; i < dBT_DCG.usnContactArray.Length; i++)
+		for (int i = 0; i < dcg.usnContactArray.Length; i++)
 		{
-			if (dBT_DCG.usnContactArray[i] != UInt16.MaxValue)
+			if (dcg.usnContactArray[i] != UInt16.MaxValue)
 			{
 				result++;
 			}
@@ -174,13 +174,13 @@ public sealed class DcgGroupManager
 	/// <summary>
 	/// グループ削除メソッド
 	/// </summary>
-	/// <param name="ucMakeIndex">グループ設定番号</param>
+	/// <param name="dcgId">グループ設定番号</param>
 	/// <param name="configData">設定情報</param>
-	public void RemoveGroup(byte ucMakeIndex, RadioDataSet configData)
+	public void RemoveGroup(byte dcgId, RadioDataSet configData)
 	{
 		for (int i = 0; i < configData.GetDcgs().Count; i++)
 		{
-			if (configData.GetDcgs()[i].ucDcgId == ucMakeIndex)
+			if (configData.GetDcgs()[i].ucDcgId == dcgId)
 			{
 				configData.GetDcgs().RemoveAt(i);
 				break;
