@@ -99,10 +99,10 @@ public sealed class ContactIdAllocator
 		return source.Count<DBT_PCONTACT>() > 0;
 	}
 
-	public bool ContainsIdAndName(ushort ChannelID, string ContactName, RadioDataSet paras)
+	public bool ContainsIdAndName(ushort contactId, string ContactName, RadioDataSet paras)
 	{
 		IEnumerable<DBT_PCONTACT> source = from con in paras.GetPcontacts().Cast<DBT_PCONTACT>()
-			where (int)con.usContactId == (int)ChannelID && con.strName != ContactName
+			where con.usContactId == contactId && con.strName != ContactName
 			select con;
 		return source.Count<DBT_PCONTACT>() > 0;
 	}
@@ -121,12 +121,12 @@ public sealed class ContactIdAllocator
 
 	public void ResequenceSortIds(RadioDataSet paras)
 	{
-		DBT_PCONTACT dBT_PCONTACT = default(DBT_PCONTACT);
+		DBT_PCONTACT contact = default(DBT_PCONTACT);
 		for (int i = 0; i < paras.GetPcontacts().Count; i++)
 		{
-			dBT_PCONTACT = paras.GetPcontacts()[i];
-			dBT_PCONTACT.usSortId = (ushort)i;
-			paras.GetPcontacts()[i] = dBT_PCONTACT;
+			contact = paras.GetPcontacts()[i];
+			contact.usSortId = (ushort)i;
+			paras.GetPcontacts()[i] = contact;
 		}
 	}
 
