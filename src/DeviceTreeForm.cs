@@ -50,11 +50,11 @@ public sealed class DeviceTreeForm : Form
     private ZoneManager zoneManager = new ZoneManager();
     private DcgGroupManager dcgManager = new DcgGroupManager();
 
-    public DeviceTreeForm(RadioDataSet machineEdit, string i)
+    public DeviceTreeForm(RadioDataSet dataSet, string path)
     {
-        Context = machineEdit;
+        Context = dataSet;
         InitializeComponent();
-        SetFilePath(i);
+        SetFilePath(path);
 
         if (Context.GetRadio().HightVer)
             rxGroupListLimit = Limits.RxGroupListMaxHigh;
@@ -71,9 +71,9 @@ public sealed class DeviceTreeForm : Form
         return filePath;
     }
 
-    public void SetFilePath(string i)
+    public void SetFilePath(string path)
     {
-        filePath = i;
+        filePath = path;
         if (filePath != null)
         {
             this.Text = System.IO.Path.GetFileNameWithoutExtension(filePath);
@@ -1032,12 +1032,12 @@ public sealed class DeviceTreeForm : Form
 
     private void InsertZoneChildNode(TreeNode node, string name)
     {
-        int i, c1, pq;
+        int i, suffix, index;
         DBT_CHANNEL devChannel;
         ZoneManager ZoneAdd;
         RadioListBuilder ZoneCopyFact;
-        int num2;
-        string name1;
+        int channelCount;
+        string channelName;
         DBT_ZONE devZone;
         string strSerial;
 
@@ -1073,39 +1073,39 @@ public sealed class DeviceTreeForm : Form
             }
             if (devZone.strZoneName.Length > 16)
             {
-                programmer.ShowErrorMessage((Form)this, CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786536188)]);
+                programmer.ShowErrorMessage(this, CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786536188)]);
                 return;
             }
             ZoneCopyFact = new RadioListBuilder();
-            num2 = devZone.LstChannel.Count;
+            channelCount = devZone.LstChannel.Count;
             int channelCountBefore = Context.GetChannels().Count;
-            for (pq = 0; pq < num2; pq++)
+            for (index = 0; index < channelCount; index++)
             {
-                devChannel = ZoneCopyFact.CloneChannel(devZone.LstChannel[pq]);
+                devChannel = ZoneCopyFact.CloneChannel(devZone.LstChannel[index]);
                 devChannel.usChId = ZoneCopyFact.FirstUnusedIndex(Context);
-                for (c1 = 1; c1 < Limits.ChannelMax; c1++)
+                for (suffix = 1; suffix < Limits.ChannelMax; suffix++)
                 {
-                    name1 = devChannel.strChName + StringLoader.Lookup(-1786536132) + c1;
-                    if (!ZoneCopyFact.HasDuplicateChannelName(name1, devChannel.usChId, Context))
+                    channelName = devChannel.strChName + StringLoader.Lookup(-1786536132) + suffix;
+                    if (!ZoneCopyFact.HasDuplicateChannelName(channelName, devChannel.usChId, Context))
                     {
-                        if (name1.Length > 16)
+                        if (channelName.Length > 16)
                         {
                             while (Context.GetChannels().Count > channelCountBefore)
                                 Context.GetChannels().RemoveAt(Context.GetChannels().Count - 1);
-                            programmer.ShowErrorMessage((Form)this, CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786536181)]);
+                            programmer.ShowErrorMessage(this, CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786536181)]);
                             return;
                         }
-                        devChannel.strChName = name1;
+                        devChannel.strChName = channelName;
                         Context.GetChannels().Add(devChannel);
-                        devZone.LstChannel[pq] = devChannel;
+                        devZone.LstChannel[index] = devChannel;
                         break;
                     }
                 }
             }
             Context.GetZones().Add(devZone);
             TreeNode childNode = AddDevModelLevel3(node, devZone);
-            num2 = devZone.LstChannel.Count;
-            for (i = 0; i < num2; i++)
+            channelCount = devZone.LstChannel.Count;
+            for (i = 0; i < channelCount; i++)
             {
                 AddDevModelLevel3(childNode, devZone.LstChannel[i]);
             }
@@ -1181,7 +1181,7 @@ public sealed class DeviceTreeForm : Form
             }
             if (devChannel.strChName.Length > 16)
             {
-                programmer.ShowErrorMessage((Form)this, CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786536181)]);
+                programmer.ShowErrorMessage(this, CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786536181)]);
                 return;
             }
             devZone.LstChannel.Add(devChannel);
@@ -1203,20 +1203,20 @@ public sealed class DeviceTreeForm : Form
         else if (name == CodeplugManager.DisplayTexts[StringLoader.Lookup(MenuCopyKey)])
         {
             ZoneManager ZoneBuf = new ZoneManager();
-            DBT_ZONE cv1 = ZoneBuf.CloneZone(devZone);
+            DBT_ZONE zoneCopy = ZoneBuf.CloneZone(devZone);
             for (i = 0; i < devZone.LstChannel.Count; i++)
             {
                 if (devZone.LstChannel[i].strChName.Length >= 15)
                 {
-                    cv1.LstChannel.Remove(devZone.LstChannel[i]);
+                    zoneCopy.LstChannel.Remove(devZone.LstChannel[i]);
                 }
             }
-            if (cv1.LstChannel.Count < 1)
+            if (zoneCopy.LstChannel.Count < 1)
             {
-                programmer.ShowErrorMessage((Form)this, StringLoader.Lookup(-1786536162));
+                programmer.ShowErrorMessage(this, StringLoader.Lookup(-1786536162));
                 return;
             }
-            CodeplugManager.GetCurrentSettings().SetCopy(ToneSignal.Zone, cv1);
+            CodeplugManager.GetCurrentSettings().SetCopy(ToneSignal.Zone, zoneCopy);
         }
     }
 
@@ -1837,7 +1837,7 @@ public sealed class DeviceTreeForm : Form
             }
             if (DcgEdit.IsNameTaken(newName, devDcg.ucDcgId, Context))
             {
-                programmer.ShowWarningMessage((Form)this, CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786536101)]);
+                programmer.ShowWarningMessage(this, CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786536101)]);
                 e.CancelEdit = true;
                 return;
             }
@@ -1859,7 +1859,7 @@ public sealed class DeviceTreeForm : Form
             }
             if (channelIndex == -1)
             {
-                programmer.ShowErrorMessage((Form)this, StringLoader.Lookup(-1786536018) + tagChannel.usChId);
+                programmer.ShowErrorMessage(this, StringLoader.Lookup(-1786536018) + tagChannel.usChId);
                 return;
             }
             int zoneIndex = -1;
@@ -1872,7 +1872,7 @@ public sealed class DeviceTreeForm : Form
             }
             if (zoneIndex == -1)
             {
-                programmer.ShowErrorMessage((Form)this, StringLoader.Lookup(-1786536062) + parentZone.ucZoneId);
+                programmer.ShowErrorMessage(this, StringLoader.Lookup(-1786536062) + parentZone.ucZoneId);
                 return;
             }
             DBT_CHANNEL devChannel = Context.GetChannels()[channelIndex];
@@ -1901,7 +1901,7 @@ public sealed class DeviceTreeForm : Form
             }
             if (zoneIndex == -1)
             {
-                programmer.ShowErrorMessage((Form)this, StringLoader.Lookup(-1786535965) + tagZone.ucZoneId);
+                programmer.ShowErrorMessage(this, StringLoader.Lookup(-1786535965) + tagZone.ucZoneId);
                 return;
             }
             DBT_ZONE devZone = Context.GetZones()[zoneIndex];
@@ -2115,7 +2115,7 @@ public sealed class DeviceTreeForm : Form
         }
     }
 
-    public void SetNodeTag(string name, string nodename, object p1)
+    public void SetNodeTag(string name, string nodename, object tag)
     {
         TreeNode thisTN = FindNodeByName(nodename);
         if (thisTN == null)
@@ -2128,23 +2128,23 @@ public sealed class DeviceTreeForm : Form
         }
         string key = JudgeNodeType(nodename);
         if (key == StringLoader.Lookup(-1786558887))
-            thisTN.Tag = (DBT_AALARM)p1;
+            thisTN.Tag = (DBT_AALARM)tag;
         else if (key == StringLoader.Lookup(-1786551123))
-            thisTN.Tag = (DBT_DALARM)p1;
+            thisTN.Tag = (DBT_DALARM)tag;
         else if (key == StringLoader.Lookup(-1786527641))
-            thisTN.Tag = (DBT_SCAN)p1;
+            thisTN.Tag = (DBT_SCAN)tag;
         else if (key == StringLoader.Lookup(-1786523713))
-            thisTN.Tag = (DBT_ROAM)p1;
+            thisTN.Tag = (DBT_ROAM)tag;
         else if (key == StringLoader.Lookup(-1786552194))
-            thisTN.Tag = (DBT_RX_GROUP_LIST)p1;
+            thisTN.Tag = (DBT_RX_GROUP_LIST)tag;
         else if (key == string.Empty)
-            thisTN.Tag = (DBT_DCG)p1;
+            thisTN.Tag = (DBT_DCG)tag;
         else if (key == StringLoader.Lookup(-1786519540))
-            thisTN.Tag = (DBT_ZONE)p1;
+            thisTN.Tag = (DBT_ZONE)tag;
         else if (key == StringLoader.Lookup(-1786536145) || key == StringLoader.Lookup(-1786557355) || key == StringLoader.Lookup(-1786547173) || key == StringLoader.Lookup(-1786546314))
-            thisTN.Tag = (DBT_CHANNEL)p1;
+            thisTN.Tag = (DBT_CHANNEL)tag;
         else if (thisTN.Parent.Name == "TwoTone" || thisTN.Parent.Name == "FiveTone")
-            thisTN.Tag = p1;
+            thisTN.Tag = tag;
     }
 
     public void SetRootText(string text)
