@@ -6,7 +6,7 @@ using DM037_V2.Model;
 using ChannelType = RadioConstants.ChannelType;
 
 public sealed class ContactImportForm : Form {
-	private readonly RadioDataSet _rootForm;
+	private readonly RadioDataSet _dataSet;
 	private ContactsLoader.Contacts _contacts;
 	private int _total;
 	private int _totalMax;
@@ -15,10 +15,10 @@ public sealed class ContactImportForm : Form {
 	private CodeplugManager _codeplugManager = new CodeplugManager();
 	private readonly ContactManager _contactManager = new ContactManager();
 
-	public ContactImportForm(RadioDataSet baseClass) {
-		_rootForm = baseClass;
+	public ContactImportForm(RadioDataSet dataSet) {
+		_dataSet = dataSet;
 		InitializeComponent();
-		if (baseClass.GetRadio().HightVer) {
+		if (dataSet.GetRadio().HightVer) {
 			_totalMax = Limits.CONTACT_MAX2;
 		} else {
 			_totalMax = Limits.CONTACT_MAX1;
@@ -80,9 +80,9 @@ public sealed class ContactImportForm : Form {
 	}
 
 	private bool ExistContact(string _ContactName, ref DBT_DCONTACT _DCONTACT) {
-		for (int i = 0; i < _rootForm.GetDcontacts().Count; i++) {
-			if (_codeplugManager.RemoveInvalidChars(_rootForm.GetDcontacts()[i].strName) == _ContactName) {
-				_DCONTACT = _rootForm.GetDcontacts()[i];
+		for (int i = 0; i < _dataSet.GetDcontacts().Count; i++) {
+			if (_codeplugManager.RemoveInvalidChars(_dataSet.GetDcontacts()[i].strName) == _ContactName) {
+				_DCONTACT = _dataSet.GetDcontacts()[i];
 				return true;
 			}
 		}
@@ -90,9 +90,9 @@ public sealed class ContactImportForm : Form {
 	}
 
 	private bool ExistContact(uint _ContactID, ref DBT_DCONTACT _DCONTACT) {
-		for (int i = 0; i < _rootForm.GetDcontacts().Count; i++) {
-			if (_rootForm.GetDcontacts()[i].ulCallerId == _ContactID) {
-				_DCONTACT = _rootForm.GetDcontacts()[i];
+		for (int i = 0; i < _dataSet.GetDcontacts().Count; i++) {
+			if (_dataSet.GetDcontacts()[i].ulCallerId == _ContactID) {
+				_DCONTACT = _dataSet.GetDcontacts()[i];
 				return true;
 			}
 		}
@@ -111,12 +111,12 @@ public sealed class ContactImportForm : Form {
 			return;
 		}
 
-		uint _nID = _contactManager.ComposeCallerId(1, _Organization.Number, _rootForm.GetRadio().HightVer);
+		uint _nID = _contactManager.ComposeCallerId(1, _Organization.Number, _dataSet.GetRadio().HightVer);
 		bool _Act = true;
 		DBT_DCONTACT _DisContact = new DBT_DCONTACT();
 		if (ExistContact(_Organization.Name, ref _DisContact)) {
 			if (IsEditAllowed()) {
-				_contactManager.RemoveContact(_DisContact.usContactId, _rootForm, false);
+				_contactManager.RemoveContact(_DisContact.usContactId, _dataSet, false);
 				_DisContact.usSortId = 0;
 				_DisContact.ulCallerId = _nID;
 				_DisContact.strName = _codeplugManager.EncodeUnicodeFixed(_Organization.Name, 34);
@@ -130,7 +130,7 @@ public sealed class ContactImportForm : Form {
 		}
 		if (ExistContact(_nID, ref _DisContact)) {
 			if (IsEditAllowed()) {
-				_contactManager.RemoveContact(_DisContact.usContactId, _rootForm, false);
+				_contactManager.RemoveContact(_DisContact.usContactId, _dataSet, false);
 				_DisContact.usSortId = 0;
 				_DisContact.ulCallerId = _nID;
 				_DisContact.strName = _codeplugManager.EncodeUnicodeFixed(_Organization.Name, 34);
@@ -143,7 +143,7 @@ public sealed class ContactImportForm : Form {
 			}
 		}
 		if (_Act) {
-			_DisContact.usContactId = _contactManager.NextContactId(_rootForm);
+			_DisContact.usContactId = _contactManager.NextContactId(_dataSet);
 			_DisContact.usSortId = 0;
 			_DisContact.ulCallerId = _nID;
 			_DisContact.strName = _codeplugManager.EncodeUnicodeFixed(_Organization.Name, 34);
@@ -151,11 +151,11 @@ public sealed class ContactImportForm : Form {
 			_DisContact.ubJson = false;
 		}
 		_total++;
-		int _count1 = _rootForm.GetDcontacts().Count;
+		int _count1 = _dataSet.GetDcontacts().Count;
 		if (_count1 >= _totalMax) {
 			return;
 		}
-		_rootForm.GetDcontacts().Add(_DisContact);
+		_dataSet.GetDcontacts().Add(_DisContact);
 		_count++;
 	}
 
@@ -171,12 +171,12 @@ public sealed class ContactImportForm : Form {
 			return;
 		}
 
-		uint _nID = _contactManager.ComposeCallerId(2, _Device.Number, _rootForm.GetRadio().HightVer);
+		uint _nID = _contactManager.ComposeCallerId(2, _Device.Number, _dataSet.GetRadio().HightVer);
 		bool _Act = true;
 		DBT_DCONTACT _DisContact = new DBT_DCONTACT();
 		if (ExistContact(_Device.Name, ref _DisContact)) {
 			if (IsEditAllowed()) {
-				_contactManager.RemoveContact(_DisContact.usContactId, _rootForm, false);
+				_contactManager.RemoveContact(_DisContact.usContactId, _dataSet, false);
 				_DisContact.usSortId = 0;
 				_DisContact.ulCallerId = _nID;
 				_DisContact.strName = _codeplugManager.EncodeUnicodeFixed(_Device.Name, 34);
@@ -190,7 +190,7 @@ public sealed class ContactImportForm : Form {
 		}
 		if (ExistContact(_nID, ref _DisContact)) {
 			if (IsEditAllowed()) {
-				_contactManager.RemoveContact(_DisContact.usContactId, _rootForm, false);
+				_contactManager.RemoveContact(_DisContact.usContactId, _dataSet, false);
 				_DisContact.usSortId = 0;
 				_DisContact.ulCallerId = _nID;
 				_DisContact.strName = _codeplugManager.EncodeUnicodeFixed(_Device.Name, 34);
@@ -203,7 +203,7 @@ public sealed class ContactImportForm : Form {
 			}
 		}
 		if (_Act) {
-			_DisContact.usContactId = _contactManager.NextContactId(_rootForm);
+			_DisContact.usContactId = _contactManager.NextContactId(_dataSet);
 			_DisContact.usSortId = 0;
 			_DisContact.ulCallerId = _nID;
 			_DisContact.strName = _codeplugManager.EncodeUnicodeFixed(_Device.Name, 34);
@@ -211,11 +211,11 @@ public sealed class ContactImportForm : Form {
 			_DisContact.ubJson = false;
 		}
 		_total++;
-		int _count1 = _rootForm.GetDcontacts().Count;
+		int _count1 = _dataSet.GetDcontacts().Count;
 		if (_count1 >= _totalMax) {
 			return;
 		}
-		_rootForm.GetDcontacts().Add(_DisContact);
+		_dataSet.GetDcontacts().Add(_DisContact);
 		_count++;
 	}
 
