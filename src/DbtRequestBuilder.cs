@@ -34,8 +34,8 @@ public sealed class DbtRequestBuilder
 		byte[] result = null;
 		DBT_COMMData data = default(DBT_COMMData);
 		data.ucTableId = tableId;
-		RadioProgrammer dMRCPS = new RadioProgrammer();
-		data.ucOptType = (byte)((!dMRCPS.IsSupportedItem(tableId, v3CodeSpecFlag)) ? 3u : 1u);
+		RadioProgrammer programmer = new RadioProgrammer();
+		data.ucOptType = (byte)((!programmer.IsSupportedItem(tableId, v3CodeSpecFlag)) ? 3u : 1u);
 		data.usItemTotalNum = (ushort)totalNum;
 		data.usItemSize = (ushort)itemSize;
 		data.usCurItemStartIndex = (ushort)startIndex;
@@ -76,14 +76,12 @@ public sealed class DbtRequestBuilder
 				{
 				case RadioConstants.DatabaseId.DbPi:
 				{
-					byte[] result3 = serializer.SerializeProductInfo(tableManager.GetProductInfo());
-					result2 = result3;
+					result2 = serializer.SerializeProductInfo(tableManager.GetProductInfo());
 					break;
 				}
 				case RadioConstants.DatabaseId.DbIi:
 				{
-					byte[] result4 = serializer.SerializeIdentityInfo(tableManager.GetIdentityInfo());
-					result2 = result4;
+					result2 = serializer.SerializeIdentityInfo(tableManager.GetIdentityInfo());
 					break;
 				}
 				case RadioConstants.DatabaseId.DbWPk:
@@ -187,13 +185,11 @@ public sealed class DbtRequestBuilder
 			}
 			else if (tableManager.GetRadio().HightVer)
 			{
-				byte[] result6 = ReadEncryptKeyTable((RadioConstants.EncryptDbId)tableId, tableManager, index, ref count);
-				result2 = result6;
+				result2 = ReadEncryptKeyTable((RadioConstants.EncryptDbId)tableId, tableManager, index, ref count);
 			}
 			else
 			{
-				byte[] result14 = ReadPresetTable((RadioConstants.DatabaseId)tableId, tableManager, index, ref count);
-				result2 = result14;
+				result2 = ReadPresetTable((RadioConstants.DatabaseId)tableId, tableManager, index, ref count);
 			}
 		}
 		catch
@@ -214,24 +210,21 @@ public sealed class DbtRequestBuilder
 				count = tableManager.GetDcgs().Count;
 				if (tableManager.GetDcgs().Count > 0)
 				{
-					byte[] result2 = serializer.SerializeDcg(tableManager.GetDcgs()[index]);
-					result = result2;
+					result = serializer.SerializeDcg(tableManager.GetDcgs()[index]);
 				}
 				break;
 			case RadioConstants.DatabaseId.DbCl:
 				count = tableManager.GetDcontacts().Count;
 				if (tableManager.GetDcontacts().Count > 0)
 				{
-					byte[] result3 = serializer.SerializeDigitalContact(tableManager.GetDcontacts()[index]);
-					result = result3;
+					result = serializer.SerializeDigitalContact(tableManager.GetDcontacts()[index]);
 				}
 				break;
 			case RadioConstants.DatabaseId.DbRxgl:
 				count = tableManager.GetRxGroupLists().Count;
 				if (tableManager.GetRxGroupLists().Count > 0)
 				{
-					byte[] result4 = serializer.SerializeRxGroupListSelect(tableManager.GetRxGroupLists()[index], false);
-					result = result4;
+					result = serializer.SerializeRxGroupListSelect(tableManager.GetRxGroupLists()[index], false);
 				}
 				break;
 			case RadioConstants.DatabaseId.DbPml:
@@ -240,8 +233,7 @@ public sealed class DbtRequestBuilder
 				count = list.Count;
 				if (list.Count > 0)
 				{
-					byte[] result5 = serializer.SerializePresetSms(list[index]);
-					result = result5;
+					result = serializer.SerializePresetSms(list[index]);
 				}
 				break;
 			}
@@ -249,24 +241,21 @@ public sealed class DbtRequestBuilder
 				count = tableManager.GetTwoToneSystems().Count;
 				if (tableManager.GetTwoToneSystems().Count > 0)
 				{
-					byte[] result6 = serializer.SerializeTwoToneSys(tableManager.GetTwoToneSystems()[index]);
-					result = result6;
+					result = serializer.SerializeTwoToneSys(tableManager.GetTwoToneSystems()[index]);
 				}
 				break;
 			case RadioConstants.DatabaseId.DbTtcl:
 				count = tableManager.GetTwoToneContacts().Count;
 				if (tableManager.GetTwoToneContacts().Count > 0)
 				{
-					byte[] result7 = serializer.SerializeTwoToneContact(tableManager.GetTwoToneContacts()[index]);
-					result = result7;
+					result = serializer.SerializeTwoToneContact(tableManager.GetTwoToneContacts()[index]);
 				}
 				break;
 			case RadioConstants.DatabaseId.DbTtf:
 				count = tableManager.GetTwoToneProperties().Count;
 				if (tableManager.GetTwoToneProperties().Count > 0)
 				{
-					byte[] result8 = serializer.SerializeTwoToneProperty(tableManager.GetTwoToneProperties()[index]);
-					result = result8;
+					result = serializer.SerializeTwoToneProperty(tableManager.GetTwoToneProperties()[index]);
 				}
 				break;
 			case RadioConstants.DatabaseId.DbFtss:
@@ -376,24 +365,21 @@ public sealed class DbtRequestBuilder
 				count = tableManager.GetDcgs().Count;
 				if (tableManager.GetDcgs().Count > 0)
 				{
-					byte[] result2 = serializer.SerializeDcg(tableManager.GetDcgs()[index]);
-					result = result2;
+					result = serializer.SerializeDcg(tableManager.GetDcgs()[index]);
 				}
 				break;
 			case RadioConstants.EncryptDbId.DbCl:
 				count = tableManager.GetDcontacts().Count;
 				if (tableManager.GetDcontacts().Count > 0)
 				{
-					byte[] result3 = serializer.SerializeDigitalContact(tableManager.GetDcontacts()[index]);
-					result = result3;
+					result = serializer.SerializeDigitalContact(tableManager.GetDcontacts()[index]);
 				}
 				break;
 			case RadioConstants.EncryptDbId.DbRxgl:
 				count = tableManager.GetRxGroupLists().Count;
 				if (tableManager.GetRxGroupLists().Count > 0)
 				{
-					byte[] result4 = serializer.SerializeRxGroupListSelect(tableManager.GetRxGroupLists()[index], true);
-					result = result4;
+					result = serializer.SerializeRxGroupListSelect(tableManager.GetRxGroupLists()[index], true);
 				}
 				break;
 			case RadioConstants.EncryptDbId.DbPml:
