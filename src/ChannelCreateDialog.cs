@@ -8,7 +8,7 @@ using DM037_V2.Model;
 
 public sealed class ChannelCreateDialog : Form
 {
-    private RadioDataSet mMainBts;
+    private RadioDataSet dataSet;
     private IContainer components;
     private Label lbl_BtsCnt;
     private ExNumericUpDown exNum_BtsCnt;
@@ -18,7 +18,7 @@ public sealed class ChannelCreateDialog : Form
     private TableLayoutPanel tableLayoutPanel;
     private ComboBox cbo_BtsType;
     private ProgressBar progressBar1;
-    private RadioConstants.ChannelKind _LoadBtsType = RadioConstants.ChannelKind.None;
+    private RadioConstants.ChannelKind channelKind = RadioConstants.ChannelKind.None;
     private RadioConstants.CreateTarget AddType = RadioConstants.CreateTarget.None;
 
     void AddBtsForm_Load(object sender, EventArgs e)
@@ -96,8 +96,7 @@ public sealed class ChannelCreateDialog : Form
         this.exNum_BtsCnt.Arithmetic = true;
         this.exNum_BtsCnt.Location = new Point(0xd4, 0x17);
         this.exNum_BtsCnt.Margin = new Padding(5, 3, 3, 3);
-        int[] numArray2 = bits;
-        this.exNum_BtsCnt.Maximum = new decimal(numArray2);
+        this.exNum_BtsCnt.Maximum = new decimal(bits);
         this.exNum_BtsCnt.MaximumText = null;
         int[] numArray3 = new int[4];
         numArray3[0] = 1;
@@ -202,8 +201,8 @@ public sealed class ChannelCreateDialog : Form
     {
         CodeplugManager.ChannelList = new List<DBT_CHANNEL>();
         this.AddType = addType;
-        this.mMainBts = dataSet;
-        this._LoadBtsType = channelKind;
+        this.dataSet = dataSet;
+        this.channelKind = channelKind;
         this.InitializeComponent();
         switch (addType)
         {
@@ -232,7 +231,7 @@ public sealed class ChannelCreateDialog : Form
         this.exNum_BtsCnt.Maximum = maxCount;
     }
 
-    void btn_Ok_Click(object A_0, EventArgs A_1)
+    void btn_Ok_Click(object sender, EventArgs e)
     {
         this.progressBar1.Invoke(new Action(this.ProgressBarStyleEvent));
         try
@@ -247,8 +246,8 @@ public sealed class ChannelCreateDialog : Form
                     RadioListBuilder listBuilder = new RadioListBuilder();
                     for (int i = 0; i < this.exNum_BtsCnt.Value; i++)
                     {
-                        DBT_CHANNEL channel = builder.BuildChannel(this.mMainBts, (byte) 0);
-                        listBuilder.AddChannel(channel, this.mMainBts);
+                        DBT_CHANNEL channel = builder.BuildChannel(this.dataSet, (byte) 0);
+                        listBuilder.AddChannel(channel, this.dataSet);
                         CodeplugManager.ChannelList.Add(channel);
                     }
                     break;
@@ -256,22 +255,22 @@ public sealed class ChannelCreateDialog : Form
                 case RadioConstants.CreateTarget.DigitalContact:
                     for (int j = 0; j < this.exNum_BtsCnt.Value; j++)
                     {
-                        this.mMainBts.GetDcontacts().Add(builder.BuildDigitalContact((RadioConstants.ChannelType) (this.cbo_BtsType.SelectedIndex + 1), this.mMainBts));
+                        this.dataSet.GetDcontacts().Add(builder.BuildDigitalContact((RadioConstants.ChannelType) (this.cbo_BtsType.SelectedIndex + 1), this.dataSet));
                     }
                     break;
 
                 case RadioConstants.CreateTarget.PhoneContact:
                     for (int m = 0; m < this.exNum_BtsCnt.Value; m++)
                     {
-                        this.mMainBts.GetPcontacts().Add(builder.BuildPhoneContact(this.mMainBts));
+                        this.dataSet.GetPcontacts().Add(builder.BuildPhoneContact(this.dataSet));
                     }
                     break;
 
                 case RadioConstants.CreateTarget.RxGroupList:
                     for (int k = 0; k < this.exNum_BtsCnt.Value; k++)
                     {
-                        DBT_RX_GROUP_LIST rxGroup = builder.BuildRxGroupList(this.mMainBts);
-                        this.mMainBts.GetRxGroupLists().Add(rxGroup);
+                        DBT_RX_GROUP_LIST rxGroup = builder.BuildRxGroupList(this.dataSet);
+                        this.dataSet.GetRxGroupLists().Add(rxGroup);
                         CodeplugManager.RxGroupList.Add(rxGroup);
                     }
                     break;
