@@ -20,10 +20,10 @@ public sealed class ContactListControl : UserControl
     private DataGridViewTextBoxColumn colAddress;
     private ComboBox comboBox1;
 
-    CodeplugBuilder dao = new CodeplugBuilder();
-    FiveToneContactService dbtdao = new FiveToneContactService();
-    CodeplugManager cdao = new CodeplugManager();
-    RadioProgrammer msg = new RadioProgrammer();
+    CodeplugBuilder builder = new CodeplugBuilder();
+    FiveToneContactService contactService = new FiveToneContactService();
+    CodeplugManager codeplugManager = new CodeplugManager();
+    RadioProgrammer programmer = new RadioProgrammer();
     public ContactListControl(Form pForm)
     {
         mainForm = pForm;
@@ -79,15 +79,12 @@ public sealed class ContactListControl : UserControl
     }
     private void dataGridView1_RowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)
     {
-        Rectangle rectangle1 = e.RowBounds;
-
-        Point point1 = rectangle1.Location;
-        int x = point1.X;
-        Rectangle rect = new Rectangle(x, point1.Y, dataGridView1.RowHeadersWidth - 4, e.RowBounds.Height);
+        Point location = e.RowBounds.Location;
+        Rectangle rect = new Rectangle(location.X, location.Y, dataGridView1.RowHeadersWidth - 4, e.RowBounds.Height);
         TextRenderer.DrawText(e.Graphics, (e.RowIndex + 1).ToString(), dataGridView1.RowHeadersDefaultCellStyle.Font, rect, dataGridView1.RowHeadersDefaultCellStyle.ForeColor, TextFormatFlags.Right | TextFormatFlags.VerticalCenter);
         DBT_5TONE_CONTACT dbtContact = (DBT_5TONE_CONTACT)dataGridView1.Rows[e.RowIndex].DataBoundItem;
         dataGridView1.Rows[e.RowIndex].Cells[this.colAddress.Index].Value = Encoding.ASCII.GetString(dbtContact.ucnAddrCode).TrimEnd('\0');
-        dataGridView1.Rows[e.RowIndex].Cells[this.colName.Index].Value = cdao.RemoveInvalidChars(dbtContact.strName);
+        dataGridView1.Rows[e.RowIndex].Cells[this.colName.Index].Value = codeplugManager.RemoveInvalidChars(dbtContact.strName);
     }
     private void dataGridView1_CellClick(object sender, DataGridViewCellEventArgs e)
     {
@@ -130,7 +127,7 @@ public sealed class ContactListControl : UserControl
     private void btnAdd_Click(object sender, EventArgs e)
     {
         BlankForm popForm = new BlankForm();
-        DBT_5TONE_CONTACT dbtContact = dao.BuildFiveToneContact(((DeviceTreeForm)this.ParentForm).Context);
+        DBT_5TONE_CONTACT dbtContact = builder.BuildFiveToneContact(((DeviceTreeForm)this.ParentForm).Context);
 
         ((DeviceTreeForm)this.ParentForm).Context.GetFiveToneContacts().Add(dbtContact);
         ContactEditControl page = new ContactEditControl(this.mainForm, dbtContact, ((DeviceTreeForm)this.ParentForm).Context);
@@ -158,14 +155,14 @@ public sealed class ContactListControl : UserControl
 
     private void btnContact_Click(object sender, EventArgs e)
     {
-        if (msg.ShowConfirmMessage(mainForm, CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786568975)]) == DialogResult.OK)
+        if (programmer.ShowConfirmMessage(mainForm, CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786568975)]) == DialogResult.OK)
         {
 
             DBT_5TONE_CONTACT dbtContact;
             dbtContact = default(DBT_5TONE_CONTACT);
             int i = 0;
 
-            IList<byte> dic = new List<byte>();
+            IList<byte> ids = new List<byte>();
 
             for (i = 0; i < dataGridView1.Rows.Count; i++)
             {
@@ -174,22 +171,22 @@ public sealed class ContactListControl : UserControl
                 {
 
                     dbtContact = (DBT_5TONE_CONTACT)dataGridView1.Rows[i].DataBoundItem;
-                    dic.Add(dbtContact.ucParaId);
+                    ids.Add(dbtContact.ucParaId);
 
                 }
             }
-            if (dic.Count > 0)
+            if (ids.Count > 0)
             {
-                for (int j = 0; j < dic.Count; j++)
+                for (int j = 0; j < ids.Count; j++)
                 {
-                    dbtdao.RemoveContact(dic[j], ((DeviceTreeForm)this.ParentForm).Context);
+                    contactService.RemoveContact(ids[j], ((DeviceTreeForm)this.ParentForm).Context);
                 }
             }
             if (((DeviceTreeForm)this.ParentForm).Context.GetFiveToneContacts().Count == 0)
             {
-                ((DeviceTreeForm)this.ParentForm).Context.GetFiveToneContacts().Add(dao.BuildFiveToneContact(((DeviceTreeForm)this.ParentForm).Context));
+                ((DeviceTreeForm)this.ParentForm).Context.GetFiveToneContacts().Add(builder.BuildFiveToneContact(((DeviceTreeForm)this.ParentForm).Context));
             }
-            dbtdao.RenumberSortIds(((DeviceTreeForm)this.ParentForm).Context);
+            contactService.RenumberSortIds(((DeviceTreeForm)this.ParentForm).Context);
             comboBox1_SelectedIndexChanged(null, null);
 
 
@@ -200,11 +197,11 @@ public sealed class ContactListControl : UserControl
     {
         if (comboBox1.SelectedIndex == 1)
         {
-            dbtdao.SortContacts(((DeviceTreeForm)this.ParentForm).Context);
+            contactService.SortContacts(((DeviceTreeForm)this.ParentForm).Context);
         }
         else
         {
-            dbtdao.SortContactsAndRenumber(((DeviceTreeForm)this.ParentForm).Context);
+            contactService.SortContactsAndRenumber(((DeviceTreeForm)this.ParentForm).Context);
         }
         ShowData();
     }
