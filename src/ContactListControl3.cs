@@ -138,18 +138,8 @@ public sealed partial class ContactListControl3 : UserControl
     /// <param name="e">이벤트</param>
     private void lvContact_ItemCheck(object sender, DataGridViewRowPostPaintEventArgs e)
     {
-        Rectangle rectangle1 = e.RowBounds;
-        Point point1 = rectangle1.Location;
-
-        int x = point1.X;
-        Rectangle rectangle2 = e.RowBounds;            
-        int y = point1.Y;
-        int width = lvContact.RowHeadersWidth - 4;
-        Rectangle rectangle;
-        rectangle2 = e.RowBounds;
-        var Height = rectangle2.Height;
-
-        rectangle = new Rectangle(x, y, width, Height);
+        Point location = e.RowBounds.Location;
+        Rectangle rectangle = new Rectangle(location.X, location.Y, lvContact.RowHeadersWidth - 4, e.RowBounds.Height);
         TextRenderer.DrawText(e.Graphics, (e.RowIndex + 1).ToString(), lvContact.RowHeadersDefaultCellStyle.Font, rectangle, lvContact.RowHeadersDefaultCellStyle.ForeColor, TextFormatFlags.Right | TextFormatFlags.VerticalCenter);
     }
 
@@ -208,7 +198,7 @@ public sealed partial class ContactListControl3 : UserControl
     /// <returns>체크된 Item의 개수</returns>
     private int CheckedElementCount()
     {
-        int _checkCount = 0;
+        int checkedCount = 0;
 
         for (int i = 0; i < lvContact.Rows.Count; i++)
         {
@@ -216,12 +206,12 @@ public sealed partial class ContactListControl3 : UserControl
             {
                 if (lvContact.Rows[i].Cells[0].Value.ToString() == CheckedValue)
                 {
-                    _checkCount++;
+                    checkedCount++;
                 }
             }
         }
 
-        return _checkCount;
+        return checkedCount;
     }
 
     /// <summary>
@@ -276,9 +266,9 @@ public sealed partial class ContactListControl3 : UserControl
     /// <param name="e">이벤트</param>
     private void btnDelContact_Click(object sender, EventArgs e)
     {
-        String _msg = CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786549113)];
+        String message = CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786549113)];
 
-        if (radioProgrammer.ShowConfirmMessage(this.ParentForm, _msg) == DialogResult.OK)
+        if (radioProgrammer.ShowConfirmMessage(this.ParentForm, message) == DialogResult.OK)
         {
             int i, j;
             DM037_V2_Model.DBT_PCONTACT tempContact = default(DM037_V2_Model.DBT_PCONTACT);
@@ -316,8 +306,8 @@ public sealed partial class ContactListControl3 : UserControl
     /// <param name="e">이벤트</param>
     private void btnTransfer_Click(object sender, EventArgs e)
     {
-        int _adtCount = Limits.MaxContactCount - ((DeviceTreeForm)this.ParentForm).Context.GetContactList().Count;
-        ChannelCreateDialog AddContact = new ChannelCreateDialog(_adtCount, ((DeviceTreeForm)this.ParentForm).Context, RadioConstants.ChannelKind.New, RadioConstants.CreateTarget.CallType);
+        int addCount = Limits.MaxContactCount - ((DeviceTreeForm)this.ParentForm).Context.GetContactList().Count;
+        ChannelCreateDialog AddContact = new ChannelCreateDialog(addCount, ((DeviceTreeForm)this.ParentForm).Context, RadioConstants.ChannelKind.New, RadioConstants.CreateTarget.CallType);
 
         if (AddContact.ShowDialog() == DialogResult.OK)
         {
