@@ -5,9 +5,9 @@ using System.Windows.Forms;
 
 public sealed class ContactEditor2 : UserControl
 {
-    RadioDataSet managerDB;
+    RadioDataSet dataSet;
     ContactIdAllocator contactAllocator = new ContactIdAllocator();
-    RadioProgrammer uiMaintain = new RadioProgrammer();
+    RadioProgrammer programmer = new RadioProgrammer();
     CodeplugManager codeplugManager = new CodeplugManager();
 
     //UserForm Parent
@@ -17,14 +17,14 @@ public sealed class ContactEditor2 : UserControl
     DM037_V2_Model.DBT_PCONTACT _pcontact = new DM037_V2_Model.DBT_PCONTACT();
     CodeplugBuilder routineFunc = new CodeplugBuilder();
 
-    private Boolean _isup;
+    private Boolean _isPack;
 
-    public ContactEditor2(Form parent, DM037_V2_Model.DBT_PCONTACT dbtPContact, RadioDataSet manDB, bool isPack)
+    public ContactEditor2(Form parent, DM037_V2_Model.DBT_PCONTACT dbtPContact, RadioDataSet dataSet, bool isPack)
     {
-        _isup = isPack;
+        _isPack = isPack;
         _parent = parent;
         _pcontact = dbtPContact;
-        managerDB = manDB;
+        this.dataSet = dataSet;
 
         InitializeComponent();
     }
@@ -60,7 +60,7 @@ public sealed class ContactEditor2 : UserControl
     private bool IsUsePhoneIDAlready()
     {
         bool ret = false;
-        if (contactAllocator.ContainsIdAndName(_pcontact.usContactId, txtNumberID.Text.Trim(), managerDB))
+        if (contactAllocator.ContainsIdAndName(_pcontact.usContactId, txtNumberID.Text.Trim(), dataSet))
         {
             ret = false;
             txtNumberID.Text = _pcontact.ucnPhoneID;
@@ -91,16 +91,16 @@ public sealed class ContactEditor2 : UserControl
         if (txtName.Text.Trim() == string.Empty)
         {
             txtName.Text = name;
-            uiMaintain.ShowErrorMessage(_parent, CodeplugManager.DisplayTexts["INFO_INPUT_NAME"]);
+            programmer.ShowErrorMessage(_parent, CodeplugManager.DisplayTexts["INFO_INPUT_NAME"]);
             txtName.Focus();
             return ret;
         }
         else
         {
-            if (contactAllocator.ContainsNameAndId(txtName.Text.Trim(), _pcontact.usContactId, managerDB))
+            if (contactAllocator.ContainsNameAndId(txtName.Text.Trim(), _pcontact.usContactId, dataSet))
             {
                 txtName.Text = name;
-                uiMaintain.ShowErrorMessage(_parent, CodeplugManager.DisplayTexts["INFO_DUP_NAME"]);
+                programmer.ShowErrorMessage(_parent, CodeplugManager.DisplayTexts["INFO_DUP_NAME"]);
                 txtName.Focus();
                 return ret;
             }
@@ -108,21 +108,21 @@ public sealed class ContactEditor2 : UserControl
         var phoneId = _pcontact.ucnPhoneID;
         if (txtNumberID.Text.Trim() == string.Empty)
         {
-            txtNumberID.Text = phoneId; uiMaintain.ShowErrorMessage(_parent, CodeplugManager.DisplayTexts["INFO_INPUT_PHONENUMBER"]);
+            txtNumberID.Text = phoneId; programmer.ShowErrorMessage(_parent, CodeplugManager.DisplayTexts["INFO_INPUT_PHONENUMBER"]);
             txtNumberID.Focus();
             return ret;
         }
         if (!IsDigitsOnly(txtNumberID.Text.Trim()))
         {
             txtNumberID.Text = phoneId;
-            uiMaintain.ShowErrorMessage(_parent, CodeplugManager.DisplayTexts["INFO_INPUT_PHONENUMBER"]);
+            programmer.ShowErrorMessage(_parent, CodeplugManager.DisplayTexts["INFO_INPUT_PHONENUMBER"]);
             txtNumberID.Focus();
             return ret;
         }
 
         if (!IsUsePhoneIDAlready())
         {
-            txtNumberID.Text = phoneId; uiMaintain.ShowErrorMessage(_parent, CodeplugManager.DisplayTexts["INFO_DUP_PHONENUMBER"]);
+            txtNumberID.Text = phoneId; programmer.ShowErrorMessage(_parent, CodeplugManager.DisplayTexts["INFO_DUP_PHONENUMBER"]);
             txtNumberID.Focus();
             return ret;
         }
@@ -132,18 +132,18 @@ public sealed class ContactEditor2 : UserControl
         _pcontact.strName = txtName.Text.Trim();
         Boolean isOverwrite = false;
         //Collection set 
-        for (int i = 0; i < managerDB.GetPcontacts().Count; i++)
+        for (int i = 0; i < dataSet.GetPcontacts().Count; i++)
         {
-            if (managerDB.GetPcontacts()[i].usContactId == _pcontact.usContactId)//save it when board operation
+            if (dataSet.GetPcontacts()[i].usContactId == _pcontact.usContactId)//save it when board operation
             {
                 isOverwrite = true;
-                managerDB.GetPcontacts()[i] = _pcontact;
+                dataSet.GetPcontacts()[i] = _pcontact;
                 break;
             }
         }
         if (!isOverwrite)
         {
-            managerDB.GetPcontacts().Add(_pcontact);
+            dataSet.GetPcontacts().Add(_pcontact);
         }
         ret = true;
         return ret;
