@@ -855,9 +855,9 @@ public sealed class CodeplugBuilder
 
 	public DM037_V2.Model.DBT_DCG BuildDcgName(RadioDataSet radioData)
 	{
-		byte b = new DcgGroupManager().FindFreeGroupId(radioData);
+		byte freeGroupId = new DcgGroupManager().FindFreeGroupId(radioData);
 		string value = string.Empty;
-		value = ((b != 0) ? new DcgGroupManager().GenerateUniqueName(radioData) : CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786537976)]);
+		value = ((freeGroupId != 0) ? new DcgGroupManager().GenerateUniqueName(radioData) : CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786537976)]);
 		codeplugManager.EncodeUnicodeFixed(value, 34);
 		return default(DM037_V2.Model.DBT_DCG);
 	}
@@ -869,10 +869,10 @@ public sealed class CodeplugBuilder
 		DM037_V2.Model.DBT_RX_GROUP_LIST result = default(DM037_V2.Model.DBT_RX_GROUP_LIST);
 		result.ucRglId = groupManager.FindFreeGroupId(radioData);
 		result.ucGroupNum = 1;
-		int num = new ContactManager().GetCallerContactId(radioData);
-		ushort num2 = 0;
-		num2 = ((num == -1) ? ushort.MaxValue : ((ushort)num));
-		ushort[] usnGroupArray = new ushort[16]
+		int callerContactId = new ContactManager().GetCallerContactId(radioData);
+		ushort firstMemberId = 0;
+		firstMemberId = ((callerContactId == -1) ? ushort.MaxValue : ((ushort)callerContactId));
+		ushort[] usnGroupArray = new ushort[Limits.MaxRxGroupMembers]
 		{
 			0,
 			ushort.MaxValue,
@@ -891,7 +891,7 @@ public sealed class CodeplugBuilder
 			ushort.MaxValue,
 			ushort.MaxValue
 		};
-		usnGroupArray[0] = num2;
+		usnGroupArray[0] = firstMemberId;
 		result.usnGroupArray = usnGroupArray;
 		result.strName = codeplugManager.EncodeUnicodeFixed(groupManager.FindFreeGroupName(radioData), 34);
 		return result;
@@ -899,7 +899,7 @@ public sealed class CodeplugBuilder
 
 	public System.Collections.Generic.IList<DM037_V2.Model.DBT_PRESET_SMS> BuildPresetSmsList()
 	{
-		System.Collections.Generic.IList<DM037_V2.Model.DBT_PRESET_SMS> obj = new System.Collections.Generic.List<DM037_V2.Model.DBT_PRESET_SMS>();
+		System.Collections.Generic.IList<DM037_V2.Model.DBT_PRESET_SMS> smsList = new System.Collections.Generic.List<DM037_V2.Model.DBT_PRESET_SMS>();
 		DM037_V2.Model.DBT_PRESET_SMS item = default(DM037_V2.Model.DBT_PRESET_SMS);
 		int num = 0;
 		while (num < Limits.MaxPresetSms)
@@ -909,10 +909,10 @@ public sealed class CodeplugBuilder
 			item.ucReserve = 0;
 			item.usContentLen = 0;
 			item.strContent = new byte[512];
-			obj.Add(item);
+			smsList.Add(item);
 			num++;
 		}
-		return obj;
+		return smsList;
 	}
 
 	public DM037_V2.Model.DBT_2TONE_SYS BuildTwoToneSystem(RadioDataSet radioData)
@@ -1154,9 +1154,9 @@ public sealed class CodeplugBuilder
 		DM037_V2.Model.DBT_ZONE result = default(DM037_V2.Model.DBT_ZONE);
 		result.ucZoneId = new ZoneManager().FindFreeZoneId(radioData);
 		result.ucChNum = 0;
-		int num = new ZoneManager().SelectLimit(radioData.GetRadio().HightVer);
-		result.usnChArray = new ushort[num];
-		for (int i = 0; i < num; i++)
+		int channelLimit = new ZoneManager().SelectLimit(radioData.GetRadio().HightVer);
+		result.usnChArray = new ushort[channelLimit];
+		for (int i = 0; i < channelLimit; i++)
 		{
 			result.usnChArray[i] = ushort.MaxValue;
 		}
