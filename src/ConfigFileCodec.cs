@@ -961,9 +961,9 @@ public sealed class ConfigFileCodec
                                 XmlElement tempRoamItem = tempRoamSectionNode[StringLoader.Lookup(-1786517844)];
                                 string strSectionTagName = tempRoamItem.InnerText;
                                 XmlNodeList tempRoamSectionChildNodeList = tempRoamSectionNode.SelectNodes(StringLoader.Lookup(-1786537391));
-                                foreach (XmlNode returnResultNode1 in tempRoamSectionChildNodeList)
+                                foreach (XmlNode tempRoamNode in tempRoamSectionChildNodeList)
                                 {
-                                    if (false == ImpRoam(returnResultNode1, tempData.GetRoams(), tempData))
+                                    if (false == ImpRoam(tempRoamNode, tempData.GetRoams(), tempData))
                                     {
                                         return false;
                                     }
@@ -1010,26 +1010,26 @@ public sealed class ConfigFileCodec
     /// <summary>
     /// 比较数组
     /// </summary>
-    private static bool CompareTwoArray(byte[] array_1, byte[] array_2)
+    private static bool CompareTwoArray(byte[] first, byte[] second)
     {
-        if (array_1 == array_2)
+        if (first == second)
         {
             return true;
         }
 
-        if (array_1 == null || array_2 == null)
+        if (first == null || second == null)
         {
             return false;
         }
 
-        if (array_1.Length != array_2.Length)
+        if (first.Length != second.Length)
         {
             return false;
         }
 
-        for (int i = 0; i < array_1.Length; i++)
+        for (int i = 0; i < first.Length; i++)
         {
-            if (array_1[i] != array_2[i])
+            if (first[i] != second[i])
             {
                 return false;
             }
