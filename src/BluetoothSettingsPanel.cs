@@ -9,8 +9,8 @@ public sealed class BluetoothSettingsPanel : UserControl {
 	private DBT_BLUETOOTH s_BT = new DBT_BLUETOOTH();
 	private readonly CodeplugManager s_codeplugManager = new CodeplugManager();
 
-	public BluetoothSettingsPanel(DBT_BLUETOOTH _BT) {
-		s_BT = _BT;
+	public BluetoothSettingsPanel(DBT_BLUETOOTH bluetooth) {
+		s_BT = bluetooth;
 		InitializeComponent();
 		Tag = StringLoader.Lookup(-1786558797);
 	}
@@ -37,8 +37,8 @@ public sealed class BluetoothSettingsPanel : UserControl {
 		bmMode.DataSource = list;
 	}
 
-	public void LoadSettings(DBT_BLUETOOTH _BT) {
-		bmMode.SelectedValue = _BT.Mode;
+	public void LoadSettings(DBT_BLUETOOTH bluetooth) {
+		bmMode.SelectedValue = bluetooth.Mode;
 		if (bmMode.SelectedValue == null && bmMode.Items.Count > 0) {
 			bmMode.SelectedIndex = 0;
 		}
