@@ -1,8 +1,8 @@
 internal static class ColorBits
 {
-	public static AlphaLevel ExtractAlpha(int a)
+	public static AlphaLevel ExtractAlpha(int argb)
 	{
-		int result = a & -16777216;
+		int result = argb & -16777216;
 		return (AlphaLevel)result;
 	}
 }
