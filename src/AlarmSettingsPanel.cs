@@ -164,15 +164,15 @@ public sealed class AlarmSettingsPanel : UserControl
         revertContactComboBox.DisplayMember = StringLoader.Lookup(-1786555408);
         revertContactComboBox.ValueMember = StringLoader.Lookup(-1786555414);
 
-        IList<DBT_CHANNEL> l = codeplugManager.GetAnalogChannels(((DeviceTreeForm)this.ParentForm).Context, false);
-        IList<JALBETIX_Common.ListItem> m = alarmManager.BuildChannelList(l, false, ((DeviceTreeForm)this.ParentForm).Context);
+        IList<DBT_CHANNEL> channels = codeplugManager.GetAnalogChannels(((DeviceTreeForm)this.ParentForm).Context, false);
+        IList<JALBETIX_Common.ListItem> channelItems = alarmManager.BuildChannelList(channels, false, ((DeviceTreeForm)this.ParentForm).Context);
 
-        if (m.Count != 1 || m[0].Key != ChannelIdNone.ToString()) // 선택 가능한 채널이 있으면
+        if (channelItems.Count != 1 || channelItems[0].Key != ChannelIdNone.ToString()) // 선택 가능한 채널이 있으면
         {
             revertContactComboBox.Enabled = true;
         }
 
-        foreach (DBT_CHANNEL channel in l)
+        foreach (DBT_CHANNEL channel in channels)
         {
             if (channel.usChId == alarm.usRevertChId)
             {
@@ -183,13 +183,13 @@ public sealed class AlarmSettingsPanel : UserControl
 
         if (ChannelIdNone == revertChannel.tDigital.usDefContactId && ChannelIdNone != revertChannel.usChId) // 연관 채널에 기본 접점이 없으면
         {
-            revertContactComboBox.DataSource = alarmManager.BuildChannelList(l, true, ((DeviceTreeForm)this.ParentForm).Context);
+            revertContactComboBox.DataSource = alarmManager.BuildChannelList(channels, true, ((DeviceTreeForm)this.ParentForm).Context);
             revertContactComboBox.SelectedValue = ChannelIdNone.ToString();
             pendingRevertChannelId = alarm.usRevertChId;
             return;
         }
 
-        revertContactComboBox.DataSource = alarmManager.BuildChannelList(l, false, ((DeviceTreeForm)this.ParentForm).Context);
+        revertContactComboBox.DataSource = alarmManager.BuildChannelList(channels, false, ((DeviceTreeForm)this.ParentForm).Context);
     }
 
     /// <summary>
@@ -476,9 +476,9 @@ public sealed class AlarmSettingsPanel : UserControl
     /// </summary>
     private void numericUpDown_KeyPress(object sender, KeyPressEventArgs e)
     {
-        ExNumericUpDown cs = sender as ExNumericUpDown;
+        ExNumericUpDown upDown = sender as ExNumericUpDown;
 
-        if (cs.Text.Length >= 10 || e.KeyChar == '-') // 최대길이 이상이거나 '-' 입력이면
+        if (upDown.Text.Length >= 10 || e.KeyChar == '-') // 최대길이 이상이거나 '-' 입력이면
         {
             if (e.KeyChar != (char)Keys.Back) // BackSpace 키가 아니면
             {
@@ -495,13 +495,13 @@ public sealed class AlarmSettingsPanel : UserControl
     /// </summary>
     private void nameTextBox_Leave(object sender, EventArgs e)
     {
-        string s = nameTextBox.Text;
-        Graphics g = nameTextBox.CreateGraphics();
-        Size z = g.MeasureString(nameTextBox.Text, nameTextBox.Font).ToSize();
+        string text = nameTextBox.Text;
+        Graphics graphics = nameTextBox.CreateGraphics();
+        Size textSize = graphics.MeasureString(nameTextBox.Text, nameTextBox.Font).ToSize();
 
-        if (z.Width > 108)
+        if (textSize.Width > 108)
         {
-            nameTextBox.Width = z.Width + 12;
+            nameTextBox.Width = textSize.Width + 12;
         }
         else
         {
@@ -509,7 +509,7 @@ public sealed class AlarmSettingsPanel : UserControl
         }
 
         nameTextBox.Clear();
-        nameTextBox.Text = s;
+        nameTextBox.Text = text;
     }
 
     /// <summary>
