@@ -2,15 +2,15 @@ using System;
 
 internal sealed class IntValue : ValueBase
 {
-  private int azb;
+  private int value;
   public int GetValue()
   {
-    return this.azb;
+    return this.value;
   }
 
-  public void SetValue(int valueCast)
+  public void SetValue(int newValue)
   {
-    this.azb = valueCast;
+    this.value = newValue;
   }
 
   public override object GetBoxedValue()
@@ -18,59 +18,59 @@ internal sealed class IntValue : ValueBase
     return this.GetValue();
   }
 
-  public override void Apply(object tsVal)
+  public override void Apply(object boxedValue)
   {
-    if (!(tsVal is long))
+    if (!(boxedValue is long))
     {
-      if (!(tsVal is ushort))
+      if (!(boxedValue is ushort))
       {
-        if (!(tsVal is uint))
+        if (!(boxedValue is uint))
         {
-          if (!(tsVal is ulong))
+          if (!(boxedValue is ulong))
           {
-            if (!(tsVal is float))
+            if (!(boxedValue is float))
             {
-              if (!(tsVal is double))
+              if (!(boxedValue is double))
               {
-                this.SetValue(Convert.ToInt32(tsVal));
+                this.SetValue(Convert.ToInt32(boxedValue));
               }
               else
               {
-                this.SetValue((int)((double)tsVal));
+                this.SetValue((int)((double)boxedValue));
               }
             }
             else
             {
-              this.SetValue((int)((float)tsVal));
+              this.SetValue((int)((float)boxedValue));
             }
           }
           else
           {
-            this.SetValue((int)((ulong)tsVal));
+            this.SetValue((int)((ulong)boxedValue));
           }
         }
         else
         {
-          this.SetValue((int)((uint)tsVal));
+          this.SetValue((int)((uint)boxedValue));
         }
       }
       else
       {
-        this.SetValue((int)((ushort)tsVal));
+        this.SetValue((int)((ushort)boxedValue));
       }
     }
     else
     {
-      this.SetValue((int)((long)tsVal));
+      this.SetValue((int)((long)boxedValue));
     }
   }
 
   public override ValueBase Clone()
   {
-    IntValue chVar = new IntValue();
-    chVar.SetValue(this.azb);
-    chVar.Tag(Tag());
-    return chVar;
+    IntValue copy = new IntValue();
+    copy.SetValue(this.value);
+    copy.Tag(Tag());
+    return copy;
   }
 
   public override ValueKind GetTypeCode()
@@ -78,55 +78,55 @@ internal sealed class IntValue : ValueBase
     return ValueKind.Int;
   }
 
-  public override ValueBase Merge(ValueBase ikcbVar)
+  public override ValueBase Merge(ValueBase other)
   {
-    Tag(ikcbVar.Tag());
-    switch (ikcbVar.GetTypeCode())
+    Tag(other.Tag());
+    switch (other.GetTypeCode())
     {
       case ValueKind.Bool:
-        SetValue((int)Convert.ToByte(((BoolValue)ikcbVar).GetBool()));
+        SetValue(Convert.ToByte(((BoolValue)other).GetBool()));
         break;
       case ValueKind.Byte:
-        SetValue((int)((ByteValue)ikcbVar).GetByte());
+        SetValue(((ByteValue)other).GetByte());
         break;
       case ValueKind.Short:
-        SetValue((int)((ShortValue)ikcbVar).Value());
+        SetValue(((ShortValue)other).Value());
         break;
       case ValueKind.Int:
-        SetValue(((IntValue)ikcbVar).GetValue());
+        SetValue(((IntValue)other).GetValue());
         break;
       case ValueKind.SByte:
-        SetValue((int)((SByteValue)ikcbVar).GetSByte());
+        SetValue(((SByteValue)other).GetSByte());
         break;
       case ValueKind.UShort:
-        SetValue((int)((UShortValue)ikcbVar).Value());
+        SetValue(((UShortValue)other).Value());
         break;
       case ValueKind.Long:
-        SetValue(Convert.ToInt32(((LongValue)ikcbVar).GetValue()));
+        SetValue(Convert.ToInt32(((LongValue)other).GetValue()));
         break;
       case ValueKind.Enum:
-        SetValue(Convert.ToInt32((object)((EnumWrapper)ikcbVar).GetEnumValue()));
+        SetValue(Convert.ToInt32((object)((EnumWrapper)other).GetEnumValue()));
         break;
       case ValueKind.Object:
-        SetValue(Convert.ToInt32(((ValueHolder2)ikcbVar).GetStoredValue()));
+        SetValue(Convert.ToInt32(((ValueHolder2)other).GetStoredValue()));
         break;
       case ValueKind.IntPtr:
-        SetValue((int)((IntPtrWrapper)ikcbVar).Value());
+        SetValue((int)((IntPtrWrapper)other).Value());
         break;
       case ValueKind.UIntPtr:
-        SetValue((int)(uint)((NativeIntegerValue)ikcbVar).Value());
+        SetValue((int)(uint)((NativeIntegerValue)other).Value());
         break;
       case ValueKind.Float:
-        SetValue((int)((FloatValue)ikcbVar).drg());
+        SetValue((int)((FloatValue)other).GetFloat());
         break;
       case ValueKind.Double:
-        SetValue((int)((DoubleValue)ikcbVar).dfs());
+        SetValue((int)((DoubleValue)other).GetDouble());
         break;
       case ValueKind.ULong:
-        SetValue((int)((ULongValue)ikcbVar).ReadValue());
+        SetValue((int)((ULongValue)other).ReadValue());
         break;
       case ValueKind.UInt:
-        SetValue((int)((UnsignedIntValue)ikcbVar).GetValue());
+        SetValue((int)((UnsignedIntValue)other).GetValue());
         break;
       default:
         throw new ArgumentOutOfRangeException();
