@@ -6,25 +6,25 @@ using BFDX_Common;
 
 internal sealed class IntPtrWrapper : ValueBase
 {
-    private IntPtr mpTelecontrolBridge;
+    private IntPtr value;
 
     public IntPtr Value()
     {
-        return this.mpTelecontrolBridge;
+        return this.value;
     }
 
     public void Value(IntPtr value)
     {
-        this.mpTelecontrolBridge = value;
+        this.value = value;
     }
 
     public override ValueBase Clone()
     {
-        IntPtrWrapper a = new IntPtrWrapper();
+        IntPtrWrapper copy = new IntPtrWrapper();
 
-        a.Value(this.mpTelecontrolBridge);
-        a.Tag(this.Tag());
-        return a;
+        copy.Value(this.value);
+        copy.Tag(this.Tag());
+        return copy;
     }
 
     #region Override
@@ -34,9 +34,9 @@ internal sealed class IntPtrWrapper : ValueBase
         return this.Value();
     }
 
-    public override void Apply(object bValue)
+    public override void Apply(object boxedValue)
     {
-        this.Value((IntPtr)bValue);
+        this.Value((IntPtr)boxedValue);
     }
 
     public override ValueKind GetTypeCode()
@@ -44,53 +44,53 @@ internal sealed class IntPtrWrapper : ValueBase
         return ValueKind.IntPtr;
     }
 
-    public override ValueBase Merge(ValueBase bValue)
+    public override ValueBase Merge(ValueBase other)
     {
-        this.Tag(bValue.Tag());
-        switch (bValue.GetTypeCode())
+        this.Tag(other.Tag());
+        switch (other.GetTypeCode())
         {
             case ValueKind.IntPtr:
-                this.Value(((IntPtrWrapper)bValue).Value());
+                this.Value(((IntPtrWrapper)other).Value());
                 break;
             case ValueKind.Byte:
-                this.Value(new IntPtr((Int32)(((ByteValue)bValue).Value())));
+                this.Value(new IntPtr((Int32)(((ByteValue)other).Value())));
                 break;
             case ValueKind.Int16:
-                this.Value(new IntPtr((Int32)(((ShortValue)bValue).Value())));
+                this.Value(new IntPtr((Int32)(((ShortValue)other).Value())));
                 break;
             case ValueKind.Int32:
-                this.Value(new IntPtr(((IntValue)bValue).GetValue()));
+                this.Value(new IntPtr(((IntValue)other).GetValue()));
                 break;
             case ValueKind.SByte:
-                this.Value(new IntPtr((Int32)(((SByteValue)bValue).GetSByte())));
+                this.Value(new IntPtr((Int32)(((SByteValue)other).GetSByte())));
                 break;
             case ValueKind.UInt16:
-                this.Value(new IntPtr((Int32)(((UShortValue)bValue).Value())));
+                this.Value(new IntPtr((Int32)(((UShortValue)other).Value())));
                 break;
             case ValueKind.UInt32:
-                this.Value(new IntPtr((Int64)(((UnsignedIntValue)bValue).GetValue())));
+                this.Value(new IntPtr((Int64)(((UnsignedIntValue)other).GetValue())));
                 break;
             case ValueKind.Int64:
-                this.Value(new IntPtr(((LongValue)bValue).GetValue()));
+                this.Value(new IntPtr(((LongValue)other).GetValue()));
                 break;
             case ValueKind.UInt64:
-                this.Value(new IntPtr(unchecked((Int64)(((ULongValue)bValue).ReadValue()))));
+                this.Value(new IntPtr(unchecked((Int64)(((ULongValue)other).ReadValue()))));
                 break;
             case ValueKind.Object:
-                this.Value((IntPtr)((ValueHolder2)bValue).GetStoredValue());
+                this.Value((IntPtr)((ValueHolder2)other).GetStoredValue());
                 break;
             case ValueKind.Single:
-                this.Value(new IntPtr((Int64)(((FloatValue)bValue).Value())));
+                this.Value(new IntPtr((Int64)(((FloatValue)other).Value())));
                 break;
             case ValueKind.Enum:
-                this.Value(new IntPtr(Convert.ToInt64((object)((EnumWrapper)bValue).Value())));
+                this.Value(new IntPtr(Convert.ToInt64((object)((EnumWrapper)other).Value())));
                 break;
             case ValueKind.Double:
-                this.Value(new IntPtr((Int64)(((DoubleValue)bValue).Value())));
+                this.Value(new IntPtr((Int64)(((DoubleValue)other).Value())));
                 break;
             case ValueKind.MethodBase:
-                MethodBaseValue a = (MethodBaseValue)bValue;
-                this.Value(a.FunctionPointer());
+                MethodBaseValue methodBase = (MethodBaseValue)other;
+                this.Value(methodBase.FunctionPointer());
                 break;
            default:
                 throw new System.ArgumentOutOfRangeException();
