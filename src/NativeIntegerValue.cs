@@ -65,10 +65,10 @@ internal sealed class NativeIntegerValue : ValueBase
                 this.Value((nuint)((ValueHolder2)other).GetStoredValue());
                 break;
             case ValueKind.Single:
-                this.Value((nuint)((FloatValue)other).drg());
+                this.Value((nuint)((FloatValue)other).GetFloat());
                 break;
             case ValueKind.Double:
-                this.Value((nuint)((DoubleValue)other).dfs());
+                this.Value((nuint)((DoubleValue)other).GetDouble());
                 break;
             case ValueKind.Enum:
                 this.Value((nuint)System.Convert.ToUInt64(((EnumWrapper)other).GetEnumValue()));
