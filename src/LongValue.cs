@@ -9,8 +9,7 @@ internal sealed class LongValue : ValueBase
 
     public long GetValue()
     {
-        long bvret = this.data;
-        return bvret;
+        return this.data;
     }
 
     public void SetValue(long value)
@@ -45,11 +44,11 @@ internal sealed class LongValue : ValueBase
 
     public override ValueBase Clone()
     {
-        LongValue befData
+        LongValue copy
             = new LongValue();
-        befData.SetValue(this.data);
-        befData.Tag(this.Tag());
-        return befData;
+        copy.SetValue(this.data);
+        copy.Tag(this.Tag());
+        return copy;
     }
 
     /// <summary>
@@ -74,54 +73,54 @@ internal sealed class LongValue : ValueBase
         {
             case ValueKind.Boolean:
                 this.SetValue(Convert.ToByte(
-                    ((BoolValue)(Object)value).GetValue()));
+                    ((BoolValue)value).GetValue()));
                 break;
             case ValueKind.Byte:
-                this.SetValue(((ByteValue)(Object)value).GetValue());
+                this.SetValue(((ByteValue)value).GetValue());
                 break;
             case ValueKind.Int16:
-                this.SetValue(((ShortValue)(Object)value).Value());
+                this.SetValue(((ShortValue)value).Value());
                 break;
             case ValueKind.Int32:
-                this.SetValue(((IntValue)(Object)value).GetValue());
+                this.SetValue(((IntValue)value).GetValue());
                 break;
             case ValueKind.SByte:
-                this.SetValue(((SByteValue)(Object)value).GetSByte());
+                this.SetValue(((SByteValue)value).GetSByte());
                 break;
             case ValueKind.UInt16:
-                this.SetValue(((UShortValue)(Object)value).Value());
+                this.SetValue(((UShortValue)value).Value());
                 break;
             case ValueKind.UInt32:
-                this.SetValue(((UnsignedIntValue)(Object)value).GetValue());
+                this.SetValue(((UnsignedIntValue)value).GetValue());
                 break;
             case ValueKind.Int64:
-                this.SetValue(((LongValue)(Object)value).GetValue());
+                this.SetValue(((LongValue)value).GetValue());
                 break;
             case ValueKind.UInt64:
-                this.SetValue((long)((ULongValue)(Object)
+                this.SetValue((long)((ULongValue)
                     value).ReadValue());
                 break;
             case ValueKind.Enum:
                 this.SetValue(Convert.ToInt64((Object)((EnumWrapper)
-                    (Object)value).GetValue()));
+                    value).GetValue()));
                 break;
             case ValueKind.Object:
                 this.SetValue(Convert.ToInt64(((ValueHolder2)
-                    (Object)value).GetStoredValue()));
+                    value).GetStoredValue()));
                 break;
             case ValueKind.IntPtr:
                 this.SetValue((long)(IntPtr)((
-                    IntPtrWrapper)(Object)value).Value());
+                    IntPtrWrapper)value).Value());
                 break;
             case ValueKind.UIntPtr:
                 this.SetValue((long)(ulong)(UIntPtr)((
-                    NativeIntegerValue)(Object)value).Value());
+                    NativeIntegerValue)value).Value());
                 break;
             case ValueKind.Single:
-                this.SetValue((long)((FloatValue)(Object)value).GetValue());
+                this.SetValue((long)((FloatValue)value).GetValue());
                 break;
             case ValueKind.Double:
-                this.SetValue((long)((DoubleValue)(Object)value).GetValue());
+                this.SetValue((long)((DoubleValue)value).GetValue());
                 break;
             default:
                 {
