@@ -4,13 +4,13 @@ using DM037_V2.Model;
 
 public sealed class EncryptKeyManager
 {
-    private CodeplugManager cm = new CodeplugManager();
+    private CodeplugManager codeplugManager = new CodeplugManager();
 
     public EncryptKeyManager()
     {
     }
 
-    public DM037_V2.Model.DBT_DMR_ENCRYPT_KEY_T CreateEncryptKey(RadioDataSet a, byte nType)
+    public DM037_V2.Model.DBT_DMR_ENCRYPT_KEY_T CreateEncryptKey(RadioDataSet radioDataSet, byte nType)
     {
         IList<DM037_V2.Model.DBT_DMR_ENCRYPT_KEY_T> listExist;
         string keyValue; //密钥内容
@@ -21,24 +21,24 @@ public sealed class EncryptKeyManager
         {
             len = 10;
             keyPrefix = CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786544364)];
-            keyValue = cm.GenerateRandomString((int)len);
-            listExist = a.GetDmrKeyTablesPrimary();
+            keyValue = codeplugManager.GenerateRandomString(len);
+            listExist = radioDataSet.GetDmrKeyTablesPrimary();
         }
         else if (nType == 5)
         {
             ifadd64 = true;
             len = 10;
             keyPrefix = CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786531700)];
-            keyValue = cm.GenerateRandomKey((int)len);
-            listExist = a.GetDmrKeyTablesSpare();
+            keyValue = codeplugManager.GenerateRandomKey(len);
+            listExist = radioDataSet.GetDmrKeyTablesSpare();
         }
         else
         {
             ifadd64 = true;
             len = 64;
             keyPrefix = CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786531693)];
-            keyValue = cm.GenerateRandomKey((int)len);
-            listExist = a.GetDmrKeyTablesBackup();
+            keyValue = codeplugManager.GenerateRandomKey(len);
+            listExist = radioDataSet.GetDmrKeyTablesBackup();
         }
         DM037_V2.Model.DBT_DMR_ENCRYPT_KEY_T dbKey = new DM037_V2.Model.DBT_DMR_ENCRYPT_KEY_T();
         dbKey.ucEncryptType = nType;
@@ -54,29 +54,29 @@ public sealed class EncryptKeyManager
         {
             dbKey.ucKeyNumber = id;
         }
-        dbKey.ucKeyValue = cm.EncodeAsciiPadded(keyValue, len + 1);//设置新增的密钥内容
-        dbKey.ucKeyAlias = cm.EncodeUnicodeFixed(FindFreeKeyAlias(listExist, keyPrefix), 34);//设置新增的密钥名称
+        dbKey.ucKeyValue = codeplugManager.EncodeAsciiPadded(keyValue, len + 1);//设置新增的密钥内容
+        dbKey.ucKeyAlias = codeplugManager.EncodeUnicodeFixed(FindFreeKeyAlias(listExist, keyPrefix), 34);//设置新增的密钥名称
         dbKey.ucReserve = new byte[2];
         return dbKey;
     }
 
-    public byte FindFreeKeyId(IList<DBT_DMR_ENCRYPT_KEY_T> listExit)
+    public byte FindFreeKeyId(IList<DBT_DMR_ENCRYPT_KEY_T> existingKeys)
     {
-        bool ifext = false;//指定的ID是否存活在列表中
+        bool found = false;//指定的ID是否存活在列表中
         byte id = 0;//指定的新ID
-        ifext = false;
+        found = false;
         for (int i = 0; i < 32; i++)
         {
-            ifext = false;
-            foreach (DBT_DMR_ENCRYPT_KEY_T tmp in listExit)
+            found = false;
+            foreach (DBT_DMR_ENCRYPT_KEY_T tmp in existingKeys)
             {
                 if (tmp.ucKeyId == (byte)i)//如果此ID存在与列表里
                 {
-                    ifext = true;
+                    found = true;
                     break;
                 }
             }
-            if (!ifext)//如果此ID没有找到
+            if (!found)//如果此ID没有找到
             {
                 id = (byte)i;
                 break;
@@ -88,28 +88,28 @@ public sealed class EncryptKeyManager
     /// <summary>
     /// 设置新密钥的名称如：Key1  Key2及如此类推
     /// </summary>
-    /// <param name="listExit">存在的密钥</param>
-    /// <param name="perfix">密钥的名称的前缀</param>
+    /// <param name="existingKeys">存在的密钥</param>
+    /// <param name="prefix">密钥的名称的前缀</param>
     /// <returns></returns>
-    public string FindFreeKeyAlias(IList<DBT_DMR_ENCRYPT_KEY_T> listExit, string perfix)
+    public string FindFreeKeyAlias(IList<DBT_DMR_ENCRYPT_KEY_T> existingKeys, string prefix)
     {
         int i;
         string tmpStr = string.Empty;
-        bool ifext = false;//指定的ID是否存活在列表中
+        bool found = false;//指定的ID是否存活在列表中
 
         for (i = 0; i < 32; i++)
         {
-            ifext = false;
-            tmpStr = string.Format("{0}{1}", perfix, i + 1);
-            foreach (DBT_DMR_ENCRYPT_KEY_T tmp in listExit)
+            found = false;
+            tmpStr = string.Format("{0}{1}", prefix, i + 1);
+            foreach (DBT_DMR_ENCRYPT_KEY_T tmp in existingKeys)
             {
-                if (cm.DecodeUnicodeString(tmp.ucKeyAlias) == tmpStr)//如果此ID存在与列表里
+                if (codeplugManager.DecodeUnicodeString(tmp.ucKeyAlias) == tmpStr)//如果此ID存在与列表里
                 {
-                    ifext = true;
+                    found = true;
                     break;
                 }
             }
-            if (!ifext)//如果此ID没有找到
+            if (!found)//如果此ID没有找到
             {
                 break;
             }
@@ -117,9 +117,9 @@ public sealed class EncryptKeyManager
         return tmpStr;
     }
 
-    public void RemoveEncryptKey(RadioDataSet a, IList<DBT_DMR_ENCRYPT_KEY_T> listExit, byte id)//删除加密列表 同时 将加密ID有此Key的频道更改为 第一个ID 但不改变频道中的类型
+    public void RemoveEncryptKey(RadioDataSet radioDataSet, IList<DBT_DMR_ENCRYPT_KEY_T> existingKeys, byte id)//删除加密列表 同时 将加密ID有此Key的频道更改为 第一个ID 但不改变频道中的类型
     {
-        DM037_V2.Model.DBT_DMR_ENCRYPT_KEY_T defKey = listExit[0];
+        DM037_V2.Model.DBT_DMR_ENCRYPT_KEY_T defKey = existingKeys[0];
         byte encType = defKey.ucEncryptType;
         byte chEncType = defKey.ucEncryptType;
 
@@ -128,17 +128,17 @@ public sealed class EncryptKeyManager
             chEncType = 1;
         }
 
-        for (int i = 0; i < listExit.Count; i++)
+        for (int i = 0; i < existingKeys.Count; i++)
         {
-            if (listExit[i].ucKeyId == id)
+            if (existingKeys[i].ucKeyId == id)
             {
-                listExit.RemoveAt(i);
+                existingKeys.RemoveAt(i);
                 break;
             }
         }
-        for (int j = 0; j < a.GetChannels().Count; j++)
+        for (int j = 0; j < radioDataSet.GetChannels().Count; j++)
         {
-            DBT_CHANNEL dbChannel = a.GetChannels()[j];
+            DBT_CHANNEL dbChannel = radioDataSet.GetChannels()[j];
             if (dbChannel.ucChType == 0 || dbChannel.ucChType == 2)
             {
                 DBT_CHANNEL_DIGITAL dbChannelDigital = dbChannel.tDigital;
@@ -146,24 +146,24 @@ public sealed class EncryptKeyManager
                 {
                     if (dbChannelDigital.ucEncryptKeyId == id)
                     {
-                        dbChannelDigital.ucEncryptKeyId = listExit[0].ucKeyId;
+                        dbChannelDigital.ucEncryptKeyId = existingKeys[0].ucKeyId;
                         dbChannel.tDigital = dbChannelDigital;
                     }
                 }
-                a.GetChannels()[j] = dbChannel;
+                radioDataSet.GetChannels()[j] = dbChannel;
             }
         }
     }
 
-    public void ReplaceEncryptKey(DM037_V2.Model.DBT_DMR_ENCRYPT_KEY_T inKey, DBT_DMR_ENCRYPT_KEY_T outKey, IList<DM037_V2.Model.DBT_DMR_ENCRYPT_KEY_T> listExit)
+    public void ReplaceEncryptKey(DM037_V2.Model.DBT_DMR_ENCRYPT_KEY_T inKey, DBT_DMR_ENCRYPT_KEY_T outKey, IList<DM037_V2.Model.DBT_DMR_ENCRYPT_KEY_T> existingKeys)
     {
         DM037_V2.Model.DBT_DMR_ENCRYPT_KEY_T tmpKey = new DM037_V2.Model.DBT_DMR_ENCRYPT_KEY_T();
-        for (int i = 0; i < listExit.Count; i++)
+        for (int i = 0; i < existingKeys.Count; i++)
         {
-            tmpKey = listExit[i];
+            tmpKey = existingKeys[i];
             if (tmpKey.ucKeyId == inKey.ucKeyId)
             {
-                listExit[i] = outKey;
+                existingKeys[i] = outKey;
                 break;
             }
         }
@@ -172,11 +172,11 @@ public sealed class EncryptKeyManager
     /// <summary>
     /// 查询频道是否使用选择的加密类型及密钥
     /// </summary>
-    /// <param name="a">机器参数</param>
+    /// <param name="radioDataSet">机器参数</param>
     /// <param name="encodeType">加密类型</param>
     /// <param name="id">密钥ID</param>
     /// <returns>true 表示存在 false 表示不存在</returns>
-    public bool HasChannelWithKey(RadioDataSet a, byte encodeType, int id)
+    public bool HasChannelWithKey(RadioDataSet radioDataSet, byte encodeType, int id)
     {
         byte encType = encodeType;
         if (encType == 0)
@@ -184,7 +184,7 @@ public sealed class EncryptKeyManager
             encType = 1;
         }
 
-        foreach (DBT_CHANNEL tmp in a.GetChannels())
+        foreach (DBT_CHANNEL tmp in radioDataSet.GetChannels())
         {
             if ((tmp.tDigital.ueEncryptType == encodeType || tmp.tDigital.ueEncryptType == encType) && tmp.tDigital.ucEncryptKeyId == (byte)id)
             {
@@ -231,14 +231,14 @@ public sealed class EncryptKeyManager
 
         return ifContained;
     }
-    public bool ContainsKeyAlias(IList<DBT_DMR_ENCRYPT_KEY_T> list, byte[] KEY)
+    public bool ContainsKeyAlias(IList<DBT_DMR_ENCRYPT_KEY_T> list, byte[] alias)
     {
         bool ifContained = false;
         DM037_V2.Model.DBT_DMR_ENCRYPT_KEY_T info = new DM037_V2.Model.DBT_DMR_ENCRYPT_KEY_T();
         foreach (DM037_V2.Model.DBT_DMR_ENCRYPT_KEY_T tmp in list)
         {
             info = tmp;
-            if (cm.DecodeUnicodeString(info.ucKeyAlias) == cm.DecodeUnicodeString(KEY))
+            if (codeplugManager.DecodeUnicodeString(info.ucKeyAlias) == codeplugManager.DecodeUnicodeString(alias))
             {
                 ifContained = true;
                 break;
