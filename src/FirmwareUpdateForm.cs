@@ -119,18 +119,18 @@ fileLabel.Text = CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786538423)];
 ScanEntry entry = null;
 RadioConstants.FileId fileId = RadioConstants.FileId.FID_CICON_ALARM;for(int index = 42;index <= 262;index++){
 fileId = (RadioConstants.FileId)index;
-entry = new ScanEntry(index, string.Empty, DM037_V2.Model.EnumExtensions.ToDescription((System.Enum)fileId), false);if(index >= 135 && index <= 198){fileId = RadioConstants.FileId.FID_TONE_CHANNEL_1_ENG;
-entry = new ScanEntry(index, string.Empty, DM037_V2.Model.EnumExtensions.ToDescription((System.Enum)fileId) + (index - 134).ToString(), false);}else if(index >= 199 && index <= 262){fileId = RadioConstants.FileId.FID_TONE_CHANNEL_1_CH;
-entry = new ScanEntry(index, string.Empty, DM037_V2.Model.EnumExtensions.ToDescription((System.Enum)fileId) + (index - 198).ToString(), false);}entries.Add(entry);}fileTypeComboBox.DisplayMember = StringLoader.Lookup(-1786555408);
+entry = new ScanEntry(index, string.Empty, DM037_V2.Model.EnumExtensions.ToDescription(fileId), false);if(index >= 135 && index <= 198){fileId = RadioConstants.FileId.FID_TONE_CHANNEL_1_ENG;
+entry = new ScanEntry(index, string.Empty, DM037_V2.Model.EnumExtensions.ToDescription(fileId) + (index - 134).ToString(), false);}else if(index >= 199 && index <= 262){fileId = RadioConstants.FileId.FID_TONE_CHANNEL_1_CH;
+entry = new ScanEntry(index, string.Empty, DM037_V2.Model.EnumExtensions.ToDescription(fileId) + (index - 198).ToString(), false);}entries.Add(entry);}fileTypeComboBox.DisplayMember = StringLoader.Lookup(-1786555408);
 fileTypeComboBox.ValueMember = StringLoader.Lookup(-1786538404);
-fileTypeComboBox.DataSource = (object)entries;}
+fileTypeComboBox.DataSource = entries;}
     
     /// <summary>
     /// 初始化 USB 设备.
     /// </summary>
     private void InitUsb() {
 	proUsb = new BFDX.IO.USB.ProUSB(this.Handle, codeplugManager.GetModelList()[0].DeviceInfo, 30000, 0, false);
-	CheckUsbConnection();if((object)proUsb != null){
+	CheckUsbConnection();if(proUsb != null){
 	proUsb.DeviceChange += new System.EventHandler(OnUsbDeviceChange);
 	programmer.SetUsbDevice(proUsb);}
 }
@@ -196,15 +196,15 @@ fileTypeComboBox.DataSource = (object)entries;}
 	string folder = System.IO.Path.GetDirectoryName(extractPath);
 	System.IO.DirectoryInfo directory = new System.IO.DirectoryInfo(folder);System.IO.FileInfo[] infoFiles = directory.GetFiles(StringLoader.Lookup(-1786538313));if(infoFiles.Length == 1){
 	System.Collections.Generic.IList<string> lines = txtManager.ReadTxt(infoFiles[0].FullName);if(lines.Count > 0){if(!codeplugManager.ContainsModelCode(lines[0])){
-	messageHelper.ShowErrorMessage((System.Windows.Forms.Form)this, CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786538309)]);if(System.IO.Directory.Exists(folder)){
+	messageHelper.ShowErrorMessage(this, CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786538309)]);if(System.IO.Directory.Exists(folder)){
 	System.IO.Directory.Delete(folder, true);}
 	return;}System.IO.FileInfo[] files = directory.GetFiles();
 	programmer.UploadFiles((System.Windows.Forms.Form)this, worker, files, passwordTextBox.Text.Trim());if(System.IO.Directory.Exists(folder)){
 	System.IO.Directory.Delete(folder, true);}}else{
-	messageHelper.ShowErrorMessage((System.Windows.Forms.Form)this, CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786538354)]);if(System.IO.Directory.Exists(folder)){
+	messageHelper.ShowErrorMessage(this, CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786538354)]);if(System.IO.Directory.Exists(folder)){
 	System.IO.Directory.Delete(folder, true);}
 	return;}}else{
-	messageHelper.ShowErrorMessage((System.Windows.Forms.Form)this, CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786538354)]);if(System.IO.Directory.Exists(folder)){
+	messageHelper.ShowErrorMessage(this, CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786538354)]);if(System.IO.Directory.Exists(folder)){
 	System.IO.Directory.Delete(folder, true);}}}}
     
     /// <summary>
@@ -223,13 +223,13 @@ fileTypeComboBox.DataSource = (object)entries;}
 	startButton.Enabled = true;
 	this.Cursor = System.Windows.Forms.Cursors.Default;
 	progressBar.Value = 0;if(e.Error != null){
-	messageHelper.ShowErrorMessage((System.Windows.Forms.Form)this, e.Error.Message);}}
+	messageHelper.ShowErrorMessage(this, e.Error.Message);}}
     
     /// <summary>
     /// USB 状态改变 Message 协助中转.
     /// </summary>
     /// <param name="m">Message.</param>
-    protected override void WndProc(ref System.Windows.Forms.Message m) {if(programmer.IsUsingUsb() && (object)programmer.GetUsbDevice() != null){
+    protected override void WndProc(ref System.Windows.Forms.Message m) {if(programmer.IsUsingUsb() && programmer.GetUsbDevice() != null){
 	programmer.GetUsbDevice().UsbWndProc(ref m);}
 	base.WndProc(ref m);
 }
@@ -239,9 +239,9 @@ fileTypeComboBox.DataSource = (object)entries;}
     /// </summary>
     private void FirmwareUpdateForm_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e){if(backgroundWorker != null && backgroundWorker.IsBusy){
 	e.Cancel = true;
-	return;}try{if(programmer.IsUsingUsb() && (object)proUsb != null){
+	return;}try{if(programmer.IsUsingUsb() && proUsb != null){
 	proUsb.DeviceChange -= new System.EventHandler(OnUsbDeviceChange);
-	proUsb.Dispose();}else if((object)programmer.UdpChannel != null){
+	proUsb.Dispose();}else if(programmer.UdpChannel != null){
 	programmer.UdpChannel.UdpClose();}}catch{}
 	DeleteExtractedFiles(updateFileName);}
     
@@ -260,7 +260,7 @@ fileTypeComboBox.DataSource = (object)entries;}
     private string GetSelectedFileCategory(ref string fileIdName){ScanEntry entry = fileTypeComboBox.SelectedItem as ScanEntry;
 	RadioConstants.FileId fileId = (RadioConstants.FileId)entry.Index;
 	string category = string.Empty;if((entry.Index >= 42 && entry.Index <= 64) || (entry.Index >= 110 && entry.Index <= 117)){
-	category = StringLoader.Lookup(-1786538347);}else if(entry.Index >= 118){category = StringLoader.Lookup(-1786538341);}else{category = StringLoader.Lookup(-1786538271);}fileIdName = ((object)fileId).ToString();return category;}
+	category = StringLoader.Lookup(-1786538347);}else if(entry.Index >= 118){category = StringLoader.Lookup(-1786538341);}else{category = StringLoader.Lookup(-1786538271);}fileIdName = fileId.ToString();return category;}
     
     private void SelectFolder() {
 	System.Windows.Forms.FolderBrowserDialog dialog = new System.Windows.Forms.FolderBrowserDialog();
