@@ -21,13 +21,13 @@ public sealed class FirmwareUpdateForm2 : Form
 
     private RadioProgrammer programmer;
 
-    public FirmwareUpdateForm2(RadioConstants.SystemOperation dbType)
+    public FirmwareUpdateForm2(RadioConstants.SystemOperation operation)
     {
         this.codeplugManager = new CodeplugManager();
         this.messageProgrammer = new RadioProgrammer();
 
         this.sampleFolder = AppPaths.GetUserDataFolder() + "Csv\\";
-        this.operation = dbType;
+        this.operation = operation;
 
         InitializeComponent();
         this.channelsLabel.Text = CodeplugManager.DisplayTexts["Channels"];
@@ -236,10 +236,10 @@ public sealed class FirmwareUpdateForm2 : Form
     /// <summary>
     /// USBの結果に従い表示と開始ボタンの使用可不可を行う
     /// </summary>
-    /// <param name="ret">USB成功時はtrue</param>
-    private void ShowUsbStatus(bool ret)
+    /// <param name="connected">USB成功時はtrue</param>
+    private void ShowUsbStatus(bool connected)
     {
-        if (ret == true)
+        if (connected == true)
         {
             usbStatusLabel.Text = CodeplugManager.DisplayTexts["USBConnected"];
             usbStatusLabel.BackColor = System.Drawing.Color.LimeGreen;
@@ -271,30 +271,30 @@ public sealed class FirmwareUpdateForm2 : Form
     {
         e.Result = false;
 
-        System.ComponentModel.BackgroundWorker sdw = sender as System.ComponentModel.BackgroundWorker;
-        if (sdw != null)
+        System.ComponentModel.BackgroundWorker worker = sender as System.ComponentModel.BackgroundWorker;
+        if (worker != null)
         {
-            sdw.ReportProgress(0);
+            worker.ReportProgress(0);
             programmer.InitAesCipher();
 
             bool isDR3000FileRead = false;
-            Model ms = null;
+            Model model = null;
 
-            if (programmer.TryIdentifyDevice(this, ref isDR3000FileRead, ref ms) == false)
+            if (programmer.TryIdentifyDevice(this, ref isDR3000FileRead, ref model) == false)
             {
                 return;
             }
-            new RadioDataSet(ms);
-            sdw.ReportProgress(1);
+            new RadioDataSet(model);
+            worker.ReportProgress(1);
 
             switch (operation)
             {
                 // CSV出力位置の処理
-                case RadioConstants.SystemOperation.CsvOutput: programmer.ExportCodeplug(this, sdw, passwordTextBox.Text.Trim(), sampleFileName, isDR3000FileRead);
+                case RadioConstants.SystemOperation.CsvOutput: programmer.ExportCodeplug(this, worker, passwordTextBox.Text.Trim(), sampleFileName, isDR3000FileRead);
                     break;
 
                 // PC保存
-                case RadioConstants.SystemOperation.PcSave: programmer.ImportCodeplug(this, sdw, passwordTextBox.Text.Trim(), sampleFileName, 1, false);
+                case RadioConstants.SystemOperation.PcSave: programmer.ImportCodeplug(this, worker, passwordTextBox.Text.Trim(), sampleFileName, 1, false);
                     break;
             }
         }
