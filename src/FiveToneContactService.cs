@@ -10,7 +10,7 @@ public sealed class FiveToneContactService
     /// <summary>
     /// 字符串处理工具
     /// </summary>
-    private CodeplugManager help = new CodeplugManager();
+    private CodeplugManager codeplugManager = new CodeplugManager();
 
     #region " INIT "
 
@@ -64,13 +64,13 @@ public sealed class FiveToneContactService
     /// <returns>rtn</returns>
     public string NextFreeName( RadioDataSet dsOcc )
     {
-        string tbName = CodeplugManager.DisplayTexts[ "Term.Contact" ];
+        string namePrefix = CodeplugManager.DisplayTexts[ "Term.Contact" ];
         string rtn    = string.Empty;
         int    i;
 
         for ( i = 0; i < Limits.CONTACT_MAXCOUNT_5TONE; i++ )
         {
-            rtn = tbName + ( i + 1 ).ToString();
+            rtn = namePrefix + ( i + 1 ).ToString();
             if ( !HasDuplicateName( rtn, 255, dsOcc ) )
             {
                 break;
@@ -82,18 +82,18 @@ public sealed class FiveToneContactService
 
     /// <summary>
     /// 判断Contatc表是否已经有该名称了
-    /// <param name="tbName">表名</param>
+    /// <param name="name">表名</param>
     /// <param name="idThis">自身已有标识</param>
     /// <param name="dsOcc">数据集</param>
     /// <returns>已有情况</returns>
     /// </summary>
-    public bool HasDuplicateName( string tbName, byte idThis, RadioDataSet dsOcc )
+    public bool HasDuplicateName( string name, byte idThis, RadioDataSet dsOcc )
     {
         bool contactExist = false;
 
         foreach( DBT_5TONE_CONTACT rRow in dsOcc.GetFiveToneContacts() )
         {
-            if ( help.DecodeUnicodeString( rRow.strName ) == tbName )
+            if ( codeplugManager.DecodeUnicodeString( rRow.strName ) == name )
             {
                 // 还要看取得的Id不是本我
                 if ( rRow.ucParaId != idThis )
@@ -231,7 +231,7 @@ public sealed class FiveToneContactService
         foreach( DBT_5TONE_CONTACT rRow in occData.GetFiveToneContacts() )
         {
             row = rRow;
-            if (( rRow.ucParaId != 255 ) && ( help.DecodeAsciiString( row.ucnAddrCode ) == valueCurr ))
+            if (( rRow.ucParaId != 255 ) && ( codeplugManager.DecodeAsciiString( row.ucnAddrCode ) == valueCurr ))
             {
                 if ( row.ucParaId != idThis )
                 {
