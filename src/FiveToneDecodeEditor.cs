@@ -22,10 +22,10 @@ public sealed class FiveToneDecodeEditor : UserControl
 	/// <summary>
 	/// 构造函数
 	/// </summary>
-	public FiveToneDecodeEditor(Form ParentFormTemp, DBT_5TONE_DECODE_DEF DBT_5TONE_TEST_DEFTemp)
+	public FiveToneDecodeEditor(Form owner, DBT_5TONE_DECODE_DEF definition)
 	{
-		ownerForm = ParentFormTemp;
-		decodeDef = DBT_5TONE_TEST_DEFTemp;
+		ownerForm = owner;
+		decodeDef = definition;
 		InitializeComponent();
 	}
 
@@ -115,9 +115,9 @@ public sealed class FiveToneDecodeEditor : UserControl
 	}
 
 	//设置数据源
-	public void LoadDecodeDef(DBT_5TONE_DECODE_DEF a)
+	public void LoadDecodeDef(DBT_5TONE_DECODE_DEF definition)
 	{
-		decodeDef = a;
+		decodeDef = definition;
 
 		this.lblTitle.Text = CodeplugManager.DisplayTexts["0x41D"] + (decodeDef.ucParaId + 1).ToString();
 
@@ -259,18 +259,18 @@ public sealed class FiveToneDecodeEditor : UserControl
 	}
 
 	//检查解码序列
-	void Leave_DecodeSequence(object a, EventArgs e)
+	void Leave_DecodeSequence(object sender, EventArgs e)
 	{
-		TextBox p_Ctrl = (TextBox)a;
-		LostFocus_DecodeSequence(a, null);
+		TextBox textBox = (TextBox)sender;
+		LostFocus_DecodeSequence(sender, null);
 
-		Int32 iLen = p_Ctrl.Text.Trim().Length;
+		Int32 iLen = textBox.Text.Trim().Length;
 
-		if (p_Ctrl.Name == "cl-package/idd.defaultPackage-ctl_DecodeSeqOne")
+		if (textBox.Name == "cl-package/idd.defaultPackage-ctl_DecodeSeqOne")
 		{
 			this.decodeSeqOneEditor.SetSequenceLength(iLen);
 		}
-		else if (p_Ctrl.Name == "cl-package/idd.defaultPackage-ctl_DecodeSeqTwo")
+		else if (textBox.Name == "cl-package/idd.defaultPackage-ctl_DecodeSeqTwo")
 		{
 			this.decodeSeqTwoEditor.SetSequenceLength(iLen);
 		}
@@ -281,38 +281,38 @@ public sealed class FiveToneDecodeEditor : UserControl
 	}
 
 	//获得输入焦点
-	void TablePanel_Click(object a, EventArgs e)
+	void TablePanel_Click(object sender, EventArgs e)
 	{
 		this.tablePanel.Select();
 	}
 
 	//保存用户设置数据
-	void FiveToneDecodeEditor_Validated(object a, EventArgs e)
+	void FiveToneDecodeEditor_Validated(object sender, EventArgs e)
 	{
 		SaveData();
 	}
 
 	//获得输入焦点
-	void Control_Click(object a, EventArgs e)
+	void Control_Click(object sender, EventArgs e)
 	{
 		this.tablePanel.Select();
 	}
 
 	//组合框选择项变化
-	void SeqType_SelectedValueChanged(object a, EventArgs e)
+	void SeqType_SelectedValueChanged(object sender, EventArgs e)
 	{
 		ListItem selectItem = null;
 
-		ComboBox p_Ctrl = (ComboBox)a;
+		ComboBox comboBox = (ComboBox)sender;
 
-		selectItem = p_Ctrl.SelectedItem as ListItem;
+		selectItem = comboBox.SelectedItem as ListItem;
 
 		if (selectItem == null)
 		{
 			return;
 		}
 
-		if (p_Ctrl == cbSeqOneType)
+		if (comboBox == cbSeqOneType)
 		{
 			if (selectItem.Key == 255.ToString())
 			{
@@ -325,7 +325,7 @@ public sealed class FiveToneDecodeEditor : UserControl
 				decodeSeqOneEditor.Enabled = true;
 			}
 		}
-		else if (p_Ctrl == cbSeqTwoType)
+		else if (comboBox == cbSeqTwoType)
 		{
 			if (selectItem.Key == 255.ToString())
 			{
@@ -342,7 +342,7 @@ public sealed class FiveToneDecodeEditor : UserControl
 				this.SeqType_SelectedValueChanged(cbSeqThreeType, null);
 			}
 		}
-		else if (p_Ctrl == cbSeqThreeType)
+		else if (comboBox == cbSeqThreeType)
 		{
 			if (selectItem.Key == 255.ToString())
 			{
@@ -358,34 +358,34 @@ public sealed class FiveToneDecodeEditor : UserControl
 	}
 
 	//文本输入框失去焦点
-	void LostFocus_DecodeSequence(object a, EventArgs e)
+	void LostFocus_DecodeSequence(object sender, EventArgs e)
 	{
-		TextBox txtTemp = (TextBox)a;
+		TextBox textBox = (TextBox)sender;
 		String strCtrlName = String.Empty;
 
-		if (txtTemp.Name == "cl-package/idd.defaultPackage-ctl_DecodeSeqOne")
+		if (textBox.Name == "cl-package/idd.defaultPackage-ctl_DecodeSeqOne")
 		{
 			strCtrlName = CodeplugManager.DisplayTexts["0x411"];
 		}
-		else if (txtTemp.Name == "cl-package/idd.defaultPackage-ctl_DecodeSeqTwo")
+		else if (textBox.Name == "cl-package/idd.defaultPackage-ctl_DecodeSeqTwo")
 		{
 			strCtrlName = CodeplugManager.DisplayTexts["0x41F"];
 		}
-		else if (txtTemp.Name == "cl-package/idd.defaultPackage-ctl_DecodeSeqThree")
+		else if (textBox.Name == "cl-package/idd.defaultPackage-ctl_DecodeSeqThree")
 		{
 			strCtrlName = CodeplugManager.DisplayTexts["0x42A"];
 		}
 
-		if (txtTemp.Text.Trim() == String.Empty)
+		if (textBox.Text.Trim() == String.Empty)
 		{
 			radioProgrammer.ShowErrorMessage(ownerForm, strCtrlName);
 
-			txtTemp.Text = "FFFFFFFFFF";
+			textBox.Text = "FFFFFFFFFF";
 		}
 	}
 
 	//解码方式
-	void cbDecodeType_SelectedValueChanged(object a, EventArgs e)
+	void cbDecodeType_SelectedValueChanged(object sender, EventArgs e)
 	{
 		if (this.cbDecodeType.SelectedValue != null)
 		{
