@@ -6,39 +6,39 @@ using DM037_V2.Model;
 public sealed class FiveToneSequenceHelper
 {
     // 共通クラス
-    private CodeplugManager bl_Common = new CodeplugManager();
+    private CodeplugManager codeplugManager = new CodeplugManager();
 
     /// <summary>
     /// 番号取得
     /// </summary>
     /// <returns>取得番号</returns>
-    public byte FindFreeSequenceId(RadioDataSet bfpSettData)
+    public byte FindFreeSequenceId(RadioDataSet radioDataSet)
     {
         int i; //　ループ
-        bool b; //　フラグ
-        byte ucRetValue = 0; // 取得番号
+        bool found; //　フラグ
+        byte freeId = 0; // 取得番号
 
         //　使ってない値を探す
-        b = false;
+        found = false;
         for (i = 0; i < Limits.FiveToneSequenceCount; i++)
         {
-            b = false;
-            foreach (DBT_5TONE_CODE_SEQ ssdata in
-                bfpSettData.GetFiveToneCodeSequences())
+            found = false;
+            foreach (DBT_5TONE_CODE_SEQ sequence in
+                radioDataSet.GetFiveToneCodeSequences())
             {
-                if (ssdata.ucParaId == i)
+                if (sequence.ucParaId == i)
                 {
-                    b = true;
+                    found = true;
                     break;
                 }
             }
-            if (!b)
+            if (!found)
             {
-                ucRetValue = (byte)i;
+                freeId = (byte)i;
                 break;
             }
         }
-        return ucRetValue;
+        return freeId;
     }
 
     /// <summary>
@@ -46,16 +46,16 @@ public sealed class FiveToneSequenceHelper
     /// </summary>
     /// <param name="ucNum">指定番号</param>
     public void ReleaseSequenceId(byte ucNum
-        , RadioDataSet bfpSettData)
+        , RadioDataSet radioDataSet)
     {
         int i;
 
         //　削除指定されたデーターを削除する。
-        for (i = 0; i < bfpSettData.GetFiveToneCodeSequences().Count; i++)
+        for (i = 0; i < radioDataSet.GetFiveToneCodeSequences().Count; i++)
         {
-            if (bfpSettData.GetFiveToneCodeSequences()[i].ucParaId == ucNum)
+            if (radioDataSet.GetFiveToneCodeSequences()[i].ucParaId == ucNum)
             {
-                bfpSettData.GetFiveToneCodeSequences().RemoveAt(i);
+                radioDataSet.GetFiveToneCodeSequences().RemoveAt(i);
                 break;
             }
             else
@@ -65,24 +65,24 @@ public sealed class FiveToneSequenceHelper
         }
 
         //　連番を使ってるなら、リセットする。
-        DBT_5TONE_CODE_TELEGRAM TemplocData
+        DBT_5TONE_CODE_TELEGRAM telegram
             = new DBT_5TONE_CODE_TELEGRAM();
-        for (i = 0; i < bfpSettData.GetFiveToneCodeTelegrams().Count; i++)
+        for (i = 0; i < radioDataSet.GetFiveToneCodeTelegrams().Count; i++)
         {
-            TemplocData = bfpSettData.GetFiveToneCodeTelegrams()[i];
-            if (TemplocData.ucFirstSeq == ucNum)
+            telegram = radioDataSet.GetFiveToneCodeTelegrams()[i];
+            if (telegram.ucFirstSeq == ucNum)
             {
-                TemplocData.ucFirstSeq = (byte)255;
+                telegram.ucFirstSeq = (byte)255;
             }
-            if (TemplocData.ucSecondSeq == ucNum)
+            if (telegram.ucSecondSeq == ucNum)
             {
-                TemplocData.ucSecondSeq = (byte)255;
+                telegram.ucSecondSeq = (byte)255;
             }
-            if (TemplocData.ucThirdSeq == ucNum)
+            if (telegram.ucThirdSeq == ucNum)
             {
-                TemplocData.ucThirdSeq = (byte)255;
+                telegram.ucThirdSeq = (byte)255;
             }
-            bfpSettData.GetFiveToneCodeTelegrams()[i] = TemplocData;
+            radioDataSet.GetFiveToneCodeTelegrams()[i] = telegram;
         }
     }
 
