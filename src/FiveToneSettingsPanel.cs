@@ -87,17 +87,17 @@ public sealed class FiveToneSettingsPanel : UserControl
 	/// <summary>
 	/// 入力値を設定に保存するメソッド
 	/// </summary>
-	private void Test()
+	private void SaveSettings()
 	{
-		DBT_5TONE_SIGNAL_CONFIG _5toneSignal = new DBT_5TONE_SIGNAL_CONFIG();
+		DBT_5TONE_SIGNAL_CONFIG signalConfig = new DBT_5TONE_SIGNAL_CONFIG();
 
-		_5toneSignal.ucSeqOverTime		= (ushort)this.excSeqOverTime.Value;
-		_5toneSignal.ucWaitAckTime		= (byte)this.ucWaitAckTime.Value;
-		_5toneSignal.ucRetryCount		= (byte)this.ucRetryCount.Value;
-		_5toneSignal.ucCarrierDetectTime= (ushort)this.ucCarrierDetectTime.Value;
-		_5toneSignal.ucReversed = new byte[2];
+		signalConfig.ucSeqOverTime		= (ushort)this.excSeqOverTime.Value;
+		signalConfig.ucWaitAckTime		= (byte)this.ucWaitAckTime.Value;
+		signalConfig.ucRetryCount		= (byte)this.ucRetryCount.Value;
+		signalConfig.ucCarrierDetectTime= (ushort)this.ucCarrierDetectTime.Value;
+		signalConfig.ucReversed = new byte[2];
 
-		((DeviceTreeForm)ParentForm).Context.SetFiveToneSignalConfig(_5toneSignal);
+		((DeviceTreeForm)ParentForm).Context.SetFiveToneSignalConfig(signalConfig);
 	}
 
 
@@ -108,7 +108,7 @@ public sealed class FiveToneSettingsPanel : UserControl
 	/// <param name="e"></param>
 	private void A5ToneSignalConfigForm_Validated(object sender, EventArgs e)
 	{
-		Test();
+		SaveSettings();
 	}
 
 
