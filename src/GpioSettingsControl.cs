@@ -11,11 +11,11 @@ public sealed class GpioSettingsControl : System.Windows.Forms.UserControl
     private System.Windows.Forms.Label lblPTTIn;
     private System.Windows.Forms.CheckBox checkBack;
     private System.Windows.Forms.Label radioBusyIn;
-    private System.Windows.Forms.ComboBox comboBoxPTTIn;
+    private System.Windows.Forms.ComboBox busyInComboBox;
     private System.Windows.Forms.Label labTitle;
 
     private DM037_V2.Model.DBT_GPIO tGPIO = new DM037_V2.Model.DBT_GPIO();
-    private readonly CodeplugManager cm = new CodeplugManager();
+    private readonly CodeplugManager codeplugManager = new CodeplugManager();
     public GpioSettingsControl(DM037_V2.Model.DBT_GPIO inGPIO)
     {
         tGPIO = inGPIO;
@@ -41,9 +41,9 @@ public sealed class GpioSettingsControl : System.Windows.Forms.UserControl
         List<KeyValuePair<byte, string>> busyList = new List<KeyValuePair<byte, string>>();
         busyList.Add(new KeyValuePair<byte, string>((byte)0, CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786575304)]));
         busyList.Add(new KeyValuePair<byte, string>((byte)1, CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786575345)]));
-        comboBoxPTTIn.DisplayMember = StringLoader.Lookup(-1786555408);
-        comboBoxPTTIn.ValueMember = StringLoader.Lookup(-1786555414);
-        comboBoxPTTIn.DataSource = busyList;
+        busyInComboBox.DisplayMember = StringLoader.Lookup(-1786555408);
+        busyInComboBox.ValueMember = StringLoader.Lookup(-1786555414);
+        busyInComboBox.DataSource = busyList;
         this.lblPTTIn.Text = CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786575342)];
         List<KeyValuePair<byte, string>> pttList = new List<KeyValuePair<byte, string>>();
         pttList.Add(new KeyValuePair<byte, string>((byte)0, CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786575304)]));
@@ -56,10 +56,10 @@ public sealed class GpioSettingsControl : System.Windows.Forms.UserControl
 
     public void ApplyGpio(DM037_V2.Model.DBT_GPIO inGPIO)
     {
-        this.comboBoxPTTIn.SelectedValue = inGPIO.Busy;
-        if (this.comboBoxPTTIn.SelectedValue == null && this.comboBoxPTTIn.Items.Count > 0)
+        this.busyInComboBox.SelectedValue = inGPIO.Busy;
+        if (this.busyInComboBox.SelectedValue == null && this.busyInComboBox.Items.Count > 0)
         {
-            this.comboBoxPTTIn.SelectedIndex = 0;
+            this.busyInComboBox.SelectedIndex = 0;
         }
         this.cmbPttIn.SelectedValue = inGPIO.PTT;
         if (this.cmbPttIn.SelectedValue == null && this.cmbPttIn.Items.Count > 0)
@@ -77,16 +77,16 @@ public sealed class GpioSettingsControl : System.Windows.Forms.UserControl
     private void save()
     {
         tGPIO = new DM037_V2.Model.DBT_GPIO();
-        if (this.comboBoxPTTIn.SelectedValue is byte)
+        if (this.busyInComboBox.SelectedValue is byte)
         {
-            tGPIO.Busy = (byte)this.comboBoxPTTIn.SelectedValue;
+            tGPIO.Busy = (byte)this.busyInComboBox.SelectedValue;
         }
         if (this.cmbPttIn.SelectedValue is byte)
         {
             tGPIO.PTT = (byte)this.cmbPttIn.SelectedValue;
         }
         tGPIO.BackToBack = Convert.ToByte(this.checkBack.Checked);
-        ((DeviceTreeForm)(object)this.ParentForm).Context.SetGpio(tGPIO);
+        ((DeviceTreeForm)this.ParentForm).Context.SetGpio(tGPIO);
     }
 
     private void KeyControl_Click(object sender, EventArgs e)
@@ -107,7 +107,7 @@ public sealed class GpioSettingsControl : System.Windows.Forms.UserControl
     {
         this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
         this.radioBusyIn = new System.Windows.Forms.Label();
-        this.comboBoxPTTIn = new System.Windows.Forms.ComboBox();
+        this.busyInComboBox = new System.Windows.Forms.ComboBox();
         this.lblPTTIn = new System.Windows.Forms.Label();
         this.checkBack = new System.Windows.Forms.CheckBox();
         this.cmbPttIn = new System.Windows.Forms.ComboBox();
@@ -124,7 +124,7 @@ public sealed class GpioSettingsControl : System.Windows.Forms.UserControl
         this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
         this.tableLayoutPanel1.Controls.Add(this.labTitle, 0, 0);
         this.tableLayoutPanel1.Controls.Add(this.radioBusyIn, 1, 2);
-        this.tableLayoutPanel1.Controls.Add(this.comboBoxPTTIn, 2, 2);
+        this.tableLayoutPanel1.Controls.Add(this.busyInComboBox, 2, 2);
         this.tableLayoutPanel1.Controls.Add(this.lblPTTIn, 1, 3);
         this.tableLayoutPanel1.Controls.Add(this.checkBack, 1, 4);
         this.tableLayoutPanel1.Controls.Add(this.cmbPttIn, 2, 3);
@@ -152,16 +152,16 @@ public sealed class GpioSettingsControl : System.Windows.Forms.UserControl
         this.radioBusyIn.TabIndex = 101;
         this.radioBusyIn.Text = StringLoader.Lookup(-1786575234);
         // 
-        // comboBoxPTTIn
+        // busyInComboBox
         // 
-        this.comboBoxPTTIn.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-        this.comboBoxPTTIn.DropDownWidth = 106;
-        this.comboBoxPTTIn.FormattingEnabled = true;
-        this.comboBoxPTTIn.Location = new System.Drawing.Point(200, 43);
-        this.comboBoxPTTIn.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
-        this.comboBoxPTTIn.Name = StringLoader.Lookup(-1786575277);
-        this.comboBoxPTTIn.Size = new System.Drawing.Size(217, 20);
-        this.comboBoxPTTIn.TabIndex = 102;
+        this.busyInComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+        this.busyInComboBox.DropDownWidth = 106;
+        this.busyInComboBox.FormattingEnabled = true;
+        this.busyInComboBox.Location = new System.Drawing.Point(200, 43);
+        this.busyInComboBox.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
+        this.busyInComboBox.Name = StringLoader.Lookup(-1786575277);
+        this.busyInComboBox.Size = new System.Drawing.Size(217, 20);
+        this.busyInComboBox.TabIndex = 102;
         // 
         // lblPTTIn
         // 
