@@ -15,7 +15,7 @@ public sealed partial class GroupListEditor : UserControl
 {
     private RxGroupManager parser;
     private int m_nMaxCount = Limits.MaxRxGroupMembers;
-    private CodeplugManager gui = new CodeplugManager();
+    private CodeplugManager codeplugManager = new CodeplugManager();
     private DBT_RX_GROUP_LIST m_MutiRxGrpData = default(DBT_RX_GROUP_LIST);
 
     /// <summary>
@@ -67,17 +67,17 @@ public sealed partial class GroupListEditor : UserControl
         m_MutiRxGrpData = RxGrpData;
         AllListBox.DataSource = null;
 
-        IList<ListItem> list = new List<ListItem>();
-        IList<ListItem> list2 = new List<ListItem>();
+        IList<ListItem> selectedItems = new List<ListItem>();
+        IList<ListItem> availableItems = new List<ListItem>();
 
-        list2 = parser.CollectGroupContacts(m_MutiRxGrpData, ref list, ((DeviceTreeForm)ParentForm).Context);
+        availableItems = parser.CollectGroupContacts(m_MutiRxGrpData, ref selectedItems, ((DeviceTreeForm)ParentForm).Context);
 
         AllListBox.DisplayMember = "strName";
         AllListBox.ValueMember = "Key";
 
 
 
-        AllListBox.DataSource = list2;
+        AllListBox.DataSource = availableItems;
         if (!bAdd && selectItem != null)
         {
             AllListBox.SelectedValue = selectItem.Key;
@@ -99,7 +99,7 @@ public sealed partial class GroupListEditor : UserControl
        SelectedListBox.DataSource = null;
         SelectedListBox.DisplayMember = "strName";
         SelectedListBox.ValueMember = "Key";
-        SelectedListBox.DataSource = list;
+        SelectedListBox.DataSource = selectedItems;
 
         if (bAdd && selectItem != null)
         {
@@ -121,7 +121,7 @@ public sealed partial class GroupListEditor : UserControl
         }
 
 
-        if (list.Count >= m_nMaxCount || list2.Count == 0)
+        if (selectedItems.Count >= m_nMaxCount || availableItems.Count == 0)
         {
             AddButton.Enabled = false;
         }
@@ -139,7 +139,7 @@ public sealed partial class GroupListEditor : UserControl
     {
 
         m_MutiRxGrpData = RxGrpData;
-        GroupTxTBox.Text = gui.DecodeUnicodeString(m_MutiRxGrpData.strName);
+        GroupTxTBox.Text = codeplugManager.DecodeUnicodeString(m_MutiRxGrpData.strName);
     }
 
     /// <summary>
@@ -149,18 +149,18 @@ public sealed partial class GroupListEditor : UserControl
     {
         if (GroupTxTBox.Text.Trim() == string.Empty)
         {
-            GroupTxTBox.Text = gui.DecodeUnicodeString(m_MutiRxGrpData.strName);
+            GroupTxTBox.Text = codeplugManager.DecodeUnicodeString(m_MutiRxGrpData.strName);
 
         }
 
         if (parser.GroupNameExists(GroupTxTBox.Text.Trim(), m_MutiRxGrpData.ucRglId, ((DeviceTreeForm)ParentForm).Context))
         {
-            GroupTxTBox.Text = gui.DecodeUnicodeString(m_MutiRxGrpData.strName);
+            GroupTxTBox.Text = codeplugManager.DecodeUnicodeString(m_MutiRxGrpData.strName);
         }
 
         //名前を書き換え
 
-        m_MutiRxGrpData.strName = gui.EncodeUnicodeFixed(GroupTxTBox.Text.Trim(), 34);
+        m_MutiRxGrpData.strName = codeplugManager.EncodeUnicodeFixed(GroupTxTBox.Text.Trim(), 34);
 
 
         m_MutiRxGrpData.ucGroupNum = (byte)SelectedListBox.Items.Count;
@@ -280,7 +280,7 @@ public sealed partial class GroupListEditor : UserControl
         }
 
         //つめなおし
-        m_MutiRxGrpData.usnGroupArray = gui.CompactUShorts(m_MutiRxGrpData.usnGroupArray);
+        m_MutiRxGrpData.usnGroupArray = codeplugManager.CompactUShorts(m_MutiRxGrpData.usnGroupArray);
         SetData(m_MutiRxGrpData, selectItem, nIndex, false);
 
     }
@@ -310,11 +310,11 @@ public sealed partial class GroupListEditor : UserControl
     /// <param name="e">The <see cref="System.EventArgs"/> instance containing the event data.</param>
     private void AllListBox_SelectedValueChanged(object sender, System.EventArgs e)
     {
-        ListBox lis = sender as ListBox;
+        ListBox listBox = sender as ListBox;
 
-        if (lis != null)
+        if (listBox != null)
         {
-            if (lis.SelectedItem != null && SelectedListBox.Items.Count < m_nMaxCount)
+            if (listBox.SelectedItem != null && SelectedListBox.Items.Count < m_nMaxCount)
             {
                 AddButton.Enabled = true;
 
@@ -329,10 +329,10 @@ public sealed partial class GroupListEditor : UserControl
     /// <param name="e">The <see cref="System.EventArgs"/> instance containing the event data.</param>
     private void SelectedListBox_SelectedValueChanged(object sender, System.EventArgs e)
     {
-        ListBox lis = sender as ListBox;
-        if (lis != null)
+        ListBox listBox = sender as ListBox;
+        if (listBox != null)
         {
-            if (lis.SelectedItem != null)
+            if (listBox.SelectedItem != null)
             {
                 DelButton.Enabled = true;
                 return;
@@ -353,12 +353,12 @@ public sealed partial class GroupListEditor : UserControl
 
         if (GroupTxTBox.Text.Trim() == string.Empty)
         {
-            GroupTxTBox.Text = gui.DecodeUnicodeString(m_MutiRxGrpData.strName);
+            GroupTxTBox.Text = codeplugManager.DecodeUnicodeString(m_MutiRxGrpData.strName);
         }
 
         if (parser.GroupNameExists(GroupTxTBox.Text.Trim(), m_MutiRxGrpData.ucRglId, ((DeviceTreeForm)ParentForm).Context))
         {
-            GroupTxTBox.Text = gui.DecodeUnicodeString(m_MutiRxGrpData.strName);
+            GroupTxTBox.Text = codeplugManager.DecodeUnicodeString(m_MutiRxGrpData.strName);
         }
     }
 
