@@ -170,9 +170,9 @@ public sealed partial class MenuOptionsPanel : UserControl
 	private Label dataLabel;
 	private CheckBox bluetoothInfoCheck;
 
-	public MenuOptionsPanel(RadioDataSet form, DBT_MENU dataMenu)
+	public MenuOptionsPanel(RadioDataSet radioDataSet, DBT_MENU dataMenu)
 	{
-		radioContext = form;
+		radioContext = radioDataSet;
 		menuData = dataMenu;
 		InitializeComponent();
 	}
