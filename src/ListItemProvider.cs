@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 public sealed class ListItemProvider
 {
-    CodeplugManager dgk = new CodeplugManager();
+    CodeplugManager codeplugManager = new CodeplugManager();
 
     public ListItemProvider()
     {
@@ -11,25 +11,22 @@ public sealed class ListItemProvider
     /// <summary>
     /// 获取联系人ID列表
     /// </summary>
-    public IList<BFDX_Common.ListItem> BuildContactItems(RadioDataSet tsInfo)
+    public IList<BFDX_Common.ListItem> BuildContactItems(RadioDataSet radioDataSet)
     {
         IList<BFDX_Common.ListItem> list = new List<BFDX_Common.ListItem>();
-        IList<BFDX_Common.ListItem> list2 = list;
         ushort noneId = 65535;
-        list2.Add(new BFDX_Common.ListItem(noneId.ToString(), CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786554552)]));
+        list.Add(new BFDX_Common.ListItem(noneId.ToString(), CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786554552)]));
         ContactManager contactManager = new ContactManager();
         int idType = 0;
         int idNumber = 0;
-        foreach (DM037_V2.Model.DBT_DCONTACT contactInfo in tsInfo.GetDcontacts())
+        foreach (DM037_V2.Model.DBT_DCONTACT contactInfo in radioDataSet.GetDcontacts())
         {
             if (contactInfo.usContactId != noneId)
             {
-                contactManager.SplitCallerId(contactInfo.ulCallerId, ref idType, ref idNumber, tsInfo.GetRadio().HightVer);
+                contactManager.SplitCallerId(contactInfo.ulCallerId, ref idType, ref idNumber, radioDataSet.GetRadio().HightVer);
                 if (idType != 3)
                 {
-                    IList<BFDX_Common.ListItem> list3 = list;
-                    ushort usContactId = contactInfo.usContactId;
-                    list3.Add(new BFDX_Common.ListItem(usContactId.ToString(), dgk.DecodeUnicodeString(contactInfo.strName)));
+                    list.Add(new BFDX_Common.ListItem(contactInfo.usContactId.ToString(), codeplugManager.DecodeUnicodeString(contactInfo.strName)));
                 }
             }
         }
@@ -39,9 +36,8 @@ public sealed class ListItemProvider
     public IList<BFDX_Common.ListItem> BuildSlotItems()
     {
         IList<BFDX_Common.ListItem> list = new List<BFDX_Common.ListItem>();
-        IList<BFDX_Common.ListItem> list2 = list;
         byte noneId = byte.MaxValue;
-        list2.Add(new BFDX_Common.ListItem(noneId.ToString(), CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786554552)]));
+        list.Add(new BFDX_Common.ListItem(noneId.ToString(), CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786554552)]));
         for (int i = 0; i < 5; i++)
         {
             list.Add(new BFDX_Common.ListItem(i.ToString(), CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786542731)] + (i + 1).ToString()));
@@ -52,17 +48,15 @@ public sealed class ListItemProvider
     /// <summary>
     /// 获得短信内容
     /// </summary>
-    public IList<BFDX_Common.ListItem> BuildPresetSmsItems(RadioDataSet tsInfo)
+    public IList<BFDX_Common.ListItem> BuildPresetSmsItems(RadioDataSet radioDataSet)
     {
         TextFieldCodec codec = new TextFieldCodec();
         IList<BFDX_Common.ListItem> list = new List<BFDX_Common.ListItem>();
-        foreach (DM037_V2.Model.DBT_PRESET_SMS smsInfo in tsInfo.GetPresetSms())
+        foreach (DM037_V2.Model.DBT_PRESET_SMS smsInfo in radioDataSet.GetPresetSms())
         {
             if (smsInfo.ucSmsId != byte.MaxValue)
             {
-                IList<BFDX_Common.ListItem> list2 = list;
-                byte ucSmsId = smsInfo.ucSmsId;
-                list2.Add(new BFDX_Common.ListItem(ucSmsId.ToString(), codec.DecodeText(smsInfo.strContent)));
+                list.Add(new BFDX_Common.ListItem(smsInfo.ucSmsId.ToString(), codec.DecodeText(smsInfo.strContent)));
             }
         }
         return list;
@@ -71,23 +65,23 @@ public sealed class ListItemProvider
     /// <summary>
     /// 得到消息列表
     /// </summary>
-    /// <param name="endp">操作体</param>
+    /// <param name="slot">操作体</param>
     /// <param name="isCall">呼叫发送消息？</param>
     /// <param name="isPreset">发送预置消息</param>
     /// <param name="extendParameter">扩展消息</param>
-    public IList<BFDX_Common.ListItem> BuildFilteredItems(RadioConstants.ButtonSlot endp, bool isCall, bool isPreset, bool extendParameter)
+    public IList<BFDX_Common.ListItem> BuildFilteredItems(RadioConstants.ButtonSlot slot, bool isCall, bool isPreset, bool extendParameter)
     {
         if (isCall)
         {
-            return BuildCallItems(endp, isPreset, extendParameter);
+            return BuildCallItems(slot, isPreset, extendParameter);
         }
-        return BuildCauseItems(endp);
+        return BuildCauseItems(slot);
     }
 
     /// <summary>
     /// 获取操作体消息列表
     /// </summary>
-    public IList<BFDX_Common.ListItem> BuildCauseItems(RadioConstants.ButtonSlot ct)
+    public IList<BFDX_Common.ListItem> BuildCauseItems(RadioConstants.ButtonSlot slot)
     {
         List<BFDX_Common.ListItem> list = new List<BFDX_Common.ListItem>();
         list.Add(new BFDX_Common.ListItem(0.ToString(), CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786542728)]));
@@ -144,14 +138,13 @@ public sealed class ListItemProvider
         list.Add(new BFDX_Common.ListItem(100.ToString(), CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786528952)]));
         list.Add(new BFDX_Common.ListItem(101.ToString(), CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786528929)]));
         list.Add(new BFDX_Common.ListItem(102.ToString(), CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786528862)]));
-        List<BFDX_Common.ListItem> list2 = list;
-        if (ct == RadioConstants.ButtonSlot.TopKey)
+        if (slot == RadioConstants.ButtonSlot.TopKey)
         {
-            for (int i = 0; i < list2.Count; )
+            for (int i = 0; i < list.Count; )
             {
-                if (list2[i].Key == StringLoader.Lookup(-1786573007))
+                if (list[i].Key == StringLoader.Lookup(-1786573007))
                 {
-                    list2.Remove(list2[i]);
+                    list.Remove(list[i]);
                 }
                 else
                 {
@@ -159,16 +152,16 @@ public sealed class ListItemProvider
                 }
             }
         }
-        return list2;
+        return list;
     }
 
     /// <summary>
     /// 获得主叫发送消息列表
     /// </summary>
-    /// <param name="Target">操作体</param>
+    /// <param name="slot">操作体</param>
     /// <param name="isPreset">发送预置消息</param>
     /// <param name="extendParameter">扩展消息</param>
-    private IList<BFDX_Common.ListItem> BuildCallItems(RadioConstants.ButtonSlot Target, bool isPreset, bool extendParameter)
+    private IList<BFDX_Common.ListItem> BuildCallItems(RadioConstants.ButtonSlot slot, bool isPreset, bool extendParameter)
     {
         BFDX_Common.ListItem item = new BFDX_Common.ListItem(StringLoader.Lookup(-1786554622), CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786542769)]);
         BFDX_Common.ListItem item2 = new BFDX_Common.ListItem(StringLoader.Lookup(-1786554462), CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786542766)]);
@@ -227,22 +220,21 @@ public sealed class ListItemProvider
         list.Add(new BFDX_Common.ListItem(StringLoader.Lookup(-1786529690), CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786544569)]));
         list.Add(new BFDX_Common.ListItem(StringLoader.Lookup(-1786529681), CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786575335)]));
         list.Add(item5);
-        List<BFDX_Common.ListItem> list2 = list;
         if (!isPreset)
         {
-            list2.Remove(item3);
-            list2.Remove(item4);
+            list.Remove(item3);
+            list.Remove(item4);
         }
         if (!extendParameter)
         {
-            list2.Remove(item5);
+            list.Remove(item5);
         }
-        if (Target != RadioConstants.ButtonSlot.SideKey1 && Target != RadioConstants.ButtonSlot.SideKey2)
+        if (slot != RadioConstants.ButtonSlot.SideKey1 && slot != RadioConstants.ButtonSlot.SideKey2)
         {
-            list2.Remove(item);
-            list2.Remove(item2);
+            list.Remove(item);
+            list.Remove(item2);
         }
-        return list2;
+        return list;
     }
 
     public int IndexOfKey(List<BFDX_Common.ListItem> items, string messageName)
