@@ -7,17 +7,17 @@ using BFDX_Common;
 public sealed partial class FiveTonePropertyPanel : UserControl
 {
     private CodeplugManager manager = new CodeplugManager();
-    private PropertyListHelper sdcManager = new PropertyListHelper();
-    private DBT_5TONE_PROPERTY m5ToneList;//선택매체
+    private PropertyListHelper propertyListHelper = new PropertyListHelper();
+    private DBT_5TONE_PROPERTY fiveToneProperty;//선택매체
     #region ======================================================================= MISC
     /// <summary>
     /// Page를 생성한다.
     /// </summary>
-    /// <param name="tone_list"></param>
-    public FiveTonePropertyPanel(DBT_5TONE_PROPERTY tone_list)
+    /// <param name="property"></param>
+    public FiveTonePropertyPanel(DBT_5TONE_PROPERTY property)
     {
 
-        this.m5ToneList = tone_list;
+        this.fiveToneProperty = property;
         InitializeComponent();
     }
 
@@ -25,7 +25,7 @@ public sealed partial class FiveTonePropertyPanel : UserControl
     {
         _Initialize();
         _InitializeData();
-        LoadProperty(m5ToneList);
+        LoadProperty(fiveToneProperty);
 
     }
     private void _Initialize()
@@ -50,11 +50,11 @@ public sealed partial class FiveTonePropertyPanel : UserControl
 
     private IList<ListItem> CreateOnlineCodeModeItems()
     {
-        IList<ListItem> listBuilder = new List<ListItem>();
-        listBuilder.Add(new ListItem("0", CodeplugManager.DisplayTexts["CODE_MODE_OFF"]));
-        listBuilder.Add(new ListItem("1", CodeplugManager.DisplayTexts["ON_LINE_MODE_E"]));
-        listBuilder.Add(new ListItem("2", CodeplugManager.DisplayTexts["OFF_LINE_MODE"]));
-        return listBuilder;
+        IList<ListItem> items = new List<ListItem>();
+        items.Add(new ListItem("0", CodeplugManager.DisplayTexts["CODE_MODE_OFF"]));
+        items.Add(new ListItem("1", CodeplugManager.DisplayTexts["ON_LINE_MODE_E"]));
+        items.Add(new ListItem("2", CodeplugManager.DisplayTexts["OFF_LINE_MODE"]));
+        return items;
     }
     private void _InitializeData()
     {
@@ -67,8 +67,8 @@ public sealed partial class FiveTonePropertyPanel : UserControl
         cboCodeMode.DataSource = CreateOnlineCodeModeItems();
 
 
-        ComboBox[] ar_addComboboxSe = { cboSignalType0, cboSignalType1, cboSignalType2, cboSignalType3, cboSignalType4, };
-        foreach (ComboBox item in ar_addComboboxSe)
+        ComboBox[] signalTypeComboBoxes = { cboSignalType0, cboSignalType1, cboSignalType2, cboSignalType3, cboSignalType4, };
+        foreach (ComboBox item in signalTypeComboBoxes)
         {
             item.DisplayMember = "Text";
             item.ValueMember = "Key";
@@ -94,24 +94,24 @@ public sealed partial class FiveTonePropertyPanel : UserControl
 
     public void BindCallAndServiceSources()
     {
-        ComboBox[] ar_callListCombobox = { cboCodeSelect0, cboCodeSelect1, cboCodeSelect2, cboCodeSelect3, cboCodeSelect4, };
-        foreach (ComboBox item in ar_callListCombobox)
+        ComboBox[] callListComboBoxes = { cboCodeSelect0, cboCodeSelect1, cboCodeSelect2, cboCodeSelect3, cboCodeSelect4, };
+        foreach (ComboBox item in callListComboBoxes)
         {
             item.DisplayMember = "Text";
             item.ValueMember = "Key";
-            item.DataSource = sdcManager.BuildPropertyItems(((DeviceTreeForm)ParentForm).Context);
+            item.DataSource = propertyListHelper.BuildPropertyItems(((DeviceTreeForm)ParentForm).Context);
         }
         viewCode911W.state(((DeviceTreeForm)ParentForm).Context);
     }
 
     private void BindServiceTypeSources()
     {
-        ComboBox[] ar_serviceCombobox = { cboCodeMode0, cboCodeMode1, cboCodeMode2, cboCodeMode3, cboCodeMode4, };
-        foreach (ComboBox item in ar_serviceCombobox)
+        ComboBox[] serviceTypeComboBoxes = { cboCodeMode0, cboCodeMode1, cboCodeMode2, cboCodeMode3, cboCodeMode4, };
+        foreach (ComboBox item in serviceTypeComboBoxes)
         {
             item.DisplayMember = "Text";
             item.ValueMember = "Key";
-            item.DataSource = sdcManager.GetPropertyTypeItems();
+            item.DataSource = propertyListHelper.GetPropertyTypeItems();
         }
     }
 
@@ -233,34 +233,34 @@ public sealed partial class FiveTonePropertyPanel : UserControl
     /// <param name="value"></param>
     public void LoadProperty(DBT_5TONE_PROPERTY value)
     {
-        m5ToneList = value;
-        lblParameter.Text = CodeplugManager.DisplayTexts["FIVE_TONE_PARAMETER"] + (m5ToneList.ucParaId + 1).ToString();
+        fiveToneProperty = value;
+        lblParameter.Text = CodeplugManager.DisplayTexts["FIVE_TONE_PARAMETER"] + (fiveToneProperty.ucParaId + 1).ToString();
 
-        cboCodeMode.SelectedIndex = m5ToneList.ucOnlineCodeMode;
-        cboOnlineCodeTelegram.SelectedValue = m5ToneList.ucOnlineCodeTelegram.ToString();
+        cboCodeMode.SelectedIndex = fiveToneProperty.ucOnlineCodeMode;
+        cboOnlineCodeTelegram.SelectedValue = fiveToneProperty.ucOnlineCodeTelegram.ToString();
 
-        cboOfflineCodeTelegram.SelectedValue = m5ToneList.ucOfflineCodeTelegram.ToString();
-        cboSignalType0.SelectedValue = m5ToneList.ucSignalType[0].ToString();
-        cboCodeSelect0.SelectedValue = m5ToneList.ucCallList[0].ToString();
-        cboCodeMode0.SelectedValue = m5ToneList.ucServiceType[0].ToString();
+        cboOfflineCodeTelegram.SelectedValue = fiveToneProperty.ucOfflineCodeTelegram.ToString();
+        cboSignalType0.SelectedValue = fiveToneProperty.ucSignalType[0].ToString();
+        cboCodeSelect0.SelectedValue = fiveToneProperty.ucCallList[0].ToString();
+        cboCodeMode0.SelectedValue = fiveToneProperty.ucServiceType[0].ToString();
 
-        cboSignalType1.SelectedValue = m5ToneList.ucSignalType[1].ToString();
-        cboCodeSelect1.SelectedValue = m5ToneList.ucCallList[1].ToString();
-        cboCodeMode1.SelectedValue = m5ToneList.ucServiceType[1].ToString();
+        cboSignalType1.SelectedValue = fiveToneProperty.ucSignalType[1].ToString();
+        cboCodeSelect1.SelectedValue = fiveToneProperty.ucCallList[1].ToString();
+        cboCodeMode1.SelectedValue = fiveToneProperty.ucServiceType[1].ToString();
 
-        cboSignalType2.SelectedValue = m5ToneList.ucSignalType[2].ToString();
-        cboCodeSelect2.SelectedValue = m5ToneList.ucCallList[2].ToString();
-        cboCodeMode2.SelectedValue = m5ToneList.ucServiceType[2].ToString();
+        cboSignalType2.SelectedValue = fiveToneProperty.ucSignalType[2].ToString();
+        cboCodeSelect2.SelectedValue = fiveToneProperty.ucCallList[2].ToString();
+        cboCodeMode2.SelectedValue = fiveToneProperty.ucServiceType[2].ToString();
 
-        cboSignalType3.SelectedValue = m5ToneList.ucSignalType[3].ToString();
-        cboCodeSelect3.SelectedValue = m5ToneList.ucCallList[3].ToString();
-        cboCodeMode3.SelectedValue = m5ToneList.ucServiceType[3].ToString();
+        cboSignalType3.SelectedValue = fiveToneProperty.ucSignalType[3].ToString();
+        cboCodeSelect3.SelectedValue = fiveToneProperty.ucCallList[3].ToString();
+        cboCodeMode3.SelectedValue = fiveToneProperty.ucServiceType[3].ToString();
 
-        cboSignalType4.SelectedValue = m5ToneList.ucSignalType[4].ToString();
-        cboCodeSelect4.SelectedValue = m5ToneList.ucCallList[4].ToString();
-        cboCodeMode4.SelectedValue = m5ToneList.ucServiceType[4].ToString();
+        cboSignalType4.SelectedValue = fiveToneProperty.ucSignalType[4].ToString();
+        cboCodeSelect4.SelectedValue = fiveToneProperty.ucCallList[4].ToString();
+        cboCodeMode4.SelectedValue = fiveToneProperty.ucServiceType[4].ToString();
 
-        viewCode911W.state(m5ToneList.usDecodeDefinition[0], m5ToneList.usDecodeDefinition[1]);
+        viewCode911W.state(fiveToneProperty.usDecodeDefinition[0], fiveToneProperty.usDecodeDefinition[1]);
     }
 
 
@@ -269,42 +269,42 @@ public sealed partial class FiveTonePropertyPanel : UserControl
     /// </summary>
     private void SaveChangeData()
     {
-        m5ToneList.ucOnlineCodeMode = (byte)cboCodeMode.SelectedIndex;
+        fiveToneProperty.ucOnlineCodeMode = (byte)cboCodeMode.SelectedIndex;
         cboOnlineCodeMode_SelectedIndexChanged(null, null);
 
-        m5ToneList.ucOnlineCodeTelegram = (byte)int.Parse(cboOnlineCodeTelegram.SelectedValue.ToString());
-        m5ToneList.ucOfflineCodeTelegram = (byte)int.Parse(cboOfflineCodeTelegram.SelectedValue.ToString());
+        fiveToneProperty.ucOnlineCodeTelegram = (byte)int.Parse(cboOnlineCodeTelegram.SelectedValue.ToString());
+        fiveToneProperty.ucOfflineCodeTelegram = (byte)int.Parse(cboOfflineCodeTelegram.SelectedValue.ToString());
 
-        m5ToneList.ucSignalType[0] = (byte)int.Parse(cboSignalType0.SelectedValue.ToString());
-        m5ToneList.ucCallList[0] = (byte)int.Parse(cboCodeSelect0.SelectedValue.ToString());
-        m5ToneList.ucServiceType[0] = (byte)int.Parse(cboCodeMode0.SelectedValue.ToString());
+        fiveToneProperty.ucSignalType[0] = (byte)int.Parse(cboSignalType0.SelectedValue.ToString());
+        fiveToneProperty.ucCallList[0] = (byte)int.Parse(cboCodeSelect0.SelectedValue.ToString());
+        fiveToneProperty.ucServiceType[0] = (byte)int.Parse(cboCodeMode0.SelectedValue.ToString());
 
-        m5ToneList.ucSignalType[1] = (byte)int.Parse(cboSignalType1.SelectedValue.ToString());
-        m5ToneList.ucCallList[1] = (byte)int.Parse(cboCodeSelect1.SelectedValue.ToString());
-        m5ToneList.ucServiceType[1] = (byte)int.Parse(cboCodeMode1.SelectedValue.ToString());
+        fiveToneProperty.ucSignalType[1] = (byte)int.Parse(cboSignalType1.SelectedValue.ToString());
+        fiveToneProperty.ucCallList[1] = (byte)int.Parse(cboCodeSelect1.SelectedValue.ToString());
+        fiveToneProperty.ucServiceType[1] = (byte)int.Parse(cboCodeMode1.SelectedValue.ToString());
 
-        m5ToneList.ucSignalType[2] = (byte)int.Parse(cboSignalType2.SelectedValue.ToString());
-        m5ToneList.ucCallList[2] = (byte)int.Parse(cboCodeSelect2.SelectedValue.ToString());
-        m5ToneList.ucServiceType[2] = (byte)int.Parse(cboCodeMode2.SelectedValue.ToString());
+        fiveToneProperty.ucSignalType[2] = (byte)int.Parse(cboSignalType2.SelectedValue.ToString());
+        fiveToneProperty.ucCallList[2] = (byte)int.Parse(cboCodeSelect2.SelectedValue.ToString());
+        fiveToneProperty.ucServiceType[2] = (byte)int.Parse(cboCodeMode2.SelectedValue.ToString());
 
-        m5ToneList.ucSignalType[3] = (byte)int.Parse(cboSignalType3.SelectedValue.ToString());
-        m5ToneList.ucCallList[3] = (byte)int.Parse(cboCodeSelect3.SelectedValue.ToString());
-        m5ToneList.ucServiceType[3] = (byte)int.Parse(cboCodeMode3.SelectedValue.ToString());
+        fiveToneProperty.ucSignalType[3] = (byte)int.Parse(cboSignalType3.SelectedValue.ToString());
+        fiveToneProperty.ucCallList[3] = (byte)int.Parse(cboCodeSelect3.SelectedValue.ToString());
+        fiveToneProperty.ucServiceType[3] = (byte)int.Parse(cboCodeMode3.SelectedValue.ToString());
 
-        m5ToneList.ucSignalType[4] = (byte)int.Parse(cboSignalType4.SelectedValue.ToString());
-        m5ToneList.ucCallList[4] = (byte)int.Parse(cboCodeSelect4.SelectedValue.ToString());
-        m5ToneList.ucServiceType[4] = (byte)int.Parse(cboCodeMode4.SelectedValue.ToString());
-        m5ToneList.usDecodeDefinition = viewCode911W.state();
-        for (int i = 0; i < ((DeviceTreeForm)ParentForm).Context.b5TonePropertyModel().Count; i++)
+        fiveToneProperty.ucSignalType[4] = (byte)int.Parse(cboSignalType4.SelectedValue.ToString());
+        fiveToneProperty.ucCallList[4] = (byte)int.Parse(cboCodeSelect4.SelectedValue.ToString());
+        fiveToneProperty.ucServiceType[4] = (byte)int.Parse(cboCodeMode4.SelectedValue.ToString());
+        fiveToneProperty.usDecodeDefinition = viewCode911W.state();
+        for (int i = 0; i < ((DeviceTreeForm)ParentForm).Context.GetFiveToneProperties().Count; i++)
         {
-            if (((DeviceTreeForm)ParentForm).Context.b5TonePropertyModel()[i].ucParaId == m5ToneList.ucParaId)
+            if (((DeviceTreeForm)ParentForm).Context.GetFiveToneProperties()[i].ucParaId == fiveToneProperty.ucParaId)
             {
-                ((DeviceTreeForm)ParentForm).Context.b5TonePropertyModel()[i] = m5ToneList;
+                ((DeviceTreeForm)ParentForm).Context.GetFiveToneProperties()[i] = fiveToneProperty;
                 break;
             }
         }
 
-        ((DeviceTreeForm)ParentForm).SetNodeTag(null, this.Name + StringLoader.Lookup(-1786553434) + m5ToneList.ucParaId.ToString(), m5ToneList);
+        ((DeviceTreeForm)ParentForm).SetNodeTag(null, this.Name + StringLoader.Lookup(-1786553434) + fiveToneProperty.ucParaId.ToString(), fiveToneProperty);
     }
 
     private void _Validated(object sender, EventArgs e)
