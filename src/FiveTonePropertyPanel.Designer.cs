@@ -44,7 +44,7 @@ public sealed partial class FiveTonePropertyPanel
         this.cboCodeSelect3 = new System.Windows.Forms.ComboBox();
         this.lblSelect = new System.Windows.Forms.Label();
         this.lblList = new System.Windows.Forms.Label();
-        this.viewCode911W = new DecodeDefinitionEditor();
+        this.decodeDefinitionEditor = new DecodeDefinitionEditor();
         this.lblServiceType = new System.Windows.Forms.Label();
         this.cboCodeMode0 = new System.Windows.Forms.ComboBox();
         this.cboCodeSelect4 = new System.Windows.Forms.ComboBox();
@@ -90,7 +90,7 @@ public sealed partial class FiveTonePropertyPanel
         this.tblLayout.Controls.Add(this.cboCodeSelect3, 3, 10);
         this.tblLayout.Controls.Add(this.lblSelect, 1, 13);
         this.tblLayout.Controls.Add(this.lblList, 1, 15);
-        this.tblLayout.Controls.Add(this.viewCode911W, 2, 15);
+        this.tblLayout.Controls.Add(this.decodeDefinitionEditor, 2, 15);
         this.tblLayout.Controls.Add(this.lblServiceType, 4, 6);
         this.tblLayout.Controls.Add(this.cboCodeMode0, 4, 7);
         this.tblLayout.Controls.Add(this.cboCodeSelect4, 3, 11);
@@ -427,14 +427,14 @@ public sealed partial class FiveTonePropertyPanel
         this.lblList.TabIndex = 27;
         this.lblList.Text = "List Call";
         // 
-        // viewCode911W
+        // decodeDefinitionEditor
         // 
-        this.tblLayout.SetColumnSpan(this.viewCode911W, 2);
-        this.viewCode911W.Location = new System.Drawing.Point(126, 324);
-        this.viewCode911W.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
-        this.viewCode911W.Name = "viewCode911W";
-        this.viewCode911W.Size = new System.Drawing.Size(197, 77);
-        this.viewCode911W.TabIndex = 28;
+        this.tblLayout.SetColumnSpan(this.decodeDefinitionEditor, 2);
+        this.decodeDefinitionEditor.Location = new System.Drawing.Point(126, 324);
+        this.decodeDefinitionEditor.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
+        this.decodeDefinitionEditor.Name = "viewCode911W";
+        this.decodeDefinitionEditor.Size = new System.Drawing.Size(197, 77);
+        this.decodeDefinitionEditor.TabIndex = 28;
         // 
         // lblServiceType
         // 
@@ -550,7 +550,7 @@ public sealed partial class FiveTonePropertyPanel
     private Label lblList;
     private Label lblServiceType;
 
-    private DecodeDefinitionEditor viewCode911W;
+    private DecodeDefinitionEditor decodeDefinitionEditor;
 
     private ComboBox cboSignalType0;
     private ComboBox cboSignalType1;
