@@ -237,14 +237,14 @@ public sealed class OneTouchKeyPanel : UserControl
             list.Add(string.Format(StringLoader.Lookup(-1786559471), CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786559438)]));
         }
         oneTouchGrid.RowCount = oneTouchRowCount;
-        int num2 = 1;
+        int rowNumber = 1;
         string[] array = list.ToArray();
         foreach (DataGridViewRow row in oneTouchGrid.Rows)
         {
             if (!row.IsNewRow)
             {
-                row.HeaderCell.Value = array[num2 - 1];
-                num2++;
+                row.HeaderCell.Value = array[rowNumber - 1];
+                rowNumber++;
             }
         }
         oneTouchGrid.AutoResizeRowHeadersWidth(DataGridViewRowHeadersWidthSizeMode.AutoSizeToAllHeaders);
@@ -319,12 +319,12 @@ public sealed class OneTouchKeyPanel : UserControl
         ///=============================
         /// 통화방식 
         ///=============================
-        IList<ListItem> list0 = new List<ListItem>();
-        list0.Add(new ListItem(255.ToString(), CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786554552)]));
-        list0.Add(new ListItem(StringLoader.Lookup(-1786554569), CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786559387)]));
+        IList<ListItem> callModeItems = new List<ListItem>();
+        callModeItems.Add(new ListItem(255.ToString(), CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786554552)]));
+        callModeItems.Add(new ListItem(StringLoader.Lookup(-1786554569), CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786559387)]));
         callModeColumn.DisplayMember = StringLoader.Lookup(-1786555408);
         callModeColumn.ValueMember = StringLoader.Lookup(-1786555414);
-        callModeColumn.DataSource = list0;
+        callModeColumn.DataSource = callModeItems;
         if (listItemProvider.BuildPresetSmsItems(((DeviceTreeForm)ParentForm).Context).Count > 0)
         {
             presetSmsColumn.DisplayMember = StringLoader.Lookup(-1786555408);
@@ -352,7 +352,7 @@ public sealed class OneTouchKeyPanel : UserControl
             modeCell.DropDownWidth = 110;
             modeCell.DisplayMember = callModeColumn.DisplayMember;
             modeCell.ValueMember = callModeColumn.ValueMember;
-            modeCell.DataSource = list0;
+            modeCell.DataSource = callModeItems;
 
             DataGridViewComboBoxCell contactCell = oneTouchGrid.Rows[i].Cells[StringLoader.Lookup(-1786559419)] as DataGridViewComboBoxCell;
             contactCell.DropDownWidth = 210;
@@ -739,23 +739,23 @@ public sealed class OneTouchKeyPanel : UserControl
                 /// 통화방식 미설정
                 if (text == 255.ToString())
                 {
-                    DataGridViewComboBoxCell cell = oneTouchGrid.Rows[currentRow].Cells[1] as DataGridViewComboBoxCell;
-                    cell.DisplayMember = StringLoader.Lookup(-1786555408);
-                    cell.ValueMember = StringLoader.Lookup(-1786555414);
-                    cell.DataSource = GetNoContactItems();
-                    cell.Value = 65535.ToString();
+                    DataGridViewComboBoxCell contactCell = oneTouchGrid.Rows[currentRow].Cells[1] as DataGridViewComboBoxCell;
+                    contactCell.DisplayMember = StringLoader.Lookup(-1786555408);
+                    contactCell.ValueMember = StringLoader.Lookup(-1786555414);
+                    contactCell.DataSource = GetNoContactItems();
+                    contactCell.Value = 65535.ToString();
 
-                    DataGridViewComboBoxCell cell1 = oneTouchGrid.Rows[currentRow].Cells[2] as DataGridViewComboBoxCell;
-                    cell1.DisplayMember = StringLoader.Lookup(-1786555408);
-                    cell1.ValueMember = StringLoader.Lookup(-1786555414);
-                    cell1.DataSource = GetNoneItems();
-                    cell1.Value = 255.ToString();
+                    DataGridViewComboBoxCell typeCell = oneTouchGrid.Rows[currentRow].Cells[2] as DataGridViewComboBoxCell;
+                    typeCell.DisplayMember = StringLoader.Lookup(-1786555408);
+                    typeCell.ValueMember = StringLoader.Lookup(-1786555414);
+                    typeCell.DataSource = GetNoneItems();
+                    typeCell.Value = 255.ToString();
 
-                    DataGridViewComboBoxCell cell2 = oneTouchGrid.Rows[currentRow].Cells[3] as DataGridViewComboBoxCell;
-                    cell2.DisplayMember = StringLoader.Lookup(-1786555408);
-                    cell2.ValueMember = StringLoader.Lookup(-1786555414);
-                    cell2.DataSource = GetNoneItems();
-                    cell2.Value = 255.ToString();
+                    DataGridViewComboBoxCell smsCell = oneTouchGrid.Rows[currentRow].Cells[3] as DataGridViewComboBoxCell;
+                    smsCell.DisplayMember = StringLoader.Lookup(-1786555408);
+                    smsCell.ValueMember = StringLoader.Lookup(-1786555414);
+                    smsCell.DataSource = GetNoneItems();
+                    smsCell.Value = 255.ToString();
                     oneTouchGrid.Rows[currentRow].Cells[1].ReadOnly = true;
                     oneTouchGrid.Rows[currentRow].Cells[2].ReadOnly = true;
                     oneTouchGrid.Rows[currentRow].Cells[3].ReadOnly = true;
@@ -767,23 +767,23 @@ public sealed class OneTouchKeyPanel : UserControl
                     oneTouchGrid.Rows[currentRow].Cells[3].ReadOnly = false;
                     if (text == StringLoader.Lookup(-1786554569))
                     {
-                        DataGridViewComboBoxCell cell3 = oneTouchGrid.Rows[currentRow].Cells[1] as DataGridViewComboBoxCell;
-                        cell3.DisplayMember = StringLoader.Lookup(-1786555408);
-                        cell3.ValueMember = StringLoader.Lookup(-1786555414);
-                        cell3.DataSource = listItemProvider.BuildContactItems(((DeviceTreeForm)ParentForm).Context);
-                        cell3.Value = 65535.ToString();
+                        DataGridViewComboBoxCell contactCell = oneTouchGrid.Rows[currentRow].Cells[1] as DataGridViewComboBoxCell;
+                        contactCell.DisplayMember = StringLoader.Lookup(-1786555408);
+                        contactCell.ValueMember = StringLoader.Lookup(-1786555414);
+                        contactCell.DataSource = listItemProvider.BuildContactItems(((DeviceTreeForm)ParentForm).Context);
+                        contactCell.Value = 65535.ToString();
 
-                        DataGridViewComboBoxCell cell4 = oneTouchGrid.Rows[currentRow].Cells[2] as DataGridViewComboBoxCell;
-                        cell4.DisplayMember = StringLoader.Lookup(-1786555408);
-                        cell4.ValueMember = StringLoader.Lookup(-1786555414);
-                        cell4.DataSource = GetNoneItems();
-                        cell4.Value = 255.ToString();
+                        DataGridViewComboBoxCell typeCell = oneTouchGrid.Rows[currentRow].Cells[2] as DataGridViewComboBoxCell;
+                        typeCell.DisplayMember = StringLoader.Lookup(-1786555408);
+                        typeCell.ValueMember = StringLoader.Lookup(-1786555414);
+                        typeCell.DataSource = GetNoneItems();
+                        typeCell.Value = 255.ToString();
 
-                        DataGridViewComboBoxCell cell5 = oneTouchGrid.Rows[currentRow].Cells[3] as DataGridViewComboBoxCell;
-                        cell5.DisplayMember = StringLoader.Lookup(-1786555408);
-                        cell5.ValueMember = StringLoader.Lookup(-1786555414);
-                        cell5.DataSource = GetNoneItems();
-                        cell5.Value = 255.ToString();
+                        DataGridViewComboBoxCell smsCell = oneTouchGrid.Rows[currentRow].Cells[3] as DataGridViewComboBoxCell;
+                        smsCell.DisplayMember = StringLoader.Lookup(-1786555408);
+                        smsCell.ValueMember = StringLoader.Lookup(-1786555414);
+                        smsCell.DataSource = GetNoneItems();
+                        smsCell.Value = 255.ToString();
                     }
                     else
                     {
