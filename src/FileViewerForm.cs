@@ -15,7 +15,7 @@ public sealed class FileViewerForm : Form
         InitializeComponent();
     }
 
-    private void ImportInfo_Load(object sender, EventArgs e)
+    private void FileViewerForm_Load(object sender, EventArgs e)
     {
         textBox1.Text = File.ReadAllText(strFilePath);
     }
@@ -52,7 +52,7 @@ public sealed class FileViewerForm : Form
         this.Controls.Add(this.textBox1);
         this.Name = StringLoader.Lookup(-1786539863);
         this.Text = StringLoader.Lookup(-1786539899);
-        this.Load += new System.EventHandler(this.ImportInfo_Load);
+        this.Load += new System.EventHandler(this.FileViewerForm_Load);
         this.ResumeLayout(false);
     }
 }
