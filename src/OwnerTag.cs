@@ -1,28 +1,28 @@
 internal sealed class OwnerTag
 {
-	private ToneSignal owner;
+	private ToneSignal copyType;
 
-	private object tag;
+	private object copyData;
 
 	internal ToneSignal GetCopyType()
 	{
-		return this.owner;
+		return this.copyType;
 	}
 
 	public object GetCopyData()
 	{
-		return this.tag;
+		return this.copyData;
 	}
 
 	public void Clear()
 	{
-		this.owner = default(ToneSignal);
-		this.tag = null;
+		this.copyType = default(ToneSignal);
+		this.copyData = null;
 	}
 
-	public void SetCopy(ToneSignal a, object @as)
+	public void SetCopy(ToneSignal copyType, object copyData)
 	{
-		this.owner = a;
-		this.tag = @as;
+		this.copyType = copyType;
+		this.copyData = copyData;
 	}
 }
