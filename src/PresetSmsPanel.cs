@@ -61,10 +61,10 @@ public sealed class PresetSmsPanel : UserControl
 						if (((DeviceTreeForm)base.ParentForm).Context.GetButton().tnOneTouch[j].ucPresetSmsId == i)
 						{
 							((DeviceTreeForm)base.ParentForm).Context.GetButton().tnOneTouch[j].ucPresetSmsId = byte.MaxValue;
-							DBT_DCONTACT dBT_DCONTACT = contactManager.GetContactById(((DeviceTreeForm)base.ParentForm).Context.GetButton().tnOneTouch[j].usDstDContackId, ((DeviceTreeForm)base.ParentForm).Context);
+							DBT_DCONTACT contact = contactManager.GetContactById(((DeviceTreeForm)base.ParentForm).Context.GetButton().tnOneTouch[j].usDstDContackId, ((DeviceTreeForm)base.ParentForm).Context);
 							int callKind = 0;
 							int callNumber = 0;
-							contactManager.SplitCallerId(dBT_DCONTACT.ulCallerId, ref callKind, ref callNumber, isHighVersion);
+							contactManager.SplitCallerId(contact.ulCallerId, ref callKind, ref callNumber, isHighVersion);
 							switch (callKind)
 							{
 							case 1:
@@ -86,16 +86,12 @@ public sealed class PresetSmsPanel : UserControl
 
 	private void OnGridRowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)
 	{
-		Rectangle rowBounds = e.RowBounds;
-		Point location = rowBounds.Location;
-		int x = location.X;
-		Rectangle rowBounds2 = e.RowBounds;
-		Rectangle headerBounds = new Rectangle(x, rowBounds2.Location.Y, smsGrid.RowHeadersWidth - 4, e.RowBounds.Height);
+		Rectangle headerBounds = new Rectangle(e.RowBounds.Location.X, e.RowBounds.Location.Y, smsGrid.RowHeadersWidth - 4, e.RowBounds.Height);
 		TextRenderer.DrawText(e.Graphics, (e.RowIndex + 1).ToString(), smsGrid.RowHeadersDefaultCellStyle.Font, headerBounds, smsGrid.RowHeadersDefaultCellStyle.ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.Right);
-		DBT_PRESET_SMS dBT_PRESET_SMS = (DBT_PRESET_SMS)smsGrid.Rows[e.RowIndex].DataBoundItem;
-		if (dBT_PRESET_SMS.ucSmsId != byte.MaxValue)
+		DBT_PRESET_SMS presetSms = (DBT_PRESET_SMS)smsGrid.Rows[e.RowIndex].DataBoundItem;
+		if (presetSms.ucSmsId != byte.MaxValue)
 		{
-			CodeplugManager.SetCellValue(smsGrid.Rows[e.RowIndex].Cells[0], textCodec.DecodeText(dBT_PRESET_SMS.strContent));
+			CodeplugManager.SetCellValue(smsGrid.Rows[e.RowIndex].Cells[0], textCodec.DecodeText(presetSms.strContent));
 		}
 	}
 
@@ -135,11 +131,10 @@ public sealed class PresetSmsPanel : UserControl
 				smsGrid[0, rowIndex].Value = text;
 				byte[] content = textCodec.EncodeText((string)smsGrid[0, rowIndex].Value, 512);
 				int length = smsGrid[0, rowIndex].Value.ToString().Length;
-				int ucSmsId = rowIndex;
 				DBT_PRESET_SMS value = default(DBT_PRESET_SMS);
 				value.strContent = content;
 				value.usContentLen = (ushort)length;
-				value.ucSmsId = (byte)ucSmsId;
+				value.ucSmsId = (byte)rowIndex;
 				presetSmsList[rowIndex] = value;
 			}
 			else
@@ -153,10 +148,10 @@ public sealed class PresetSmsPanel : UserControl
 					if (((DeviceTreeForm)base.ParentForm).Context.GetButton().tnOneTouch[i].ucPresetSmsId == rowIndex)
 					{
 						((DeviceTreeForm)base.ParentForm).Context.GetButton().tnOneTouch[i].ucPresetSmsId = byte.MaxValue;
-						DBT_DCONTACT dBT_DCONTACT = contactManager.GetContactById(((DeviceTreeForm)base.ParentForm).Context.GetButton().tnOneTouch[i].usDstDContackId, ((DeviceTreeForm)base.ParentForm).Context);
+						DBT_DCONTACT contact = contactManager.GetContactById(((DeviceTreeForm)base.ParentForm).Context.GetButton().tnOneTouch[i].usDstDContackId, ((DeviceTreeForm)base.ParentForm).Context);
 						int callKind = 0;
 						int callNumber = 0;
-						contactManager.SplitCallerId(dBT_DCONTACT.ulCallerId, ref callKind, ref callNumber, isHighVersion);
+						contactManager.SplitCallerId(contact.ulCallerId, ref callKind, ref callNumber, isHighVersion);
 						switch (callKind)
 						{
 						case 1:
