@@ -23,9 +23,9 @@ public sealed class ParameterListBuilder
     /// 空き番号を割り出す
     /// </summary>
     /// <returns></returns>
-    public byte FindFreeParaId(RadioDataSet m_mtable)
+    public byte FindFreeParaId(RadioDataSet radioDataSet)
     {
-        byte ucMax = 0;
+        byte freeId = 0;
         int nIndex;
         bool bCheck;
         //Boolでチェック
@@ -34,9 +34,9 @@ public sealed class ParameterListBuilder
         {
             bCheck = false;
 
-            foreach (DBT_5TONE_DECODE_DEF gAddTbl in m_mtable.GetFiveToneDecodeDefs())
+            foreach (DBT_5TONE_DECODE_DEF decodeDef in radioDataSet.GetFiveToneDecodeDefs())
             {
-                if (gAddTbl.ucParaId == nIndex)
+                if (decodeDef.ucParaId == nIndex)
                 {
                     bCheck = true;
                     break;
@@ -45,11 +45,11 @@ public sealed class ParameterListBuilder
 
             if (!bCheck)
             {
-                ucMax = (byte)nIndex;
+                freeId = (byte)nIndex;
                 break;
             }
         }
-        return ucMax;
+        return freeId;
     }
 
     /// <summary>
@@ -79,7 +79,7 @@ public sealed class ParameterListBuilder
     /// ComboBoxに表示させるテキストを取得
     /// </summary>
     /// <returns></returns>
-    public IList<ListItem> BuildParaItems(RadioDataSet m_mtable, bool bAll)
+    public IList<ListItem> BuildParaItems(RadioDataSet radioDataSet, bool bAll)
     {
         IList<ListItem> result = new List<ListItem>();
         if (bAll)
@@ -89,11 +89,11 @@ public sealed class ParameterListBuilder
 
         }
 
-        foreach (DBT_5TONE_AUTO_ACK gCallTbl in m_mtable.GetFiveToneAutoAcks())
+        foreach (DBT_5TONE_AUTO_ACK autoAck in radioDataSet.GetFiveToneAutoAcks())
         {
-            if (gCallTbl.ucParaId != 255)
+            if (autoAck.ucParaId != 255)
             {
-                result.Add(new ListItem(gCallTbl.ucParaId.ToString(), CodeplugManager.DisplayTexts["TR2_DECODE_RELAY_ACK"] + (gCallTbl.ucParaId + 1).ToString()));
+                result.Add(new ListItem(autoAck.ucParaId.ToString(), CodeplugManager.DisplayTexts["TR2_DECODE_RELAY_ACK"] + (autoAck.ucParaId + 1).ToString()));
             }
         }
 
@@ -117,13 +117,13 @@ public sealed class ParameterListBuilder
     /// <summary>
     /// 指定のパラメータ番号のデコード定義を削除する
     /// </summary>
-    public void RemoveParaId(byte nFiveAckNo, RadioDataSet m_mtable)
+    public void RemoveParaId(byte nFiveAckNo, RadioDataSet radioDataSet)
     {
-        for (int i = 0; i < m_mtable.GetFiveToneDecodeDefs().Count; i++)
+        for (int i = 0; i < radioDataSet.GetFiveToneDecodeDefs().Count; i++)
         {
-            if (nFiveAckNo == m_mtable.GetFiveToneDecodeDefs()[i].ucParaId)
+            if (nFiveAckNo == radioDataSet.GetFiveToneDecodeDefs()[i].ucParaId)
             {
-                m_mtable.GetFiveToneDecodeDefs().RemoveAt(i);
+                radioDataSet.GetFiveToneDecodeDefs().RemoveAt(i);
                 return;
             }
 
@@ -259,7 +259,7 @@ internal sealed class ULongValue : ValueBase
                 WriteValue(Convert.ToUInt64((field as BoolValue).GetBool()));
                 break;
             case ValueKind.FtENUM:
-                WriteValue(Convert.ToUInt64((object)(field as EnumWrapper).GetEnumValue()));
+                WriteValue(Convert.ToUInt64((field as EnumWrapper).GetEnumValue()));
                 break;
             case ValueKind.FtITEM:
             case ValueKind.FtARRAY:
