@@ -21,30 +21,30 @@ public sealed class ParaIdManager
     /// <summary>
     /// 获取一个可用的5音编号值。
     /// </summary>
-    /// <param name="nMyRadioStation"></param>
+    /// <param name="radioDataSet"></param>
     /// <returns></returns>
-    public byte FindFreeParaId(RadioDataSet nMyRadioStation)
+    public byte FindFreeParaId(RadioDataSet radioDataSet)
     {
-        byte Code = 0;
-        bool ispass = false;
+        byte freeId = 0;
+        bool used = false;
         for (int i = 0; i < Limits.MAX_SYS_NUM; i++)
         {
-            ispass = false;
-            foreach (DBT_5TONE_SYS sys in nMyRadioStation.GetFiveToneSystems())
+            used = false;
+            foreach (DBT_5TONE_SYS sys in radioDataSet.GetFiveToneSystems())
             {
                 if (sys.ucParaId == i)
                 {
-                    ispass = true;
+                    used = true;
                     break;
                 }
             }
-            if (!ispass)
+            if (!used)
             {
-                Code = (byte)i;
+                freeId = (byte)i;
                 break;
             }
         }
-        return Code;
+        return freeId;
     }
 
     /// <summary>
@@ -93,13 +93,13 @@ public sealed class ParaIdManager
         return (ushort[])NormalFreCodeTables[normalType].Clone();
     }
 
-    public  void RemoveParaId(byte NDeletedValue, RadioDataSet NMyRadioStation)
+    public  void RemoveParaId(byte deletedParaId, RadioDataSet radioDataSet)
     {
-        for (int i = 0 ; i< NMyRadioStation.GetFiveToneSystems().Count;i++ )
+        for (int i = 0 ; i< radioDataSet.GetFiveToneSystems().Count;i++ )
         {
-            if (NMyRadioStation.GetFiveToneSystems()[i].ucParaId == NDeletedValue)
+            if (radioDataSet.GetFiveToneSystems()[i].ucParaId == deletedParaId)
             {
-                NMyRadioStation.GetFiveToneSystems().RemoveAt(i);
+                radioDataSet.GetFiveToneSystems().RemoveAt(i);
                 break;
             }
         }
@@ -109,35 +109,35 @@ public sealed class ParaIdManager
         //
 
         // 序列发送。
-        DBT_5TONE_CODE_TELEGRAM NDbt;
-        NDbt = new DBT_5TONE_CODE_TELEGRAM();
-        for (int i = 0; i < NMyRadioStation.GetFiveToneCodeTelegrams().Count; i++)
+        DBT_5TONE_CODE_TELEGRAM telegram;
+        telegram = new DBT_5TONE_CODE_TELEGRAM();
+        for (int i = 0; i < radioDataSet.GetFiveToneCodeTelegrams().Count; i++)
         {
-            NDbt = NMyRadioStation.GetFiveToneCodeTelegrams()[i];
-            if (NDbt.uc5toneSysId == NDeletedValue)
+            telegram = radioDataSet.GetFiveToneCodeTelegrams()[i];
+            if (telegram.uc5toneSysId == deletedParaId)
             {
-                if (NMyRadioStation.GetFiveToneSystems().Count > 0)
+                if (radioDataSet.GetFiveToneSystems().Count > 0)
                 {
-                    NDbt.uc5toneSysId = NMyRadioStation.GetFiveToneSystems()[0].ucParaId;
+                    telegram.uc5toneSysId = radioDataSet.GetFiveToneSystems()[0].ucParaId;
                 }
             }
-            NMyRadioStation.GetFiveToneCodeTelegrams()[i] = NDbt;
+            radioDataSet.GetFiveToneCodeTelegrams()[i] = telegram;
         }
 
         // 通道号。
         DBT_CHANNEL NChannel = new DBT_CHANNEL();
         DBT_CHANNEL_ANALOG NAnalog = new DBT_CHANNEL_ANALOG();
-        for (int i = 0; i < NMyRadioStation.GetChannels().Count; i++)
+        for (int i = 0; i < radioDataSet.GetChannels().Count; i++)
         {
-            NChannel = NMyRadioStation.GetChannels()[i];
+            NChannel = radioDataSet.GetChannels()[i];
             if (NChannel.ucChType != 0)
             {
                 NAnalog = NChannel.tAnalog;
-                if ((NAnalog.ucSignalType == 2) && (NAnalog.ucRecvSignalSys == NDeletedValue))
+                if ((NAnalog.ucSignalType == 2) && (NAnalog.ucRecvSignalSys == deletedParaId))
                 {
                     NAnalog.ucRecvSignalSys = 255;
                     NChannel.tAnalog = NAnalog;
-                    NMyRadioStation.GetChannels()[i] = NChannel;
+                    radioDataSet.GetChannels()[i] = NChannel;
                 }
             }
         }
