@@ -254,9 +254,9 @@ public sealed class PatrolSettingsPanel : UserControl
     }
 
     //データの反映（保存したパラメータを呼び出して、画面上に表示させる）
-    public void LoadSettings(DBT_PATROL_SYS a)
+    public void LoadSettings(DBT_PATROL_SYS patrolSys)
     {
-        this.AutoTimeout.Value = (decimal)a.ucResTimeout;
+        this.AutoTimeout.Value = (decimal)patrolSys.ucResTimeout;
         try
         {
             this.TimeZone.SelectedIndex = this.timezones.IndexOf(this.GetTimeZoneInfo());
@@ -267,33 +267,33 @@ public sealed class PatrolSettingsPanel : UserControl
         }
 
         this.comboBoxTimeZone.SelectedIndex = 0;
-        if (this.comboBoxTimeZone.Items.Count > a.ucGMTStandard)
+        if (this.comboBoxTimeZone.Items.Count > patrolSys.ucGMTStandard)
         {
-            this.comboBoxTimeZone.SelectedIndex = (int)a.ucGMTStandard;
+            this.comboBoxTimeZone.SelectedIndex = (int)patrolSys.ucGMTStandard;
         }
-        this.checkBoxAlarmEnable.Checked = (a.ucAlarm == 1);
+        this.checkBoxAlarmEnable.Checked = (patrolSys.ucAlarm == 1);
         this.comboBoxAlarmType.SelectedIndex = 0;
-        if (this.comboBoxAlarmType.Items.Count > a.ucAlarmType)
+        if (this.comboBoxAlarmType.Items.Count > patrolSys.ucAlarmType)
         {
-            this.comboBoxAlarmType.SelectedIndex = (int)a.ucAlarmType;
+            this.comboBoxAlarmType.SelectedIndex = (int)patrolSys.ucAlarmType;
         }
-        this.m_codeplugManager.SetComboSelection(this.comboBoxCallContact, a.ucCallContact.ToString());
-        if (a.ucSendTimes == 255)
+        this.m_codeplugManager.SetComboSelection(this.comboBoxCallContact, patrolSys.ucCallContact.ToString());
+        if (patrolSys.ucSendTimes == 255)
         {
             this.numericUpDownWaitResp.Value = 15;
         }
         else
         {
-            this.numericUpDownWaitResp.Value = (decimal)a.ucSendTimes;
+            this.numericUpDownWaitResp.Value = (decimal)patrolSys.ucSendTimes;
         }
-        this.AutoStartMonitorTime.Value = (decimal)a.ucAutoStartMonitor;
-        this.numericUpDownMonitorRelease.Value = (decimal)a.ucAutoStartTrackingTime;
-        this.checkBoxTrackEnable.Checked = a.ucTrackingMonitor == 1;
-        this.numericUpDownTrackInterval.Value = (decimal)a.ucTrackingInterval;
-        this.numericUpDownTriggerDistance.Value = (decimal)a.ucMinDistance;
-        this.checkBoxActiveRFIDEnable.Checked = a.PartrolPart1.ubActiveRFIDEnable;
+        this.AutoStartMonitorTime.Value = (decimal)patrolSys.ucAutoStartMonitor;
+        this.numericUpDownMonitorRelease.Value = (decimal)patrolSys.ucAutoStartTrackingTime;
+        this.checkBoxTrackEnable.Checked = patrolSys.ucTrackingMonitor == 1;
+        this.numericUpDownTrackInterval.Value = (decimal)patrolSys.ucTrackingInterval;
+        this.numericUpDownTriggerDistance.Value = (decimal)patrolSys.ucMinDistance;
+        this.checkBoxActiveRFIDEnable.Checked = patrolSys.PartrolPart1.ubActiveRFIDEnable;
         this.comboBoxActiveRFIDMode.SelectedIndex = 0;
-        if (a.PartrolPart1.ubActiveRFIDMode)
+        if (patrolSys.PartrolPart1.ubActiveRFIDMode)
         {
             this.comboBoxActiveRFIDMode.SelectedIndex = 1;
         }
@@ -302,12 +302,12 @@ public sealed class PatrolSettingsPanel : UserControl
             this.comboBoxActiveRFIDMode.SelectedIndex = 0;
         }
         this.comboBoxActiveRFIDPower.SelectedIndex = 0;
-        if (this.comboBoxActiveRFIDPower.Items.Count > a.PartrolPart1.ucPower)
+        if (this.comboBoxActiveRFIDPower.Items.Count > patrolSys.PartrolPart1.ucPower)
         {
-            this.comboBoxActiveRFIDPower.SelectedIndex = (int)a.PartrolPart1.ucPower;
+            this.comboBoxActiveRFIDPower.SelectedIndex = (int)patrolSys.PartrolPart1.ucPower;
         }
         this.comboBoxActiveRFIDAnswer.SelectedIndex = 0;
-        if (a.PartrolPart1.ubAnswer)
+        if (patrolSys.PartrolPart1.ubAnswer)
         {
             this.comboBoxActiveRFIDAnswer.SelectedIndex = 1;
         }
@@ -315,13 +315,13 @@ public sealed class PatrolSettingsPanel : UserControl
         {
             this.comboBoxActiveRFIDAnswer.SelectedIndex = 0;
         }
-        this.numericUpDownActiveRFIDchannel.Value = (decimal)a.ucChannel;
-        this.numericUpDownFrequency0.Value = (decimal)a.ucDataChannel0;
-        this.numericUpDownFrequency1.Value = (decimal)a.ucDataChannel1;
-        this.numericUpDownFrequency2.Value = (decimal)a.ucDataChannel2;
-        this.numericUpDownFrequency3.Value = (decimal)a.ucDataChannel3;
-        this.numericUpDownFrequency4.Value = (decimal)a.ucDataChannel4;
-        this.numericUpDownFrequency5.Value = (decimal)a.ucDataChannel5;
+        this.numericUpDownActiveRFIDchannel.Value = (decimal)patrolSys.ucChannel;
+        this.numericUpDownFrequency0.Value = (decimal)patrolSys.ucDataChannel0;
+        this.numericUpDownFrequency1.Value = (decimal)patrolSys.ucDataChannel1;
+        this.numericUpDownFrequency2.Value = (decimal)patrolSys.ucDataChannel2;
+        this.numericUpDownFrequency3.Value = (decimal)patrolSys.ucDataChannel3;
+        this.numericUpDownFrequency4.Value = (decimal)patrolSys.ucDataChannel4;
+        this.numericUpDownFrequency5.Value = (decimal)patrolSys.ucDataChannel5;
         this.checkBoxAlarmEnable_CheckedChanged(null, null);
         this.checkBoxTrackEnable_CheckedChanged(null, null);
         this.checkBoxActiveRFIDEnable_CheckedChanged(null, null);
@@ -476,22 +476,22 @@ public sealed class PatrolSettingsPanel : UserControl
     //Find the time zone of this PC that matches the offset and time zone saved in the parameters
     private TimeZoneInfo GetTimeZoneInfo()
     {
-        TimeZoneInfo timeZoneInfo1 = null;
+        TimeZoneInfo timeZoneInfo = null;
 
         foreach (TimeZoneInfo item in this.timezones)
         {
             if (item.BaseUtcOffset.Hours == m_ucParameter.ucClockDifference && item.BaseUtcOffset.Minutes == m_ucParameter.ucMinuteDifference && this.timezones.IndexOf(item) == m_ucParameter.ucTimeZoneID)
             {
-                timeZoneInfo1 = item;
+                timeZoneInfo = item;
                 break;
             }
         }
-        if (timeZoneInfo1 == null)
+        if (timeZoneInfo == null)
         {
             TimeSpan baseUtcOffset = TimeZoneInfo.Local.BaseUtcOffset;
             if (baseUtcOffset.Hours == this.m_ucParameter.ucClockDifference && baseUtcOffset.Minutes == this.m_ucParameter.ucMinuteDifference)
             {
-                timeZoneInfo1 = TimeZoneInfo.Local;
+                timeZoneInfo = TimeZoneInfo.Local;
             }
             else
             {
@@ -500,17 +500,17 @@ public sealed class PatrolSettingsPanel : UserControl
                     TimeSpan timeSpan = timezone.BaseUtcOffset;
                     if (timeSpan.Hours == this.m_ucParameter.ucClockDifference && timeSpan.Minutes == this.m_ucParameter.ucMinuteDifference)
                     {
-                        timeZoneInfo1 = timezone;
+                        timeZoneInfo = timezone;
                         break;
                     }
                 }
             }
         }
-        if (timeZoneInfo1 == null)
+        if (timeZoneInfo == null)
         {
-            timeZoneInfo1 = TimeZoneInfo.Local;
+            timeZoneInfo = TimeZoneInfo.Local;
         }
-        return timeZoneInfo1;
+        return timeZoneInfo;
     }
 
     protected override void Dispose(bool disposing)
