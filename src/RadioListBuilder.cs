@@ -11,8 +11,8 @@ using System.Linq;
 public sealed partial class RadioListBuilder
 {
     private static double[] cellItem;
-    private CodeplugManager textMethod = new CodeplugManager();
-    private ContactManager _lstSaveMethod = new ContactManager();
+    private CodeplugManager codeplugManager = new CodeplugManager();
+    private ContactManager contactManager = new ContactManager();
     private ChannelAlarmManager alarmMethod = new ChannelAlarmManager();
 
     /// <summary>
@@ -106,7 +106,7 @@ public sealed partial class RadioListBuilder
     public bool HasDuplicateChannelName(string presetname, ushort usChId, RadioDataSet dmData)
     {
         DBT_CHANNEL m_channel = new DBT_CHANNEL();
-        bool flage = false;
+        bool duplicate = false;
 
         foreach (DBT_CHANNEL a in dmData.GetChannels())
         {
@@ -117,12 +117,12 @@ public sealed partial class RadioListBuilder
                 {
                     continue;
                 }
-                flage = true;
+                duplicate = true;
                 break;
             }
         }
 
-        if (flage == false && CodeplugManager.ChannelList.Count > 0)
+        if (duplicate == false && CodeplugManager.ChannelList.Count > 0)
         {
             foreach (DBT_CHANNEL channel in CodeplugManager.ChannelList)
             {
@@ -132,13 +132,13 @@ public sealed partial class RadioListBuilder
                     {
                         continue;
                     }
-                    flage = true;
+                    duplicate = true;
                     break;
                 }
             }
         }
 
-        return flage;
+        return duplicate;
     }
 
     #endregion
@@ -272,7 +272,7 @@ public sealed partial class RadioListBuilder
                 if (scan.ucScanId != 255)
                 {
                     usId = scan.ucScanId;
-                    lst.Add(new ListItem(usId.ToString(), textMethod.RemoveInvalidChars(scan.strName)));
+                    lst.Add(new ListItem(usId.ToString(), codeplugManager.RemoveInvalidChars(scan.strName)));
                 }
             }
         }
@@ -283,7 +283,7 @@ public sealed partial class RadioListBuilder
                 if (roam.ucRoamId != 255)
                 {
                     usId = (ushort)(256 | roam.ucRoamId);
-                    lst.Add(new ListItem(usId.ToString(), textMethod.RemoveInvalidChars(roam.strName)));
+                    lst.Add(new ListItem(usId.ToString(), codeplugManager.RemoveInvalidChars(roam.strName)));
                 }
             }
         }
@@ -303,7 +303,7 @@ public sealed partial class RadioListBuilder
         {
             if (scan.ucScanId != 255)
             {
-                lst.Add(new ScanEntry(index, scan.ucScanId.ToString(), textMethod.RemoveInvalidChars(scan.strName), true));
+                lst.Add(new ScanEntry(index, scan.ucScanId.ToString(), codeplugManager.RemoveInvalidChars(scan.strName), true));
                 index++;
             }
         }
@@ -313,7 +313,7 @@ public sealed partial class RadioListBuilder
             {
                 if (roam.ucRoamId != 255)
                 {
-                    lst.Add(new ScanEntry(index, roam.ucRoamId.ToString(), textMethod.RemoveInvalidChars(roam.strName), false));
+                    lst.Add(new ScanEntry(index, roam.ucRoamId.ToString(), codeplugManager.RemoveInvalidChars(roam.strName), false));
                     index++;
                 }
             }
@@ -336,7 +336,7 @@ public sealed partial class RadioListBuilder
             {
                 if (roam.ucRoamId != 255)
                 {
-                    lst.Add(new ScanEntry(index, roam.ucRoamId.ToString(), textMethod.RemoveInvalidChars(roam.strName), false));
+                    lst.Add(new ScanEntry(index, roam.ucRoamId.ToString(), codeplugManager.RemoveInvalidChars(roam.strName), false));
                     index++;
                 }
             }
@@ -361,7 +361,7 @@ public sealed partial class RadioListBuilder
             {
                 if (alarm.ucAAlarmId != 255)
                 {
-                    lst.Add(new ListItem(alarm.ucAAlarmId.ToString(), textMethod.RemoveInvalidChars(alarm.strName)));
+                    lst.Add(new ListItem(alarm.ucAAlarmId.ToString(), codeplugManager.RemoveInvalidChars(alarm.strName)));
                 }
             }
         }
@@ -371,7 +371,7 @@ public sealed partial class RadioListBuilder
             {
                 if (alarm.ucDAlarmId != 255)
                 {
-                    lst.Add(new ListItem(alarm.ucDAlarmId.ToString(), textMethod.RemoveInvalidChars(alarm.strName)));
+                    lst.Add(new ListItem(alarm.ucDAlarmId.ToString(), codeplugManager.RemoveInvalidChars(alarm.strName)));
                 }
             }
         }
@@ -389,7 +389,7 @@ public sealed partial class RadioListBuilder
         {
             if (group.ucRglId != 65535)
             {
-                lst.Add(new ListItem(group.ucRglId.ToString(), textMethod.RemoveInvalidChars(group.strName)));
+                lst.Add(new ListItem(group.ucRglId.ToString(), codeplugManager.RemoveInvalidChars(group.strName)));
             }
         }
         return lst;
@@ -406,7 +406,7 @@ public sealed partial class RadioListBuilder
         {
             if (_dbtContact.usContactId != 65535)
             {
-                lst_Contact.Add(new ListItem(_dbtContact.usContactId.ToString(), textMethod.RemoveInvalidChars(_dbtContact.strName)));
+                lst_Contact.Add(new ListItem(_dbtContact.usContactId.ToString(), codeplugManager.RemoveInvalidChars(_dbtContact.strName)));
             }
         }
         return lst_Contact;
@@ -467,7 +467,7 @@ public sealed partial class RadioListBuilder
             {
                 if (system.ucParaId != 255)
                 {
-                    lst.Add(new ListItem(system.ucParaId.ToString(), textMethod.RemoveInvalidChars(system.strName)));
+                    lst.Add(new ListItem(system.ucParaId.ToString(), codeplugManager.RemoveInvalidChars(system.strName)));
                 }
             }
         }
@@ -614,7 +614,7 @@ public sealed partial class RadioListBuilder
             }
         }
 
-        IList<DBT_CHANNEL> channels = textMethod.GetIpChannels(data, false);
+        IList<DBT_CHANNEL> channels = codeplugManager.GetIpChannels(data, false);
         DBT_DALARM dAlarm;
         for (int i = 0; i < data.GetDAlarms().Count; i++)
         {
@@ -672,7 +672,7 @@ public sealed partial class RadioListBuilder
                 {
                     scan.usnChArray[j] = 65535;
                     scan.ucChNum = (byte)(scan.ucChNum - 1);
-                    scan.usnChArray = textMethod.CompactUShorts(scan.usnChArray);
+                    scan.usnChArray = codeplugManager.CompactUShorts(scan.usnChArray);
                     break;
                 }
             }
@@ -736,7 +736,7 @@ public sealed partial class RadioListBuilder
                 {
                     roam.usnChArray[j] = 65535;
                     roam.ucChNum = (byte)(roam.ucChNum - 1);
-                    roam.usnChArray = textMethod.CompactUShorts(roam.usnChArray);
+                    roam.usnChArray = codeplugManager.CompactUShorts(roam.usnChArray);
                     break;
                 }
             }
@@ -758,7 +758,7 @@ public sealed partial class RadioListBuilder
                 {
                     roam.usnChArray[j] = 65535;
                     roam.ucChNum = (byte)(roam.ucChNum - 1);
-                    roam.usnChArray = textMethod.CompactUShorts(roam.usnChArray);
+                    roam.usnChArray = codeplugManager.CompactUShorts(roam.usnChArray);
                     break;
                 }
             }
@@ -797,7 +797,7 @@ public sealed partial class RadioListBuilder
         try
         {
             DBT_DALARM alarm = new DBT_DALARM();
-            IList<DBT_CHANNEL> channels = textMethod.GetAnalogChannels(data, false);
+            IList<DBT_CHANNEL> channels = codeplugManager.GetAnalogChannels(data, false);
             IList<JALBETIX_Common.ListItem> items = alarmMethod.BuildChannelList(channels, false, data);
             for (int i = 0; i < data.GetDAlarms().Count; i++)
             {
@@ -833,7 +833,7 @@ public sealed partial class RadioListBuilder
         {
             if (enkey.ucKeyId != 255 && enkey.ucKeyAlias != null)
             {
-                ListItem item = new ListItem(enkey.ucKeyId.ToString(), textMethod.DecodeUnicodeString(enkey.ucKeyAlias));
+                ListItem item = new ListItem(enkey.ucKeyId.ToString(), codeplugManager.DecodeUnicodeString(enkey.ucKeyAlias));
                 lst_encryid.Add(item);
             }
         }
@@ -851,7 +851,7 @@ public sealed partial class RadioListBuilder
         {
             if (enkey.ucKeyId != 255 && enkey.ucKeyAlias != null)
             {
-                ListItem item = new ListItem(enkey.ucKeyId.ToString(), textMethod.DecodeUnicodeString(enkey.ucKeyAlias));
+                ListItem item = new ListItem(enkey.ucKeyId.ToString(), codeplugManager.DecodeUnicodeString(enkey.ucKeyAlias));
                 lst_encryid.Add(item);
             }
         }
@@ -869,7 +869,7 @@ public sealed partial class RadioListBuilder
         {
             if (enkey.ucKeyId != 255 && enkey.ucKeyAlias != null)
             {
-                ListItem item = new ListItem(enkey.ucKeyId.ToString(), textMethod.DecodeUnicodeString(enkey.ucKeyAlias));
+                ListItem item = new ListItem(enkey.ucKeyId.ToString(), codeplugManager.DecodeUnicodeString(enkey.ucKeyAlias));
                 lst_encryid.Add(item);
             }
         }
@@ -926,9 +926,9 @@ public sealed partial class RadioListBuilder
     /// </summary>
     public int GetCallerIdInfo(ushort usContactId, ref int callerId, RadioDataSet data)
     {
-        DBT_DCONTACT contact = _lstSaveMethod.GetContactById(usContactId, data);
+        DBT_DCONTACT contact = contactManager.GetContactById(usContactId, data);
         int other = 0;
-        _lstSaveMethod.SplitCallerId(contact.ulCallerId, ref callerId, ref other, data.GetRadio().HightVer);
+        contactManager.SplitCallerId(contact.ulCallerId, ref callerId, ref other, data.GetRadio().HightVer);
         return callerId;
     }
 
