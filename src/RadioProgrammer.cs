@@ -570,11 +570,11 @@ public sealed class RadioProgrammer
         b.ReportProgress(1);
 
         bool _blIsHighVer = d.GetRadio().HightVer;
-        RadioDataSet _zqNewModel;
-        Model _zqDevModel;
-        Model _zqTempModel;
-        OptionalFunction _zqfunctionCode;
-        OptionalFunction _zqnewFunctionCode;
+        RadioDataSet _newModel;
+        Model _devModel;
+        Model _tempModel;
+        OptionalFunction _functionCode;
+        OptionalFunction _newFunctionCode;
 
         if (_blIsHighVer)
         {
@@ -586,21 +586,21 @@ public sealed class RadioProgrammer
             DBT_PRODUCT_INFO DevInfo = new DBT_PRODUCT_INFO();
             if (ReadProductInfo(a, ref DevInfo, 0))
             {
-                _zqTempModel = mModelTable.GetModelFromBytes(DevInfo.ucnDeviceInfo);
-                _zqfunctionCode = OptionFunctionCatalog.NoneOption;
-                if (_zqTempModel == null)
+                _tempModel = mModelTable.GetModelFromBytes(DevInfo.ucnDeviceInfo);
+                _functionCode = OptionFunctionCatalog.NoneOption;
+                if (_tempModel == null)
                 {
                     ShowErrorMessage(a, CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786542427)]);
                     return false;
                 }
-                if (_zqTempModel.HasOptionFunction)
+                if (_tempModel.HasOptionFunction)
                 {
                     OptionFunctionCatalog mBasicInfoProcessing = new OptionFunctionCatalog();
-                    _zqfunctionCode = mBasicInfoProcessing.FindByCode(DevInfo.ucnDeviceInfo[7]);
+                    _functionCode = mBasicInfoProcessing.FindByCode(DevInfo.ucnDeviceInfo[7]);
                 }
 
-                _zqNewModel = mModelTable.CreateDefaultCodeplug(_zqTempModel, _zqfunctionCode, false);
-                if (_zqNewModel.GetRadio() == null || (_zqNewModel.GetRadio() != null && _zqNewModel.GetRadio().ModelCode != d.GetRadio().ModelCode))
+                _newModel = mModelTable.CreateDefaultCodeplug(_tempModel, _functionCode, false);
+                if (_newModel.GetRadio() == null || (_newModel.GetRadio() != null && _newModel.GetRadio().ModelCode != d.GetRadio().ModelCode))
                 {
                     ShowErrorMessage(a, CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786542427)]);
                     return false;
@@ -614,14 +614,14 @@ public sealed class RadioProgrammer
                     return false;
                 }
 
-                if (_zqNewModel.GetRadio().HasOptionFunction)
+                if (_newModel.GetRadio().HasOptionFunction)
                 {
 
                     OptionFunctionCatalog mBasicInfoProcessing = new OptionFunctionCatalog();
-                    _zqnewFunctionCode = d.GetOptionalFunctions();
-                    OptionalFunction _zqDevFunCode = _zqNewModel.GetOptionalFunctions();
+                    _newFunctionCode = d.GetOptionalFunctions();
+                    OptionalFunction _devFunCode = _newModel.GetOptionalFunctions();
                     string _sTipInfo;
-                    if (!CheckOptionalFunctions(_zqnewFunctionCode, _zqDevFunCode, out _sTipInfo))
+                    if (!CheckOptionalFunctions(_newFunctionCode, _devFunCode, out _sTipInfo))
                     {
                         ShowErrorMessage(a, _sTipInfo);
                         return false;
@@ -666,9 +666,9 @@ public sealed class RadioProgrammer
                 DBT_PRODUCT_INFO _devInfo = new DBT_PRODUCT_INFO();
                 if (ReadProductInfo(a, ref _devInfo, f))
                 {
-                    _zqDevModel = mModelTable.GetModelFromBytes(_devInfo.ucnDeviceInfo);
+                    _devModel = mModelTable.GetModelFromBytes(_devInfo.ucnDeviceInfo);
 
-                    if (_zqDevModel == null || (_zqDevModel != null && _zqDevModel.ModelCode != d.GetRadio().ModelCode))
+                    if (_devModel == null || (_devModel != null && _devModel.ModelCode != d.GetRadio().ModelCode))
                     {
                         ShowErrorMessage(a, CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786542427)]);
                         return false;
@@ -782,11 +782,11 @@ public sealed class RadioProgrammer
         if (b == null)
             b = OptionFunctionCatalog.NoneOption;
 
-        byte[] _zqAFun = Encoding.ASCII.GetBytes(a.Code);
-        byte[] _zqBFun = Encoding.ASCII.GetBytes(b.Code);
+        byte[] _byAFun = Encoding.ASCII.GetBytes(a.Code);
+        byte[] _byBFun = Encoding.ASCII.GetBytes(b.Code);
 
-        int _iAFun = (int)_zqAFun[0];
-        int _iBFun = (int)_zqBFun[0];
+        int _iAFun = (int)_byAFun[0];
+        int _iBFun = (int)_byBFun[0];
 
         if (_iAFun == _iBFun)
         {
@@ -2228,8 +2228,8 @@ public sealed class RadioProgrammer
         byte _byOperCounter = 2;
         IList<DBT_COMMData> _cpsData = new List<DBT_COMMData>();
         IList<DBT_RF_DATA_DT> _rfData = new List<DBT_RF_DATA_DT>();
-        Model _zqDevModel = IdentifyDevice(a);
-        RadioDataSet _zqModel = new RadioDataSet(_zqDevModel);
+        Model _devModel = IdentifyDevice(a);
+        RadioDataSet _model = new RadioDataSet(_devModel);
 
         if (SetWorkMode(a, SystemOperation.ExportData, _byOperCounter, false))
         {
@@ -2254,7 +2254,7 @@ public sealed class RadioProgrammer
                     _iStepProgress = _iStepProgress + 2 * _byLoop;
                     while (_bySubItemCount == 1 || _usEndIndex <= _bySubItemCount - 1)
                     {
-                        if (!SendItem(a, (byte)_byLoop, _zqModel, _usStartIndex, ref _usEndIndex, _byOperCounter))
+                        if (!SendItem(a, (byte)_byLoop, _model, _usStartIndex, ref _usEndIndex, _byOperCounter))
                         {
                             ShowErrorMessage(a, CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786528494)]);
                             return false;
@@ -2270,12 +2270,12 @@ public sealed class RadioProgrammer
                 }
             }
 
-            for (int i = 0; i < _zqModel.GetZones().Count; i++)
+            for (int i = 0; i < _model.GetZones().Count; i++)
             {
                 ZoneManager _zoneManager = new ZoneManager();
-                DBT_ZONE _zone = _zqModel.GetZones()[i];
-                _zone.LstChannel = _zoneManager.ToChannelList(_zqModel, _zone.usnChArray);
-                _zqModel.GetZones()[i] = _zone;
+                DBT_ZONE _zone = _model.GetZones()[i];
+                _zone.LstChannel = _zoneManager.ToChannelList(_model, _zone.usnChArray);
+                _model.GetZones()[i] = _zone;
             }
 
             if (e)
@@ -2284,15 +2284,15 @@ public sealed class RadioProgrammer
                 {
                     _iProgress++;
                     b.ReportProgress(_iProgress);
-                    DBT_RF_DATA_DT _zqRfData = ReadRfData(a, (byte)_iTableId);
-                    if (_zqRfData == null || _zqRfData.ucSubItemCnt == 0)
+                    DBT_RF_DATA_DT _rfInfo = ReadRfData(a, (byte)_iTableId);
+                    if (_rfInfo == null || _rfInfo.ucSubItemCnt == 0)
                     {
                         ShowErrorMessage(a, CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786528309)]);
                         return false;
                     }
-                    _rfData.Add(_zqRfData);
+                    _rfData.Add(_rfInfo);
                 }
-                RecordFileCodec.SaveRecords(d, _zqModel, null, _rfData);
+                RecordFileCodec.SaveRecords(d, _model, null, _rfData);
             }
             else
             {
@@ -2300,17 +2300,17 @@ public sealed class RadioProgrammer
                 {
                     _iProgress++;
                     b.ReportProgress(_iProgress);
-                    DatabaseId _zqTableID = (DatabaseId)_iTableId;
-                    DBT_COMMData _zqCpsData = new DBT_COMMData();
-                    ReadParameterList(a, _zqTableID, ref _zqCpsData);
-                    if (_zqCpsData.ucTableId == 0)
+                    DatabaseId _tableId = (DatabaseId)_iTableId;
+                    DBT_COMMData _cpsInfo = new DBT_COMMData();
+                    ReadParameterList(a, _tableId, ref _cpsInfo);
+                    if (_cpsInfo.ucTableId == 0)
                     {
                         ShowErrorMessage(a, CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786528309)]);
                         return false;
                     }
-                    _cpsData.Add(_zqCpsData);
+                    _cpsData.Add(_cpsInfo);
                 }
-                RecordFileCodec.SaveRecords(d, _zqModel, _cpsData, null);
+                RecordFileCodec.SaveRecords(d, _model, _cpsData, null);
             }
         }
         else
@@ -2362,7 +2362,7 @@ public sealed class RadioProgrammer
         int _iProgress = 1;
         byte _byOperCounter = e;
 
-        RadioDataSet _zqModel;
+        RadioDataSet _model;
         byte[] _byData;
         IList<DBT_COMMData> _cpsData = new List<DBT_COMMData>();
         IList<DBT_RF_DATA_DT> _rfData = new List<DBT_RF_DATA_DT>();
@@ -2372,13 +2372,13 @@ public sealed class RadioProgrammer
         {
             _cpsData = new List<DBT_COMMData>();
             _rfData = new List<DBT_RF_DATA_DT>();
-            _zqModel = RecordFileCodec.LoadRecords(d, out _cpsData, out _rfData, f);
+            _model = RecordFileCodec.LoadRecords(d, out _cpsData, out _rfData, f);
 
             bool _blIsHighVer = f;
-            if (_zqModel != null)
-                _blIsHighVer = _zqModel.GetRadio().HightVer;
+            if (_model != null)
+                _blIsHighVer = _model.GetRadio().HightVer;
 
-            if (_zqModel != null)
+            if (_model != null)
             {
                 int _byLoopCount = GetPageCount(_blIsHighVer);
                 for (int _byLoop = 5; _byLoop <= _byLoopCount; _byLoop++)
@@ -2392,7 +2392,7 @@ public sealed class RadioProgrammer
                         {
                             if (ClearTable(a, (byte)_byLoop, _byOperCounter))
                             {
-                                if (!WriteDataBlocks(a, _zqModel, (byte)_byLoop, _byOperCounter))
+                                if (!WriteDataBlocks(a, _model, (byte)_byLoop, _byOperCounter))
                                 {
                                     return ;
                                 }
@@ -2405,7 +2405,7 @@ public sealed class RadioProgrammer
                         }
                         else
                         {
-                            _byData = mDataProcess.ReadTableData((byte)_byLoop, _zqModel, 0, ref _iIndex);
+                            _byData = mDataProcess.ReadTableData((byte)_byLoop, _model, 0, ref _iIndex);
 
                             if (_byData == null)
                                 continue;
@@ -2423,9 +2423,9 @@ public sealed class RadioProgrammer
             {
                 if (_blIsHighVer)
                 {
-                    foreach (DBT_RF_DATA_DT _zqRfData in _rfData)
+                    foreach (DBT_RF_DATA_DT _rfInfo in _rfData)
                     {
-                        if (WriteRfData(a, _zqRfData))
+                        if (WriteRfData(a, _rfInfo))
                         {
                             _iProgress = _iProgress + 1;
                             b.ReportProgress(_iProgress);
@@ -2508,38 +2508,38 @@ public sealed class RadioProgrammer
     public bool ReadAllCommData(Form a, string b)
     {
         int _iProgress = 1;
-        IList<DBT_COMMData> _zqCpsInfo = new List<DBT_COMMData>();
-        DatabaseId _zqTableID = DatabaseId.CPS_DB_ID_NONE;
-        RadioDataSet _zqModel = null;
+        IList<DBT_COMMData> _cpsData = new List<DBT_COMMData>();
+        DatabaseId _tableId = DatabaseId.CPS_DB_ID_NONE;
+        RadioDataSet _model = null;
 
-        _zqCpsInfo = new List<DBT_COMMData>();
-        _zqTableID = DatabaseId.CPS_DB_ID_NONE;
+        _cpsData = new List<DBT_COMMData>();
+        _tableId = DatabaseId.CPS_DB_ID_NONE;
 
         for (int _byLoop = 48; _byLoop <= 68; _byLoop++)
         {
             _iProgress = _iProgress + 1;
-            _zqTableID = (DatabaseId)_byLoop;
-            DBT_COMMData _zqCpsData = new DBT_COMMData();
-            ReadParameterList(a, _zqTableID, ref  _zqCpsData);
-            if (_zqCpsData.ucTableId == 0)
+            _tableId = (DatabaseId)_byLoop;
+            DBT_COMMData _cpsInfo = new DBT_COMMData();
+            ReadParameterList(a, _tableId, ref  _cpsInfo);
+            if (_cpsInfo.ucTableId == 0)
             {
                 ShowErrorMessage(a, CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786528309)]);
                 return false;
             }
-            _zqCpsInfo.Add(_zqCpsData);
+            _cpsData.Add(_cpsInfo);
         }
-        RecordFileCodec.SaveRecords(b, _zqModel, _zqCpsInfo, null);
+        RecordFileCodec.SaveRecords(b, _model, _cpsData, null);
         return true;
     }
     public void ImportCommData(Form a, string b)
     {
         int _iProgress = 1;
-        IList<DBT_COMMData> _zqCpsInfo = new List<DBT_COMMData>();
-        IList<DBT_RF_DATA_DT> _zqRfInfo = new List<DBT_RF_DATA_DT>();
-        RecordFileCodec.LoadRecords(b, out _zqCpsInfo, out _zqRfInfo, false);
-        foreach (DBT_COMMData _zqCpsData in _zqCpsInfo)
+        IList<DBT_COMMData> _cpsData = new List<DBT_COMMData>();
+        IList<DBT_RF_DATA_DT> _rfData = new List<DBT_RF_DATA_DT>();
+        RecordFileCodec.LoadRecords(b, out _cpsData, out _rfData, false);
+        foreach (DBT_COMMData _cpsInfo in _cpsData)
         {
-            if (WriteCommData(a, _zqCpsData.ucTableId, _zqCpsData))
+            if (WriteCommData(a, _cpsInfo.ucTableId, _cpsInfo))
             {
                 _iProgress = _iProgress + 1;
             }
