@@ -1992,15 +1992,15 @@ public sealed class RadioProgrammer
         }
     }
 
-    public void ShowPendingError(Form a, string b)
+    public void ShowPendingError(Form owner, string detail)
     {
-        if (b != null)
+        if (detail != null)
         {
-            ShowErrorMessage(a, LastError + StringLoader.Lookup(-1786531186) + b);
+            ShowErrorMessage(owner, LastError + StringLoader.Lookup(-1786531186) + detail);
         }
         else if (string.Empty != LastError)
         {
-            ShowErrorMessage(a, LastError);
+            ShowErrorMessage(owner, LastError);
         }
         else
         {
@@ -2556,30 +2556,26 @@ public sealed class RadioProgrammer
     /// <summary>
     /// 弹出MessageBox指定消息
     /// </summary>
-    /// <param name="a">Form</param>
-    /// <param name="b">消息内容</param>
+    /// <param name="owner">Form</param>
+    /// <param name="message">消息内容</param>
     /// <returns>帮助指定窗体弹出消息的MessageBox</returns>
-    public DialogResult ShowInfoMessage(Form a, string b)
+    public DialogResult ShowInfoMessage(Form owner, string message)
     {
-        Form _frmOwner = a;
-        return MessageBox.Show(_frmOwner, b, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
+        return MessageBox.Show(owner, message, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
     }
 
-    public DialogResult ShowWarningMessage(Form a, string b)
+    public DialogResult ShowWarningMessage(Form owner, string message)
     {
-        Form _frmOwner = a;
-        return MessageBox.Show(_frmOwner, b, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+        return MessageBox.Show(owner, message, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
     }
-    public DialogResult ShowErrorMessage(Form a, string b)
+    public DialogResult ShowErrorMessage(Form owner, string message)
     {
-        Form _frmOwner = a;
-        return MessageBox.Show(_frmOwner, b, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
+        return MessageBox.Show(owner, message, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
     }
 
-    public DialogResult ShowConfirmMessage(Form a, string b)
+    public DialogResult ShowConfirmMessage(Form owner, string message)
     {
-        Form _frmOwner = a;
-        return MessageBox.Show(_frmOwner, b, string.Empty, MessageBoxButtons.OKCancel, MessageBoxIcon.Error);
+        return MessageBox.Show(owner, message, string.Empty, MessageBoxButtons.OKCancel, MessageBoxIcon.Error);
     }
 
 }
