@@ -60,11 +60,11 @@ public sealed class RadioProgrammer
 
     private ProUSB usbDevice = null;
     public ProUSB GetUsbDevice() { return usbDevice; }
-    public void SetUsbDevice(ProUSB a) { this.usbDevice = a; }
+    public void SetUsbDevice(ProUSB device) { this.usbDevice = device; }
 
     private bool usingUsb = false;
     public bool IsUsingUsb() { return usingUsb; }
-    public void SetUsingUsb(bool a) { this.usingUsb = a; }
+    public void SetUsingUsb(bool value) { this.usingUsb = value; }
 
     public RadioProgrammer()
     {
@@ -130,21 +130,21 @@ public sealed class RadioProgrammer
     /// <summary>
     /// 发送数据
     /// </summary>
-    /// <param name="a"></param>
-    public void SendFrame(byte[] a)
+    /// <param name="frame"></param>
+    public void SendFrame(byte[] frame)
     {
         if (IsUsingUsb())
         {
             if (this.GetUsbDevice() != null)
             {
-                this.GetUsbDevice().Transmit(a);
+                this.GetUsbDevice().Transmit(frame);
             }
         }
         else
         {
             if (this.UdpChannel != null)
             {
-                this.UdpChannel.UdpSend(a);
+                this.UdpChannel.UdpSend(frame);
             }
         }
     }
@@ -152,11 +152,11 @@ public sealed class RadioProgrammer
     /// <summary>
     /// 延时指定的时间
     /// </summary>
-    /// <param name="a">需延时的毫秒数</param>
-    public void WaitForResponse(int a)
+    /// <param name="milliseconds">需延时的毫秒数</param>
+    public void WaitForResponse(int milliseconds)
     {
         int giveUp = Environment.TickCount;
-        while (Environment.TickCount - giveUp < a)
+        while (Environment.TickCount - giveUp < milliseconds)
         {
             if (Response != null) break;
             Application.DoEvents();
@@ -166,11 +166,11 @@ public sealed class RadioProgrammer
     /// <summary>
     /// 延时指定的时间
     /// </summary>
-    /// <param name="a">需延时的毫秒数</param>
-    public static void PumpMessagesFor(int a)
+    /// <param name="milliseconds">需延时的毫秒数</param>
+    public static void PumpMessagesFor(int milliseconds)
     {
         int giveUp = Environment.TickCount;
-        while (Environment.TickCount - giveUp < a)
+        while (Environment.TickCount - giveUp < milliseconds)
         {
             Application.DoEvents();
         }
@@ -394,31 +394,31 @@ public sealed class RadioProgrammer
     /// 判断输入的数值是否在数据表的范围内
     /// </summary>
     /// <returns>true, false</returns>
-    public bool IsSupportedItem(int a, bool b)
+    public bool IsSupportedItem(int tableId, bool isHighVersion)
     {
-        if (a >= 25)
+        if (tableId >= 25)
         {
-            if (b == true)
+            if (isHighVersion == true)
             {
-                return IsListTable((EncryptDbId)a);
+                return IsListTable((EncryptDbId)tableId);
             }
             else
             {
-                return IsListTable((DatabaseId)a);
+                return IsListTable((DatabaseId)tableId);
             }
 
         }
         else
         {
-            return IsListTable((DatabaseId)a);
+            return IsListTable((DatabaseId)tableId);
         }
     }
 
-    public bool IsSupportedPage(int a, bool b)
+    public bool IsSupportedPage(int tableId, bool isHighVersion)
     {
-        if (b)
+        if (isHighVersion)
         {
-            if (a > 30 && a < 42)
+            if (tableId > 30 && tableId < 42)
             {
                 return false;
             }
@@ -431,11 +431,11 @@ public sealed class RadioProgrammer
     /// 判断输入的数值是否在数据表的范围内
     /// </summary>
     /// <returns>true, false</returns>
-    private bool IsListTable(DatabaseId b)
+    private bool IsListTable(DatabaseId tableId)
     {
         bool _blSuccess = false;
 
-        switch (b)
+        switch (tableId)
         {
             case DatabaseId.DbPi:
             case DatabaseId.DbIi:
@@ -489,11 +489,11 @@ public sealed class RadioProgrammer
         return _blSuccess;
     }
 
-    private bool IsListTable(EncryptDbId g)
+    private bool IsListTable(EncryptDbId tableId)
     {
         bool _blSuccess = false;
 
-        switch (g)
+        switch (tableId)
         {
             case EncryptDbId.DbFtss:
                 _blSuccess = false;
@@ -1007,11 +1007,10 @@ public sealed class RadioProgrammer
     /// <summary>
     /// 数据表数量
     /// </summary>
-    public int GetPageCount(bool a)
+    public int GetPageCount(bool isHighVersion)
     {
-        bool _blIsHighVer = a;
         int _iSequenceLen = -1;
-        if (_blIsHighVer)
+        if (isHighVersion)
             _iSequenceLen = 43;
         else
             _iSequenceLen = 42;
@@ -1028,12 +1027,12 @@ public sealed class RadioProgrammer
         return _bTableData;
     }
 
-    private byte[] ReadChunk(FileStream a, int b, int c, string d)
+    private byte[] ReadChunk(FileStream stream, int position, int size, string path)
     {
-        byte[] _byData = new byte[c];   //固定的大小  256
-        a.Position = b;
-        Int32 _iRet = a.Read(_byData, 0, c);
-        if (_iRet < c)
+        byte[] _byData = new byte[size];   //固定的大小  256
+        stream.Position = position;
+        Int32 _iRet = stream.Read(_byData, 0, size);
+        if (_iRet < size)
         {
             byte[] _byLastData = new byte[_iRet];
             Array.Copy(_byData, 0, _byLastData, 0, _iRet);
