@@ -1321,31 +1321,31 @@ public sealed class RadioProgrammer
         return _rfData;
     }
 
-    public void ParseRfData(byte a, byte[] b, ref DBT_RF_DATA_DT c, bool d)
+    public void ParseRfData(byte tableId, byte[] data, ref DBT_RF_DATA_DT rfData, bool tableIdFirst)
     {
         int _iOffset = 8;
         int _iHeaderSkip = 2;
-        c.ucTableId = a;
-        if (d)
+        rfData.ucTableId = tableId;
+        if (tableIdFirst)
         {
             _iHeaderSkip = 1;
             _iOffset = 0;
-            c.ucTableId = b[_iOffset];
+            rfData.ucTableId = data[_iOffset];
             _iOffset++;
         }
-        c.ucSubItemCnt = b[_iOffset];
+        rfData.ucSubItemCnt = data[_iOffset];
         _iOffset += _iHeaderSkip + 2;
-        c.lstRMPara = new List<CCP_DB_RF_PARA_DT>();
-        for (int i = 0; i < c.ucSubItemCnt; i++)
+        rfData.lstRMPara = new List<CCP_DB_RF_PARA_DT>();
+        for (int i = 0; i < rfData.ucSubItemCnt; i++)
         {
             CCP_DB_RF_PARA_DT _para = new CCP_DB_RF_PARA_DT();
-            _para.ulRxFreq = BitConverter.ToUInt32(b, _iOffset);
+            _para.ulRxFreq = BitConverter.ToUInt32(data, _iOffset);
             _iOffset += 4;
-            _para.ulTxFreq = BitConverter.ToUInt32(b, _iOffset);
+            _para.ulTxFreq = BitConverter.ToUInt32(data, _iOffset);
             _iOffset += 4;
-            _para.usParaValue = BitConverter.ToUInt16(b, _iOffset);
+            _para.usParaValue = BitConverter.ToUInt16(data, _iOffset);
             _iOffset += 4;
-            c.lstRMPara.Add(_para);
+            rfData.lstRMPara.Add(_para);
         }
     }
 
@@ -1376,52 +1376,52 @@ public sealed class RadioProgrammer
         return false;
     }
 
-    public byte[] SerializeRfData(DBT_RF_DATA_DT a)
+    public byte[] SerializeRfData(DBT_RF_DATA_DT rfData)
     {
-        byte[] _data = new byte[12 * a.lstRMPara.Count + 4];
-        _data[0] = a.ucSubItemCnt;
+        byte[] _data = new byte[12 * rfData.lstRMPara.Count + 4];
+        _data[0] = rfData.ucSubItemCnt;
         _data[1] = 3;
         _data[2] = 2;
-        _data[3] = a.ucTableId;
+        _data[3] = rfData.ucTableId;
         int _iOffset = 4;
-        for (int i = 0; i < a.lstRMPara.Count; i++)
+        for (int i = 0; i < rfData.lstRMPara.Count; i++)
         {
-            SerializeRfParameter(a.lstRMPara[i]).CopyTo(_data, _iOffset);
+            SerializeRfParameter(rfData.lstRMPara[i]).CopyTo(_data, _iOffset);
             _iOffset += 12;
         }
         return _data;
     }
 
-    public byte[] BuildRfRequest(byte a)
+    public byte[] BuildRfRequest(byte tableId)
     {
         byte[] _data = new byte[8];
         _data[0] = 1;
         _data[1] = 4;
         _data[2] = 2;
-        _data[3] = a;
+        _data[3] = tableId;
         return _data;
     }
 
-    public byte[] SerializeRfDataTableFirst(DBT_RF_DATA_DT a)
+    public byte[] SerializeRfDataTableFirst(DBT_RF_DATA_DT rfData)
     {
-        byte[] _data = new byte[12 * a.lstRMPara.Count + 4];
-        _data[0] = a.ucTableId;
-        _data[1] = a.ucSubItemCnt;
+        byte[] _data = new byte[12 * rfData.lstRMPara.Count + 4];
+        _data[0] = rfData.ucTableId;
+        _data[1] = rfData.ucSubItemCnt;
         int _iOffset = 4;
-        for (int i = 0; i < a.lstRMPara.Count; i++)
+        for (int i = 0; i < rfData.lstRMPara.Count; i++)
         {
-            SerializeRfParameter(a.lstRMPara[i]).CopyTo(_data, _iOffset);
+            SerializeRfParameter(rfData.lstRMPara[i]).CopyTo(_data, _iOffset);
             _iOffset += 12;
         }
         return _data;
     }
 
-    private byte[] SerializeRfParameter(CCP_DB_RF_PARA_DT a)
+    private byte[] SerializeRfParameter(CCP_DB_RF_PARA_DT parameter)
     {
         byte[] _data = new byte[12];
-        BitConverter.GetBytes(a.ulRxFreq).CopyTo(_data, 0);
-        BitConverter.GetBytes(a.ulTxFreq).CopyTo(_data, 4);
-        BitConverter.GetBytes(a.usParaValue).CopyTo(_data, 8);
+        BitConverter.GetBytes(parameter.ulRxFreq).CopyTo(_data, 0);
+        BitConverter.GetBytes(parameter.ulTxFreq).CopyTo(_data, 4);
+        BitConverter.GetBytes(parameter.usParaValue).CopyTo(_data, 8);
         return _data;
     }
 
