@@ -1611,14 +1611,14 @@ public sealed class RadioProgrammer
         return false;
     }
 
-    private bool CheckCommandResult(Form a, byte[] b)
+    private bool CheckCommandResult(Form owner, byte[] response)
     {
         bool _blSuccess = false;
         try
         {
-            CommandCode _command = (CommandCode)b[0];
+            CommandCode _command = (CommandCode)response[0];
             string _prefix = string.Concat(_command, CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786531326)]);
-            byte _result = b[1];
+            byte _result = response[1];
             if (_result == 0)
             {
                 _blSuccess = true;
@@ -1639,14 +1639,14 @@ public sealed class RadioProgrammer
         return _blSuccess;
     }
 
-    private bool CheckTableResult(Form a, byte[] b)
+    private bool CheckTableResult(Form owner, byte[] response)
     {
         bool _blSuccess = false;
         try
         {
-            DatabaseId _tableId = (DatabaseId)b[0];
+            DatabaseId _tableId = (DatabaseId)response[0];
             string _prefix = string.Concat(_tableId, CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786531326)]);
-            byte _result = b[2];
+            byte _result = response[2];
             if (_result == 0)
             {
                 _blSuccess = true;
@@ -1719,13 +1719,13 @@ public sealed class RadioProgrammer
         return _blSuccess;
     }
 
-    private static void AddItems<T>(IList<T> a, byte[] b, ushort c, ushort d, ushort e, Func<byte[], T> f)
+    private static void AddItems<T>(IList<T> list, byte[] data, ushort startIndex, ushort endIndex, ushort itemSize, Func<byte[], T> parse)
     {
-        for (int _iIndex = c, _iOffset = 0; _iIndex < d; _iIndex++, _iOffset++)
+        for (int _iIndex = startIndex, _iOffset = 0; _iIndex < endIndex; _iIndex++, _iOffset++)
         {
-            byte[] _item = new byte[e];
-            Array.Copy(b, _iOffset * _item.Length, _item, 0, _item.Length);
-            a.Add(f(_item));
+            byte[] _item = new byte[itemSize];
+            Array.Copy(data, _iOffset * _item.Length, _item, 0, _item.Length);
+            list.Add(parse(_item));
         }
     }
 
