@@ -2008,17 +2008,17 @@ public sealed class RadioProgrammer
         LastError = string.Empty;
     }
 
-    public uint GetFileLength(Form a, ushort b)
+    public uint GetFileLength(Form owner, ushort fileId)
     {
         ReadFileModel _request = new ReadFileModel();
         Response = null;
-        _request.ucFileId = b;
+        _request.ucFileId = fileId;
         _request.ucnReserved = new byte[2];
         byte[] _data = StructMarshaller.ToBytes(_request);
         byte[] _command = BuildCommandFrame(CommandCode.CC_IND_READ_FILE, 3, _data);
         SendFrame(_command);
         ReceiveResponse();
-        return ParseFileLength(a, Response);
+        return ParseFileLength(owner, Response);
     }
 
     private uint ParseFileLength(Form a, byte[] b)
@@ -2034,14 +2034,14 @@ public sealed class RadioProgrammer
         return _fileInfo.ucFileLength;
     }
 
-    public FileBlockModel ReadFileBlock(Form a, uint b)
+    public FileBlockModel ReadFileBlock(Form owner, uint offset)
     {
         Response = null;
-        byte[] _data = StructMarshaller.ToBytes(new DM037_V2.Model.ReadFileBlock() { ucOffSet = b });
+        byte[] _data = StructMarshaller.ToBytes(new DM037_V2.Model.ReadFileBlock() { ucOffSet = offset });
         byte[] _command = BuildCommandFrame(CommandCode.CC_IND_READ_FILE_BLOCK, 3, _data);
         SendFrame(_command);
         ReceiveResponse();
-        return ParseFileBlockResponse(a, Response);
+        return ParseFileBlockResponse(owner, Response);
     }
 
     private FileBlockModel ParseFileBlockResponse(Form a, byte[] b)
@@ -2057,13 +2057,13 @@ public sealed class RadioProgrammer
         return _fileBlock;
     }
 
-    public bool WriteFileHeader(Form a, string b, long c)
+    public bool WriteFileHeader(Form owner, string fileName, long fileSize)
     {
         bool _blSuccess = false;
         WriteFile _header = new WriteFile();
         Response = null;
-        _header.ucnFileName = mModelTable.EncodeUtf8Fixed(b, 32);
-        _header.ucFileSize = (uint)c;
+        _header.ucnFileName = mModelTable.EncodeUtf8Fixed(fileName, 32);
+        _header.ucFileSize = (uint)fileSize;
         byte[] _data = StructMarshaller.ToBytes(_header);
         responseTimeout = 10000;
         byte[] _command = BuildCommandFrame(CommandCode.CC_IND_WRITE_FILE, 1, _data);
@@ -2072,9 +2072,9 @@ public sealed class RadioProgrammer
 
         byte[] _rsp = new byte[4];
         CommandCode _rspResult = CommandCode.CC_IND_CMD_NUM;
-        if (UnpackFrame(a, Response, ref _rsp, ref _rspResult))
+        if (UnpackFrame(owner, Response, ref _rsp, ref _rspResult))
         {
-            if (CheckCommandResult(a, _rsp))
+            if (CheckCommandResult(owner, _rsp))
             {
                 _blSuccess = true;
             }
@@ -2083,14 +2083,14 @@ public sealed class RadioProgrammer
         return _blSuccess;
     }
 
-    public bool WriteFileBlock(Form a, ushort b, uint c, byte[] d)
+    public bool WriteFileBlock(Form owner, ushort blockSize, uint offset, byte[] block)
     {
         bool _blSuccess = false;
         FileBlockModel _fileBlock = new FileBlockModel();
         Response = null;
-        _fileBlock.ucBlockSize = b;
-        _fileBlock.ucOffset = c;
-        _fileBlock.ucDataBlock = d;
+        _fileBlock.ucBlockSize = blockSize;
+        _fileBlock.ucOffset = offset;
+        _fileBlock.ucDataBlock = block;
         byte[] _data = mComProtocolInfoProcess.SerializeFileBlock(_fileBlock);
         byte[] _command = BuildCommandFrame(CommandCode.CC_IND_WRITE_FILE_BLOCK, 1, _data);
         SendFrame(_command);
@@ -2098,9 +2098,9 @@ public sealed class RadioProgrammer
 
         byte[] _rsp = new byte[MaxFrameSize];
         CommandCode _rspResult = CommandCode.CC_IND_CMD_NUM;
-        if (UnpackFrame(a, Response, ref _rsp, ref _rspResult))
+        if (UnpackFrame(owner, Response, ref _rsp, ref _rspResult))
         {
-            if (CheckCommandResult(a, _rsp))
+            if (CheckCommandResult(owner, _rsp))
             {
                 _blSuccess = true;
             }
@@ -2183,11 +2183,11 @@ public sealed class RadioProgrammer
         return _hash;
     }
 
-    public void SetRadioId(RadioDataSet a, int b)
+    public void SetRadioId(RadioDataSet radioDataSet, int radioId)
     {
-        DBT_DMR_BASIC _dmrBasic = a.GetDmrBasic();
-        _dmrBasic.ulRadioId = (uint)b;
-        a.SetDmrBasic(_dmrBasic);
+        DBT_DMR_BASIC _dmrBasic = radioDataSet.GetDmrBasic();
+        _dmrBasic.ulRadioId = (uint)radioId;
+        radioDataSet.SetDmrBasic(_dmrBasic);
     }
 
     public bool TryParseHex(string a, out byte[] b)
@@ -2328,15 +2328,15 @@ public sealed class RadioProgrammer
         return _blSuccess;
     }
 
-    public bool WriteRfTxControl(Form a, uint b, byte c, byte d)
+    public bool WriteRfTxControl(Form owner, uint frequency, byte id, byte state)
     {
         try
         {
             RF_TX_CONTROL RFTxControl = new RF_TX_CONTROL();
-            RFTxControl.ucFrequency = b;
-            RFTxControl.ucID = c;
-            RFTxControl.ucState = d;
-            SetRfTxControl(a, RFTxControl);
+            RFTxControl.ucFrequency = frequency;
+            RFTxControl.ucID = id;
+            RFTxControl.ucState = state;
+            SetRfTxControl(owner, RFTxControl);
             return true;
         }
         catch
