@@ -17,7 +17,7 @@ public sealed class RecordFileCodec {
     /// <param name="path">需要保存的Settings檔名(含絕對路徑)。</param>
     /// <param name="devSetting">產品實體類實例。</param>
     public static void SaveRecords(string path, RadioDataSet devSetting, IList<DBT_COMMData> listComm, IList<DBT_RF_DATA_DT> dtRF) {
-        RadioDataSerializer prodID = new RadioDataSerializer();
+        RadioDataSerializer serializer = new RadioDataSerializer();
         RadioProgrammer aes = new RadioProgrammer();
         aes.InitAesCipher();
         aes.SetAesKeyFromPassword(string.Empty);
@@ -73,7 +73,7 @@ public sealed class RecordFileCodec {
             if (listComm != null && listComm.Count > 0) {
                 listDataHex.Add(COMMDELIMITER);
                 foreach (DBT_COMMData lstLine in listComm) {
-                    des = prodID.SerializeCommData(lstLine);
+                    des = serializer.SerializeCommData(lstLine);
                     des = aes.AesCipher.Encrypt(des);
                     listDataHex.Add(BFDX_Common.BFDX_EncodingConvert.ByteArrayToHexString(des));
                 }
@@ -101,7 +101,7 @@ public sealed class RecordFileCodec {
         TXTManager txt;
         int line;
         string s = string.Empty;
-        RadioConstants.DatabaseId prodID = RadioConstants.DatabaseId.CPS_DB_ID_NONE;
+        RadioConstants.DatabaseId tableId = RadioConstants.DatabaseId.CPS_DB_ID_NONE;
         byte[] data = null;
         bool hasCommDelimiter = false;
         RecordParser converter = new RecordParser();
@@ -131,21 +131,21 @@ public sealed class RecordFileCodec {
             } else {
                 src = BFDX_Common.BFDX_EncodingConvert.HexStringToByteArray(s);
                 src = aes.AesCipher.Decrypt(src);
-                prodID = (RadioConstants.DatabaseId)src[0];
+                tableId = (RadioConstants.DatabaseId)src[0];
                 data = new byte[src.Length - 8];
                 Array.Copy(src, 8, data, 0, data.Length);
-                CodeplugManager sdc = new CodeplugManager();
+                CodeplugManager codeplugManager = new CodeplugManager();
                 DBT_PRODUCT_INFO proInfo = converter.ParseProductInfo(data);
-                DM037_V2.Model.Model devModel = sdc.GetModelFromBytes(proInfo.ucnDeviceInfo);
+                DM037_V2.Model.Model devModel = codeplugManager.GetModelFromBytes(proInfo.ucnDeviceInfo);
 
-                OptionalFunction optFuntion = OptionFunctionCatalog.NoneOption;
+                OptionalFunction optionalFunction = OptionFunctionCatalog.NoneOption;
                 if (devModel.HasOptionFunction) {
                     OptionFunctionCatalog optionConverter = new OptionFunctionCatalog();
-                    optFuntion = optionConverter.FindByCode(proInfo.ucnDeviceInfo[7]);
+                    optionalFunction = optionConverter.FindByCode(proInfo.ucnDeviceInfo[7]);
                 }
                 dev = new RadioDataSet(devModel);
                 dev.SetProductInfo(proInfo);
-                dev.SetOptionalFunctions(optFuntion);
+                dev.SetOptionalFunctions(optionalFunction);
                 higherRF = dev.GetRadio().HightVer;
             }
 
@@ -159,10 +159,10 @@ public sealed class RecordFileCodec {
                     }
                     src = BFDX_Common.BFDX_EncodingConvert.HexStringToByteArray(s);
                     src = aes.AesCipher.Decrypt(src);
-                    prodID = (RadioConstants.DatabaseId)src[0];
+                    tableId = (RadioConstants.DatabaseId)src[0];
                     data = new byte[src.Length - 8];
                     Array.Copy(src, 8, data, 0, data.Length);
-                    aes.FillCodeplugItems(prodID, dev, 0, 1, (ushort)data.Length, data);
+                    aes.FillCodeplugItems(tableId, dev, 0, 1, (ushort)data.Length, data);
                 }
             }
             jDtOffs = iLstOffs + 1;
@@ -174,7 +174,7 @@ public sealed class RecordFileCodec {
                     src = BFDX_Common.BFDX_EncodingConvert.HexStringToByteArray(s);
                     src = aes.AesCipher.Decrypt(src);
                     DBT_RF_DATA_DT dtLine = new DBT_RF_DATA_DT();
-                    aes.ParseRfData((byte)prodID, src, ref dtLine, true);
+                    aes.ParseRfData((byte)tableId, src, ref dtLine, true);
                     dtRF.Add(dtLine);
                 }
             } else {
@@ -195,10 +195,10 @@ public sealed class RecordFileCodec {
                 }
                 for (part = 0; part < dev.GetZones().Count; part++) {
                     DM037_V2.Model.DBT_ZONE zone;
-                    ZoneManager chList = new ZoneManager();
+                    ZoneManager zoneManager = new ZoneManager();
                     zone = dev.GetZones()[part];
                     zone.LstChannel = new List<DM037_V2.Model.DBT_CHANNEL>();
-                    zone.LstChannel = chList.ToChannelList(dev, zone.usnChArray);
+                    zone.LstChannel = zoneManager.ToChannelList(dev, zone.usnChArray);
                     dev.GetZones()[part] = zone;
                 }
             }
