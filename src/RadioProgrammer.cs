@@ -68,8 +68,8 @@ public sealed class RadioProgrammer
 
     public RadioProgrammer()
     {
-        Settings ab = Settings.Default;
-        SetUsingUsb(ab.IfUSB);
+        Settings settings = Settings.Default;
+        SetUsingUsb(settings.IfUSB);
 
         //公钥
         signatureVerifier = new RSAsvr(StringLoader.Lookup(-1786528707));
@@ -881,7 +881,7 @@ public sealed class RadioProgrammer
                 return false;
             }
 
-            FileStream ab = new FileStream(e, FileMode.Create, FileAccess.Write);
+            FileStream _fileStream = new FileStream(e, FileMode.Create, FileAccess.Write);
             try
             {
                 FileBlockModel _fileBlock = new FileBlockModel();
@@ -892,21 +892,21 @@ public sealed class RadioProgrammer
                     if (_fileBlock.ucBlockSize == 0)
                     {
                         ShowInfoMessage(a, CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786528371)]);
-                        ab.Close();
-                        ab.Dispose();
+                        _fileStream.Close();
+                        _fileStream.Dispose();
                         return false;
                     }
 
-                    ab.Write(_fileBlock.ucDataBlock, 0, (int)_fileBlock.ucBlockSize);
+                    _fileStream.Write(_fileBlock.ucDataBlock, 0, (int)_fileBlock.ucBlockSize);
                     _fileBlock.ucOffset = _fileBlock.ucOffset + _fileBlock.ucBlockSize;
-                    ab.Position = _fileBlock.ucOffset;
+                    _fileStream.Position = _fileBlock.ucOffset;
                     b.ReportProgress((int)(_fileBlock.ucOffset * 100) / _iTotalLength);
 
                 } while (_fileBlock.ucOffset < _iTotalLength);
             }
             finally
             {
-                ab.Dispose();
+                _fileStream.Dispose();
             }
 
             if (SetWorkMode(a, SystemOperation.Normal, 3, false))
@@ -2365,7 +2365,7 @@ public sealed class RadioProgrammer
         byte[] _byData;
         IList<DBT_COMMData> _cpsData = new List<DBT_COMMData>();
         IList<DBT_RF_DATA_DT> _rfData = new List<DBT_RF_DATA_DT>();
-        RadioProgrammer XmlProcess = new RadioProgrammer();
+        RadioProgrammer _programmer = new RadioProgrammer();
 
         if (SetWorkMode(a, SystemOperation.ImportData, _byOperCounter, false))
         {
@@ -2387,7 +2387,7 @@ public sealed class RadioProgrammer
                         int _iIndex = 1;
 
                         _iProgress = _iProgress + 2;
-                        if (XmlProcess.IsSupportedItem(_byLoop, _blIsHighVer))
+                        if (_programmer.IsSupportedItem(_byLoop, _blIsHighVer))
                         {
                             if (ClearTable(a, (byte)_byLoop, _byOperCounter))
                             {
