@@ -419,17 +419,17 @@ public sealed partial class RadioListBuilder
     /// <summary>
     /// 查询2TONE/5TONE参数类型名称
     /// </summary>
-    public IList<ListItem> BuildToneParameterList(RadioConstants.ToneKind _Type, RadioDataSet _dmData, bool _flag)
+    public IList<ListItem> BuildToneParameterList(RadioConstants.ToneKind toneKind, RadioDataSet data, bool includeNone)
     {
         IList<ListItem> lst_ParaType = new List<ListItem>();
-        if (_flag)
+        if (includeNone)
         {
             lst_ParaType.Add(new ListItem(255.ToString(), GetText(-1786554552)));
         }
 
-        if (_Type == RadioConstants.ToneKind.TYPE_2TONE_TABLE)
+        if (toneKind == RadioConstants.ToneKind.TYPE_2TONE_TABLE)
         {
-            foreach (DBT_2TONE_PROPERTY _2ToneParaType in _dmData.GetTwoToneProperties())
+            foreach (DBT_2TONE_PROPERTY _2ToneParaType in data.GetTwoToneProperties())
             {
                 if (_2ToneParaType.ucParaId == 255)
                 {
@@ -439,9 +439,9 @@ public sealed partial class RadioListBuilder
                 lst_ParaType.Add(item);
             }
         }
-        else if (_Type == RadioConstants.ToneKind.TYPE_5TONE_TABLE)
+        else if (toneKind == RadioConstants.ToneKind.TYPE_5TONE_TABLE)
         {
-            foreach (DBT_5TONE_PROPERTY _5ToneParaType in _dmData.GetFiveToneProperties())
+            foreach (DBT_5TONE_PROPERTY _5ToneParaType in data.GetFiveToneProperties())
             {
                 if (_5ToneParaType.ucParaId == 255)
                 {
@@ -457,13 +457,13 @@ public sealed partial class RadioListBuilder
     /// <summary>
     /// 查询2TONE/5TONE系统列表
     /// </summary>
-    public IList<ListItem> BuildToneSystemList(RadioConstants.ToneKind _Type, RadioDataSet _dmData)
+    public IList<ListItem> BuildToneSystemList(RadioConstants.ToneKind toneKind, RadioDataSet data)
     {
         IList<ListItem> lst = new List<ListItem>();
         lst.Add(new ListItem(255.ToString(), GetText(-1786554552)));
-        if (_Type == RadioConstants.ToneKind.TYPE_2TONE_TABLE)
+        if (toneKind == RadioConstants.ToneKind.TYPE_2TONE_TABLE)
         {
-            foreach (DBT_2TONE_SYS system in _dmData.GetTwoToneSystems())
+            foreach (DBT_2TONE_SYS system in data.GetTwoToneSystems())
             {
                 if (system.ucParaId != 255)
                 {
@@ -471,9 +471,9 @@ public sealed partial class RadioListBuilder
                 }
             }
         }
-        else if (_Type == RadioConstants.ToneKind.TYPE_5TONE_TABLE)
+        else if (toneKind == RadioConstants.ToneKind.TYPE_5TONE_TABLE)
         {
-            foreach (DBT_5TONE_SYS system in _dmData.GetFiveToneSystems())
+            foreach (DBT_5TONE_SYS system in data.GetFiveToneSystems())
             {
                 if (system.ucParaId != 255)
                 {
