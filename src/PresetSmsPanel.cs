@@ -31,7 +31,7 @@ public sealed class PresetSmsPanel : UserControl
 
 	private void LoadData()
 	{
-		smsGrid.RowCount = 10;
+		smsGrid.RowCount = Limits.MaxPresetSms;
 		smsGrid.AutoGenerateColumns = false;
 		presetSmsList = ((DeviceTreeForm)base.ParentForm).Context.GetPresetSms();
 		isHighVersion = ((DeviceTreeForm)base.ParentForm).Context.GetRadio().HightVer;
