@@ -33,7 +33,7 @@ public sealed class RadioProgrammer
     public AESsvr AesCipher = null;
 
     CodeplugManager mModelTable = new CodeplugManager();
-    DbtRequestBuilder mDataProcess = new DbtRequestBuilder();
+    DbtRequestBuilder requestBuilder = new DbtRequestBuilder();
     RecordParser mDeviceInfoProcess = new RecordParser();
     RadioDataSerializer mComProtocolInfoProcess = new RadioDataSerializer();
 
@@ -528,7 +528,7 @@ public sealed class RadioProgrammer
     private int GetItemCount(Form a, byte b, byte c)
     {
         int _iTotalNumber = -1;
-        byte[] _data = mDataProcess.BuildEmptyRequest(b, RequestOptType.QueryCount);
+        byte[] _data = requestBuilder.BuildEmptyRequest(b, RequestOptType.QueryCount);
         Response = null;
         //Command
         byte[] _command = BuildCommandFrame(CommandCode.CC_IND_DB_OPER, c, _data);
@@ -743,7 +743,7 @@ public sealed class RadioProgrammer
                     }
                     else
                     {
-                        _byData = mDataProcess.ReadTableData((byte)_byLoop, d, 0, ref _iIndex);
+                        _byData = requestBuilder.ReadTableData((byte)_byLoop, d, 0, ref _iIndex);
 
                         if (_byData == null)
                             continue;
@@ -842,7 +842,7 @@ public sealed class RadioProgrammer
     private bool ClearTable(Form a, byte b, byte c)
     {
         bool _blSuccess = false;
-        byte[] _byData = mDataProcess.BuildEmptyRequest(b, RequestOptType.Clear);
+        byte[] _byData = requestBuilder.BuildEmptyRequest(b, RequestOptType.Clear);
         Response = null;
         //Command
         byte[] _command = BuildCommandFrame(CommandCode.CC_IND_DB_OPER, c, _byData);
@@ -1070,7 +1070,7 @@ public sealed class RadioProgrammer
 
         bool _blIsHighVer = b.GetRadio().HightVer;
 
-        _byTempData = mDataProcess.ReadTableData(c, b, 0, ref _iCounter);
+        _byTempData = requestBuilder.ReadTableData(c, b, 0, ref _iCounter);
         if (_byTempData == null)
         {
             _blResult = true;
@@ -1096,7 +1096,7 @@ public sealed class RadioProgrammer
 
                 for (int i = 0; i < _usSequenceNo; i++)
                 {
-                    _byTempData = mDataProcess.ReadTableData(c, b, _byItemTotalNum, ref _iCounter);
+                    _byTempData = requestBuilder.ReadTableData(c, b, _byItemTotalNum, ref _iCounter);
 
                     _byTempData.CopyTo(_DataBuffer, temp * _iSequenceLen);
                     _byItemTotalNum = _byItemTotalNum + 1;
@@ -1117,7 +1117,7 @@ public sealed class RadioProgrammer
 
             for (int i = 0; i < _byRemainCount; i++)
             {
-                _byTempData = mDataProcess.ReadTableData(c, b, _byItemTotalNum, ref _iCounter);
+                _byTempData = requestBuilder.ReadTableData(c, b, _byItemTotalNum, ref _iCounter);
                 _byTempData.CopyTo(_DataBuffer, temp * _iSequenceLen);
                 _byItemTotalNum = _byItemTotalNum + 1;
                 temp++;
@@ -1138,7 +1138,7 @@ public sealed class RadioProgrammer
             {
                 try
                 {
-                    _byTempData = mDataProcess.ReadTableData(c, b, _byItemTotalNum, ref _iCounter);
+                    _byTempData = requestBuilder.ReadTableData(c, b, _byItemTotalNum, ref _iCounter);
                     _byTempData.CopyTo(_DataBuffer, _byItemTotalNum * _iSequenceLen);
                     _byItemTotalNum = _byItemTotalNum + 1;
                 }
@@ -1217,7 +1217,7 @@ public sealed class RadioProgrammer
     public bool ReadProductInfo(Form a, ref DBT_PRODUCT_INFO b, byte c)
     {
         bool _blSuccess = false;
-        byte[] _request = mDataProcess.BuildRawRequest((byte)1, 0, 0, 0, new byte[4]);
+        byte[] _request = requestBuilder.BuildRawRequest((byte)1, 0, 0, 0, new byte[4]);
         byte[] _command = BuildCommandFrame(CommandCode.CC_IND_DB_OPER, c, _request);
         Response = null;
         SendFrame(_command);
@@ -1240,7 +1240,7 @@ public sealed class RadioProgrammer
         Response = null;
         RadioDataSerializer _serializer = new RadioDataSerializer();
         byte[] _data = _serializer.SerializeProductInfo(b);
-        byte[] _request = mDataProcess.BuildWriteRequest((byte)1, 1, 0, _data.Length, _data, false);
+        byte[] _request = requestBuilder.BuildWriteRequest((byte)1, 1, 0, _data.Length, _data, false);
         byte[] _command = BuildCommandFrame(CommandCode.CC_IND_DB_OPER, c, _request);
         SendFrame(_command);
         ReceiveResponse();
@@ -1261,7 +1261,7 @@ public sealed class RadioProgrammer
     {
         bool _blSuccess = false;
         Response = null;
-        byte[] _request = mDataProcess.BuildRawRequest(b, 0, d, 0, new byte[4]);
+        byte[] _request = requestBuilder.BuildRawRequest(b, 0, d, 0, new byte[4]);
         byte[] _command = BuildCommandFrame(CommandCode.CC_IND_DB_OPER, f, _request);
         SendFrame(_command);
         ReceiveResponse();
@@ -1276,7 +1276,7 @@ public sealed class RadioProgrammer
     {
         bool _blSuccess = false;
         Response = null;
-        byte[] _request = mDataProcess.BuildWriteRequest(b, c, d, e, f, h);
+        byte[] _request = requestBuilder.BuildWriteRequest(b, c, d, e, f, h);
         byte[] _command = BuildCommandFrame(CommandCode.CC_IND_DB_OPER, g, _request);
         SendFrame(_command);
         ReceiveResponse();
@@ -1297,7 +1297,7 @@ public sealed class RadioProgrammer
     {
         IList<FM_PARA_T> _paraList = new List<FM_PARA_T>();
         Response = null;
-        byte[] _request = mDataProcess.BuildRawRequest((byte)b, 0, 0, 0, new byte[4]);
+        byte[] _request = requestBuilder.BuildRawRequest((byte)b, 0, 0, 0, new byte[4]);
         byte[] _command = BuildCommandFrame(CommandCode.CC_IND_DB_OPER, 0, _request);
         SendFrame(_command);
         ReceiveResponse();
@@ -1476,7 +1476,7 @@ public sealed class RadioProgrammer
     {
         bool _blSuccess = false;
         Response = null;
-        byte[] _request = mDataProcess.BuildWriteRequest(b, (int)c.usItemTotalNum, 0, (int)c.usItemSize, c.ucnData, false);
+        byte[] _request = requestBuilder.BuildWriteRequest(b, (int)c.usItemTotalNum, 0, (int)c.usItemSize, c.ucnData, false);
         byte[] _command = BuildCommandFrame(CommandCode.CC_IND_DB_OPER, 0, _request);
         SendFrame(_command);
         ReceiveResponse();
@@ -1539,7 +1539,7 @@ public sealed class RadioProgrammer
         bool _blSuccess = false;
         Response = null;
         byte[] _data = StructMarshaller.ToBytes(c);
-        byte[] _request = mDataProcess.BuildWriteRequest(b, 1, 0, 8, _data, false);
+        byte[] _request = requestBuilder.BuildWriteRequest(b, 1, 0, 8, _data, false);
         byte[] _command = BuildCommandFrame(CommandCode.CC_IND_DB_OPER, 0, _request);
         SendFrame(_command);
         ReceiveResponse();
@@ -2404,7 +2404,7 @@ public sealed class RadioProgrammer
                         }
                         else
                         {
-                            _byData = mDataProcess.ReadTableData((byte)_byLoop, _model, 0, ref _iIndex);
+                            _byData = requestBuilder.ReadTableData((byte)_byLoop, _model, 0, ref _iIndex);
 
                             if (_byData == null)
                                 continue;
