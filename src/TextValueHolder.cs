@@ -7,9 +7,9 @@ internal sealed class TextValueHolder : PayloadBuilder
 		return this.text;
 	}
 
-	public void SetText(string a)
+	public void SetText(string value)
 	{
-		this.text = a;
+		this.text = value;
 	}
 
 	public override ChannelOption CreateOption()

@@ -17,9 +17,9 @@ internal sealed class ToneProfile
 		return this.signals;
 	}
 
-	public void SetSignals(Counter[] a)
+	public void SetSignals(Counter[] value)
 	{
-		this.signals = a;
+		this.signals = value;
 	}
 
 	public ChannelFlags[] GetCalls()
@@ -27,9 +27,9 @@ internal sealed class ToneProfile
 		return this.calls;
 	}
 
-	public void SetCalls(ChannelFlags[] a)
+	public void SetCalls(ChannelFlags[] value)
 	{
-		this.calls = a;
+		this.calls = value;
 	}
 
 	public bool IsValid()
@@ -37,9 +37,9 @@ internal sealed class ToneProfile
 		return this.valid;
 	}
 
-	public void SetValid(bool a)
+	public void SetValid(bool value)
 	{
-		this.valid = a;
+		this.valid = value;
 	}
 
 	public string GetName()
@@ -47,9 +47,9 @@ internal sealed class ToneProfile
 		return this.name;
 	}
 
-	public void SetName(string a)
+	public void SetName(string value)
 	{
-		this.name = a;
+		this.name = value;
 	}
 
 	public int GetPriority()
@@ -57,9 +57,9 @@ internal sealed class ToneProfile
 		return this.priority;
 	}
 
-	public void SetPriority(int a)
+	public void SetPriority(int value)
 	{
-		this.priority = a;
+		this.priority = value;
 	}
 
 	public int GetSlot()
@@ -67,8 +67,8 @@ internal sealed class ToneProfile
 		return this.slot;
 	}
 
-	public void SetSlot(int a)
+	public void SetSlot(int value)
 	{
-		this.slot = a;
+		this.slot = value;
 	}
 }

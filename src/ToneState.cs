@@ -18,56 +18,56 @@ internal sealed class ToneState : PayloadBuilder {
         return this.locked;
     }
     
-    public void SetLocked(bool a) {
-        this.locked = a;
+    public void SetLocked(bool value) {
+        this.locked = value;
     }
     
     public bool GetDefault() {
         return this.isDefault;
     }
     
-    public void SetDefault(bool a) {
-        this.isDefault = a;
+    public void SetDefault(bool value) {
+        this.isDefault = value;
     }
     
     public ReportState GetPrimaryTone() {
         return this.primaryTone;
     }
     
-    public void SetPrimaryTone(ReportState a) {
-        this.primaryTone = a;
+    public void SetPrimaryTone(ReportState value) {
+        this.primaryTone = value;
     }
     
     public string GetLabel() {
         return this.label;
     }
     
-    public void SetLabel(string a) {
-        this.label = a;
+    public void SetLabel(string value) {
+        this.label = value;
     }
     
     public ReportState[] GetToneSteps() {
         return this.toneSteps;
     }
     
-    public void SetToneSteps(ReportState[] a) {
-        this.toneSteps = a;
+    public void SetToneSteps(ReportState[] value) {
+        this.toneSteps = value;
     }
     
     public ReportState[] GetAlternateSteps() {
         return this.alternateSteps;
     }
     
-    public void SetAlternateSteps(ReportState[] a) {
-        this.alternateSteps = a;
+    public void SetAlternateSteps(ReportState[] value) {
+        this.alternateSteps = value;
     }
     
     public ReportState GetFallbackTone() {
         return this.fallbackTone;
     }
     
-    public void SetFallbackTone(ReportState a) {
-        this.fallbackTone = a;
+    public void SetFallbackTone(ReportState value) {
+        this.fallbackTone = value;
     }
     
     public override ChannelOption CreateOption() {
