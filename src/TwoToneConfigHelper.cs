@@ -11,14 +11,14 @@ public sealed class TwoToneConfigHelper
   {
   }
 
-  public byte FindFreeParaId(RadioDataSet ibxVar)
+  public byte FindFreeParaId(RadioDataSet data)
   {
     byte castId = 0;
     bool Used                     = false;
     for (int i = 0; i < Limits.MaxTwoToneProperties; i++)
     {
       Used = false;
-      foreach (DBT_2TONE_PROPERTY casTonePropertyInfo in ibxVar.GetTwoToneProperties())
+      foreach (DBT_2TONE_PROPERTY casTonePropertyInfo in data.GetTwoToneProperties())
       {
         if (casTonePropertyInfo.ucParaId == i)
         {
@@ -35,36 +35,35 @@ public sealed class TwoToneConfigHelper
     return castId;
   }
 
-  public IList<ListItem> BuildContactList(RadioDataSet ibxVar)
+  public IList<ListItem> BuildContactList(RadioDataSet data)
   {
     IList<ListItem> comboDataSource_ = new List<ListItem>();
     ListItem singleItem = null;
-    foreach (DBT_2TONE_CONTACT contactRecord in ibxVar.GetTwoToneContacts())
+    foreach (DBT_2TONE_CONTACT contactRecord in data.GetTwoToneContacts())
     {
       if (contactRecord.ucParaId != 255)
       {
-          Byte tmpB = contactRecord.ucParaId;
-          singleItem = new ListItem(tmpB.ToString(), codeplugManager.RemoveInvalidChars(contactRecord.strName));
+          singleItem = new ListItem(contactRecord.ucParaId.ToString(), codeplugManager.RemoveInvalidChars(contactRecord.strName));
         comboDataSource_.Add(singleItem);
       }
     }
     return comboDataSource_;
   }
 
-  public void RemovePropertyById(byte contactParaId, RadioDataSet ibxVar)
+  public void RemovePropertyById(byte contactParaId, RadioDataSet data)
   {
-    for(int m=0;m<ibxVar.GetTwoToneProperties().Count;m++)
-      if (ibxVar.GetTwoToneProperties()[m].ucParaId == contactParaId)
+    for(int m=0;m<data.GetTwoToneProperties().Count;m++)
+      if (data.GetTwoToneProperties()[m].ucParaId == contactParaId)
       {
-        ibxVar.GetTwoToneProperties().RemoveAt(m);
+        data.GetTwoToneProperties().RemoveAt(m);
           break;
       }
 
     DBT_CHANNEL idbtChannel  = new DBT_CHANNEL();
     DBT_CHANNEL_ANALOG analog = new DBT_CHANNEL_ANALOG();
-    for (int i = 0; i < ibxVar.GetChannels().Count; i++)
+    for (int i = 0; i < data.GetChannels().Count; i++)
     {
-      idbtChannel = ibxVar.GetChannels()[i];
+      idbtChannel = data.GetChannels()[i];
       if (idbtChannel.ucChType != 0)
       {
         analog = idbtChannel.tAnalog;
@@ -72,7 +71,7 @@ public sealed class TwoToneConfigHelper
         {
           analog.ucPropertyList = 255;
           idbtChannel.tAnalog = analog;
-          ibxVar.GetChannels()[i] = idbtChannel;
+          data.GetChannels()[i] = idbtChannel;
         }
       }
     }
