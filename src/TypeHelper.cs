@@ -44,28 +44,28 @@ internal static class TypeHelper
         }
         return inReverseList;
     }
-    public static ModifierStack<TargetRef> ParseTypeSuffixes(string args)
+    public static ModifierStack<TargetRef> ParseTypeSuffixes(string typeName)
     {
-        string asmPath = args;
-        ModifierStack<TargetRef> typeList = new ModifierStack<TargetRef>();
+        string name = typeName;
+        ModifierStack<TargetRef> modifiers = new ModifierStack<TargetRef>();
         while (true)
         {
-            if (asmPath.EndsWith("&", StringComparison.Ordinal))
+            if (name.EndsWith("&", StringComparison.Ordinal))
             {
-                typeList.Push(new TargetRef { Target = ModifierKind.ByRef });
-                asmPath = asmPath.Substring(0, asmPath.Length - 1);
+                modifiers.Push(new TargetRef { Target = ModifierKind.ByRef });
+                name = name.Substring(0, name.Length - 1);
             }
-            else if (asmPath.EndsWith("*", StringComparison.Ordinal))
+            else if (name.EndsWith("*", StringComparison.Ordinal))
             {
-                typeList.Push(new TargetRef { Target = ModifierKind.Pointer });
-                asmPath = asmPath.Substring(0, asmPath.Length - 1);
+                modifiers.Push(new TargetRef { Target = ModifierKind.Pointer });
+                name = name.Substring(0, name.Length - 1);
             }
             else
             {
                 break;
             }
         }
-        return typeList;
+        return modifiers;
     }
     public static Type ApplyTypeModifiers(Type rawType, ModifierStack<TargetRef> modifiers)
     {
