@@ -5,7 +5,7 @@ internal sealed class UShortValue : ValueBase
 {
     #region 字段
 
-    private ushort _T003 = 0;
+    private ushort _value = 0;
 
     #endregion 字段
 
@@ -13,12 +13,12 @@ internal sealed class UShortValue : ValueBase
 
     public ushort Value()
     {
-        return _T003;
+        return _value;
     }
 
     public void Value(ushort value)
     {
-        _T003 = value;
+        _value = value;
     }
 
     #endregion 方法
@@ -68,10 +68,10 @@ internal sealed class UShortValue : ValueBase
 
     public override ValueBase Clone()
     {
-        UShortValue m = new UShortValue();
-        m.Value(_T003);
-        m.Tag(Tag());
-        return m;
+        UShortValue clone = new UShortValue();
+        clone.Value(_value);
+        clone.Tag(Tag());
+        return clone;
     }
 
     public override ValueKind GetTypeCode()
