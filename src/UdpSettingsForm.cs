@@ -16,7 +16,7 @@ public sealed class UdpSettingsForm : Form
     private System.Windows.Forms.TextBox txtIP;
     private System.Windows.Forms.Label lblIP;
 
-    private RadioProgrammer FM = new RadioProgrammer();
+    private RadioProgrammer messageHelper = new RadioProgrammer();
 
     public UdpSettingsForm()
     {
@@ -25,38 +25,38 @@ public sealed class UdpSettingsForm : Form
 
     private void btnOk_Click(object sender, EventArgs e)
     {
-        IPAddress strIP = IPAddress.Any;
-        int intPort = -1;
+        IPAddress address = IPAddress.Any;
+        int port = -1;
 
         if (txtIP.Text.Trim() == string.Empty)
         {
-            FM.ShowErrorMessage(this, CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786555735)]);
+            messageHelper.ShowErrorMessage(this, CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786555735)]);
             return;
         }
 
-        if(IPAddress.TryParse(txtIP.Text.Trim(), out strIP) == false || txtIP.Text.Trim().IndexOf('.') == -1)
+        if(IPAddress.TryParse(txtIP.Text.Trim(), out address) == false || txtIP.Text.Trim().IndexOf('.') == -1)
         {
-            FM.ShowErrorMessage(this, CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786555716)]);
+            messageHelper.ShowErrorMessage(this, CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786555716)]);
             return;
         }
 
         if (txtPort.Text.Trim() == string.Empty)
         {
-            FM.ShowErrorMessage(this, CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786555773)]);
+            messageHelper.ShowErrorMessage(this, CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786555773)]);
             return;
         }
 
-        if (int.TryParse(txtPort.Text.Trim(), out intPort) == false)
+        if (int.TryParse(txtPort.Text.Trim(), out port) == false)
         {
-            FM.ShowErrorMessage(this, CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786555754)]);
+            messageHelper.ShowErrorMessage(this, CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786555754)]);
             return;
         }
 
-        CodeplugManager.DefaultPort = intPort;
-        CodeplugManager.ListenAddress = strIP;
+        CodeplugManager.DefaultPort = port;
+        CodeplugManager.ListenAddress = address;
 
-        DR1000.Properties.Settings.Default.UDPPORT = intPort;
-        DR1000.Properties.Settings.Default.UDPIP = strIP.ToString();
+        DR1000.Properties.Settings.Default.UDPPORT = port;
+        DR1000.Properties.Settings.Default.UDPIP = address.ToString();
         DR1000.Properties.Settings.Default.Save();
 
         DialogResult = DialogResult.OK;
