@@ -9,7 +9,7 @@ using BFDX_Common;
 public sealed class RxGroupManager
 {
     private int groupMaxCount;
-    private CodeplugManager cm = new CodeplugManager();
+    private CodeplugManager codeplugManager = new CodeplugManager();
 
 
     public RxGroupManager(int maxCount)
@@ -20,16 +20,16 @@ public sealed class RxGroupManager
     /// <summary>
     /// 设置新通话组的ID号
     /// </summary>
-    /// <param name="a">机器参数</param>
+    /// <param name="data">机器参数</param>
     /// <returns></returns>
-    public ushort FindFreeGroupId(RadioDataSet a)
+    public ushort FindFreeGroupId(RadioDataSet data)
     {
         ushort groupId = 0;
         bool ifExist = false;
         for (int i = 0; i < groupMaxCount; i++)
         {
             ifExist = false;
-            foreach (DBT_RX_GROUP_LIST tmp in a.GetRxGroupLists())
+            foreach (DBT_RX_GROUP_LIST tmp in data.GetRxGroupLists())
             {
                 if (tmp.ucRglId == i)//如果此ID存在
                 {
@@ -61,16 +61,16 @@ public sealed class RxGroupManager
     /// <summary>
     /// 设置新通话组的名称 前缀加序号
     /// </summary>
-    /// <param name="a">机器参数</param>
+    /// <param name="data">机器参数</param>
     /// <returns></returns>
-    public string FindFreeGroupName(RadioDataSet a)
+    public string FindFreeGroupName(RadioDataSet data)
     {
         string perfix = CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786551435)];
         string tmpStr = string.Empty;
         for (int i = 0; i < groupMaxCount; i++)
         {
             tmpStr = perfix + (i + 1).ToString();
-            if (!GroupNameExists(tmpStr, 255, a))
+            if (!GroupNameExists(tmpStr, 255, data))
             {
                 break;
             }
@@ -86,14 +86,14 @@ public sealed class RxGroupManager
     /// </summary>
     /// <param name="name"></param>
     /// <param name="id"></param>
-    /// <param name="a"></param>
+    /// <param name="data"></param>
     /// <returns>如果存在返回true 否则返回false</returns>
-    public bool GroupNameExists(string name, ushort id, RadioDataSet a)
+    public bool GroupNameExists(string name, ushort id, RadioDataSet data)
     {
         bool ifUsed = false;
-        foreach (DBT_RX_GROUP_LIST tmp in a.GetRxGroupLists())
+        foreach (DBT_RX_GROUP_LIST tmp in data.GetRxGroupLists())
         {
-            if (cm.DecodeUnicodeString(tmp.strName) == name)
+            if (codeplugManager.DecodeUnicodeString(tmp.strName) == name)
             {
                 if (tmp.ucRglId != id)
                 {
@@ -106,7 +106,7 @@ public sealed class RxGroupManager
         {
             foreach (DBT_RX_GROUP_LIST tmp in CodeplugManager.RxGroupList)
             {
-                if (cm.DecodeUnicodeString(tmp.strName) == name)
+                if (codeplugManager.DecodeUnicodeString(tmp.strName) == name)
                 {
                     if (tmp.ucRglId != id)
                     {
@@ -124,41 +124,41 @@ public sealed class RxGroupManager
     /// </summary>
     /// <param name="tRXGroupList"></param>
     /// <param name="rightList"></param>
-    /// <param name="a"></param>
+    /// <param name="data"></param>
     /// <returns></returns>
-    public IList<ListItem> CollectGroupContacts(DBT_RX_GROUP_LIST tRXGroupList, ref IList<ListItem> rightList, RadioDataSet a)
+    public IList<ListItem> CollectGroupContacts(DBT_RX_GROUP_LIST tRXGroupList, ref IList<ListItem> rightList, RadioDataSet data)
     {
         ContactManager contactManager = new ContactManager();
         IList<ListItem> list = new List<ListItem>();
-        int a1 = 0;
-        int a2 = 0;
+        int callType = 0;
+        int callId = 0;
         ListItem item = null;
-        bool ifExit = false;
+        bool inGroup = false;
         if (tRXGroupList.ucRglId != 65535)//声明 ID值与先前不一样  表示新增 不用到下面循环取值 
         {
-            for (int j = 0; j < a.GetDcontacts().Count; j++)
+            for (int j = 0; j < data.GetDcontacts().Count; j++)
             {
-                ifExit = false;
-                contactManager.SplitCallerId(a.GetDcontacts()[j].ulCallerId, ref a1, ref a2, a.GetRadio().HightVer);
-                if (a1 == 1)//不管如何 删除呼叫优先级为0 的联系人  这样可以避免 用户使用自动创建联系人后 然后删除全部通话组后 再使用保存回复后 此通话组中还是出现有以前的全部呼叫优先级为零的联系人的信息。
+                inGroup = false;
+                contactManager.SplitCallerId(data.GetDcontacts()[j].ulCallerId, ref callType, ref callId, data.GetRadio().HightVer);
+                if (callType == 1)//不管如何 删除呼叫优先级为0 的联系人  这样可以避免 用户使用自动创建联系人后 然后删除全部通话组后 再使用保存回复后 此通话组中还是出现有以前的全部呼叫优先级为零的联系人的信息。
                 {
                     foreach (ushort id in tRXGroupList.usnGroupArray)
                     {
                         if (id != 0xffff)
                         {
-                            if (id == a.GetDcontacts()[j].usContactId)
+                            if (id == data.GetDcontacts()[j].usContactId)
                             {
-                                item = new ListItem(a.GetDcontacts()[j].usContactId.ToString(), cm.DecodeUnicodeString(a.GetDcontacts()[j].strName));
+                                item = new ListItem(data.GetDcontacts()[j].usContactId.ToString(), codeplugManager.DecodeUnicodeString(data.GetDcontacts()[j].strName));
                                 rightList.Add(item);
-                                ifExit = true;
+                                inGroup = true;
                                 break;
                             }
                         }
                     }
 
-                    if (!ifExit)
+                    if (!inGroup)
                     {
-                        item = new ListItem(a.GetDcontacts()[j].usContactId.ToString(), cm.DecodeUnicodeString(a.GetDcontacts()[j].strName));
+                        item = new ListItem(data.GetDcontacts()[j].usContactId.ToString(), codeplugManager.DecodeUnicodeString(data.GetDcontacts()[j].strName));
                         list.Add(item);
                     }
                 }
@@ -171,23 +171,23 @@ public sealed class RxGroupManager
     /// 根据提供的通话组的 ID 查询机器内所有的通话组 如发现此ID成员在类表中 则从列表中删除此项
     /// </summary>
     /// <param name="rrlId"></param>
-    /// <param name="a"></param>
-    public void RemoveGroupReferences(ushort rrlId, RadioDataSet a)
+    /// <param name="data"></param>
+    public void RemoveGroupReferences(ushort rrlId, RadioDataSet data)
     {
-        for (int i = 0; i < a.GetRxGroupLists().Count; i++)
+        for (int i = 0; i < data.GetRxGroupLists().Count; i++)
         {
-            if (a.GetRxGroupLists()[i].ucRglId == rrlId)
+            if (data.GetRxGroupLists()[i].ucRglId == rrlId)
             {
-                a.GetRxGroupLists().RemoveAt(i);
+                data.GetRxGroupLists().RemoveAt(i);
                 break;
             }
         }
 
         DBT_CHANNEL dbChannel = new DBT_CHANNEL();
         DBT_CHANNEL_DIGITAL dbChannelDigital = new DBT_CHANNEL_DIGITAL();
-        for (int i = 0; i < a.GetChannels().Count; i++)
+        for (int i = 0; i < data.GetChannels().Count; i++)
         {
-            dbChannel = a.GetChannels()[i];
+            dbChannel = data.GetChannels()[i];
             if (dbChannel.ucChType != 1)
             {
                 dbChannelDigital = dbChannel.tDigital;
@@ -197,7 +197,7 @@ public sealed class RxGroupManager
                 }
                 dbChannel.tDigital = dbChannelDigital;
             }
-            a.GetChannels()[i] = dbChannel;
+            data.GetChannels()[i] = dbChannel;
         }
     }
 }
