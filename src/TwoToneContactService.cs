@@ -10,7 +10,7 @@ public sealed class TwoToneContactService
     /// <summary>
     /// 字符串处理工具
     /// </summary>
-    private CodeplugManager help = new CodeplugManager();
+    private CodeplugManager codeplugManager = new CodeplugManager();
 
     #region " INIT "
 
@@ -86,7 +86,7 @@ public sealed class TwoToneContactService
     {
         foreach ( DBT_2TONE_CONTACT contact in dsOcc.GetTwoToneContacts() )
         {
-            if ( ( help.DecodeUnicodeString( contact.strName ) == name ) && ( contact.ucParaId != idThis ) )
+            if ( ( codeplugManager.DecodeUnicodeString( contact.strName ) == name ) && ( contact.ucParaId != idThis ) )
             {
                 return true;
             }
@@ -139,7 +139,7 @@ public sealed class TwoToneContactService
         {
             if ( sys.ucParaId != 255 )
             {
-                items.Add( new ListItem( sys.ucParaId.ToString(), help.DecodeUnicodeString( sys.strName ) ) );
+                items.Add( new ListItem( sys.ucParaId.ToString(), codeplugManager.DecodeUnicodeString( sys.strName ) ) );
             }
         }
 
