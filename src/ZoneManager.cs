@@ -53,16 +53,14 @@ public sealed class ZoneManager
 
 	public bool ZoneNameTaken(string name, byte exceptZoneId, RadioDataSet data)
 	{
-		DBT_ZONE current = default(DBT_ZONE);
 		bool taken = false;
 		foreach (DBT_ZONE zone in data.GetZones())
 		{
-			current = zone;
-			if (string.CompareOrdinal(current.strZoneName, name) != 0)
+			if (string.CompareOrdinal(zone.strZoneName, name) != 0)
 			{
 				continue;
 			}
-			if (current.ucZoneId != exceptZoneId)
+			if (zone.ucZoneId != exceptZoneId)
 			{
 				taken = true;
 				break;
@@ -203,7 +201,7 @@ public sealed class ZoneManager
 		{
 			return null;
 		}
-            ushort[] array = new ushort[64];
+            ushort[] array = new ushort[Limits.CompactZoneChannelCapacity];
 		for (int i = 0; i < array.Length; i++)
 		{
                 array[i] = 65535;
