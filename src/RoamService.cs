@@ -5,7 +5,7 @@ using DM037_V2.Model;
 
 public sealed class RoamService
 {
-    private CodeplugManager comHelper = new CodeplugManager();
+    private CodeplugManager codeplugManager = new CodeplugManager();
     public RoamService()
     {
     }
@@ -13,21 +13,21 @@ public sealed class RoamService
     public byte FindFreeRoamId(RadioDataSet codeplug)
     {
         int i; 
-        bool isusenum;
+        bool used;
         byte roamId = 0;
-        isusenum = false;
+        used = false;
         for (i = 0; i < Limits.MAX_ROAM_NUM; i++)
         {
-            isusenum = false;
+            used = false;
             foreach (DM037_V2.Model.DBT_ROAM roam in codeplug.GetRoams())
             {
                 if (roam.ucRoamId == i)
                 {
-                    isusenum = true;
+                    used = true;
                     break;
                 }
             }
-            if (!isusenum)
+            if (!used)
             {
                 roamId = (byte)i;
                 break;
@@ -38,12 +38,12 @@ public sealed class RoamService
 
     public string GenerateRoamName(RadioDataSet codeplug)
     {
-        string roammName = CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786537506)];
+        string prefix = CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786537506)];
         string roamName = string.Empty;
 
         for (int i = 0; i < Limits.MAX_ROAM_NUM; i++)
         {
-            roamName = roammName + (i+1).ToString();
+            roamName = prefix + (i+1).ToString();
             if (!RoamNameExists(roamName, 0xff, codeplug))
             {
                 break;
@@ -57,7 +57,7 @@ public sealed class RoamService
         bool found=false;
         foreach (DM037_V2.Model.DBT_ROAM roam in codeplug.GetRoams())
         {
-            if (comHelper.RemoveInvalidChars(roam.strName) == roamName && roam.ucRoamId != roamId)
+            if (codeplugManager.RemoveInvalidChars(roam.strName) == roamName && roam.ucRoamId != roamId)
             {
                 found = true;
                 break;
@@ -121,29 +121,29 @@ public sealed class RoamService
     {
         IList<BFDX_Common.ListItem> lis = new List<BFDX_Common.ListItem>();
         BFDX_Common.ListItem item = null;
-        string ss;
+        string chName;
         DM037_V2.Model.DBT_CHANNEL ch = new DBT_CHANNEL();
         item = new BFDX_Common.ListItem((65534).ToString(), CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786531600)]);
         lis.Add(item);
-        ss = string.Empty;
+        chName = string.Empty;
         for (int i = 0; i < roam.usnChArray.Length; i++)
         {
-            if (roam.usnChArray[i] != (ushort)0xfffe && roam.usnChArray[i] != (ushort)0xffff
-                && roam.usnChArray[i] != (ushort)65534 && roam.usnChArray[i] != excludeChId)
+            if (roam.usnChArray[i] != 0xfffe && roam.usnChArray[i] != 0xffff
+                && roam.usnChArray[i] != 65534 && roam.usnChArray[i] != excludeChId)
             {
-                ss = GetChName(roam.usnChArray[i], tmpLstChannel);
+                chName = GetChName(roam.usnChArray[i], tmpLstChannel);
                 ch = GetCh(roam.usnChArray[i], tmpLstChannel);
-                if (ss != string.Empty)
+                if (chName != string.Empty)
                 {
                     if (ch.tDigital.ucIpSiteConnect)
                     {
-                        item = new BFDX_Common.ListItem(roam.usnChArray[i].ToString(), ss);
+                        item = new BFDX_Common.ListItem(roam.usnChArray[i].ToString(), chName);
                         lis.Add(item);
                     }
                 }
                 else
                 {
-                    roam.usnChArray[i] = (ushort)65535;
+                    roam.usnChArray[i] = 65535;
                 }
 
             }
@@ -170,18 +170,17 @@ public sealed class RoamService
     private DM037_V2.Model.DBT_CHANNEL GetCh(ushort Id, IList<DM037_V2.Model.DBT_CHANNEL> tmpLstChannel)
     {
         DM037_V2.Model.DBT_CHANNEL ch = new DBT_CHANNEL();
-        DM037_V2.Model.DBT_CHANNEL name = new DBT_CHANNEL();
+        DM037_V2.Model.DBT_CHANNEL channel = new DBT_CHANNEL();
         foreach (DM037_V2.Model.DBT_CHANNEL ch1 in tmpLstChannel)
         {
             ch = ch1;
             if (ch.usChId == Id)
             {
-                DM037_V2.Model.DBT_CHANNEL ch2 = ch;
-                name = ch2;
+                channel = ch;
                 break;
             }
         }
-        return name;
+        return channel;
     }
 
     /// <summary>
@@ -202,7 +201,7 @@ public sealed class RoamService
         foreach (DM037_V2.Model.DBT_CHANNEL ch in tmpLstChannel)
         {
             found = false;
-            if (ch.usChId != (ushort)65535 && ch.ucChType == 0)
+            if (ch.usChId != 65535 && ch.ucChType == 0)
             {
                 foreach (ushort chId in roamCh.usnChArray)
                 {
