@@ -65,10 +65,10 @@ public sealed class RoamSettingsControl : UserControl
     public void LoadSettings(DBT_ROAM_BASIC settings)
     {
         this.activeSiteSearchCheckBox.Checked = (settings.ucActiveSiteSearch == 1);
-        this.siteSearchTimeUpDown.Value = (decimal)settings.ucSiteSearchTime;
-        this.rssiCheckTimeUpDown.Value = (decimal)settings.ucRssiCheckTime;
-        this.autoRoamSearchTimeUpDown.Value = (decimal)settings.ucAutoRoamSearchTime;
-        this.autoRoamSleepTimeUpDown.Value = (decimal)settings.ucAutoRoamSleepTime;
+        this.siteSearchTimeUpDown.Value = settings.ucSiteSearchTime;
+        this.rssiCheckTimeUpDown.Value = settings.ucRssiCheckTime;
+        this.autoRoamSearchTimeUpDown.Value = settings.ucAutoRoamSearchTime;
+        this.autoRoamSleepTimeUpDown.Value = settings.ucAutoRoamSleepTime;
     }
 
     private void SaveSettings()
@@ -93,8 +93,7 @@ public sealed class RoamSettingsControl : UserControl
 
     private void NumericUpDown_KeyPress(object sender, KeyPressEventArgs e)
     {
-        BFDX.Windows.Forms.ExNumericUpDown exNumericUpDown;
-        if (((exNumericUpDown = (sender as BFDX.Windows.Forms.ExNumericUpDown)).Text.Length >= 10 || e.KeyChar == '-') && e.KeyChar != '\b')
+        if (((sender as BFDX.Windows.Forms.ExNumericUpDown).Text.Length >= 10 || e.KeyChar == '-') && e.KeyChar != '\b')
         {
             e.Handled = true;
         }
