@@ -24,15 +24,15 @@ public sealed class ScanManager
     {
         byte rval = 0;
         int count;
-        bool tagB = false;
+        bool used = false;
         for (count = 0; count < Limits.ScanMax; count++)
         {
-            tagB = false;
+            used = false;
             foreach (DBT_SCAN scan in dataBase.GetScans())
             {
-                if (scan.ucScanId == count) { tagB = true; break; }
+                if (scan.ucScanId == count) { used = true; break; }
             }
-            if (!tagB) { rval = (byte)count; break; }
+            if (!used) { rval = (byte)count; break; }
         }
         return rval;
     }
@@ -69,14 +69,11 @@ public sealed class ScanManager
     /// <returns>如果已存在，返回 true，否则返回 false。</returns>
     public bool IsScanNameTaken(string name, byte id, RadioDataSet dataBase)
     {
-        DBT_SCAN item = default(DBT_SCAN);
         bool found = false;
 
-        foreach (DBT_SCAN cd in dataBase.GetScans())
+        foreach (DBT_SCAN scan in dataBase.GetScans())
         {
-            item = cd;
-
-            if ((codeplugManager.RemoveInvalidChars(item.strName) == name) && (item.ucScanId != id))
+            if ((codeplugManager.RemoveInvalidChars(scan.strName) == name) && (scan.ucScanId != id))
             {
                 found = true;
                 break;
@@ -89,33 +86,31 @@ public sealed class ScanManager
     /// 通过模式启用通道类表以产生一个模式启用通道项目类表。
     /// </summary>
     /// <returns>返回通道项目类表。</returns>
-    public IList<ListItem> BuildChannelItems(DBT_SCAN item, RadioConstants.ListKind def, IList<DBT_CHANNEL> channels, ushort byPassChId)
+    public IList<ListItem> BuildChannelItems(DBT_SCAN item, RadioConstants.ListKind kind, IList<DBT_CHANNEL> channels, ushort byPassChId)
     {
         IList<ListItem> rval = new List<ListItem>();
         ListItem lstItem = null;
         int i;
-        if (def == RadioConstants.ListKind.扫描 || def == RadioConstants.ListKind.漫游)
+        if (kind == RadioConstants.ListKind.扫描 || kind == RadioConstants.ListKind.漫游)
         {
-            UInt16 x = 65535;
-            lstItem = new ListItem(x.ToString(), CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786531641)]);
+            lstItem = new ListItem((65535).ToString(), CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786531641)]);
             rval.Add(lstItem);
         }
 
         if (byPassChId != 65534)
         {
-            UInt16 x = 65534;
-            lstItem = new ListItem(x.ToString(), CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786531638)]);
+            lstItem = new ListItem((65534).ToString(), CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786531638)]);
             rval.Add(lstItem);
         }
 
-        if (def == RadioConstants.ListKind.控制)
+        if (kind == RadioConstants.ListKind.控制)
         {
             lstItem = new ListItem((65533).ToString(), CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786531631)]);
             rval.Add(lstItem);
         }
 
         string name = String.Empty;
-        if (def != RadioConstants.ListKind.控制)
+        if (kind != RadioConstants.ListKind.控制)
         {
             for (i = 0; i < item.usnChArray.Length; i++)
             {
@@ -141,8 +136,7 @@ public sealed class ScanManager
             {
                 if (channel.usChId != 65535)
                 { 
-                    UInt16 id = channel.usChId;
-                    lstItem = new ListItem(id.ToString(), channel.strChName);
+                    lstItem = new ListItem(channel.usChId.ToString(), channel.strChName);
                     rval.Add(lstItem);
                 }
             }
@@ -182,8 +176,7 @@ public sealed class ScanManager
 
             if (!ignore)
             {
-                UInt16 id = channel.usChId;
-                lstItem = new ListItem(id.ToString(), channel.strChName);
+                lstItem = new ListItem(channel.usChId.ToString(), channel.strChName);
                 rval.Add(lstItem);
             }
         }
