@@ -115,7 +115,7 @@ public sealed class WorkAloneControl : UserControl {
 
     private void numeric_KeyPress(object sender, KeyPressEventArgs e) {
         BFDX.Windows.Forms.ExNumericUpDown control = sender as BFDX.Windows.Forms.ExNumericUpDown;
-        if ((control as BFDX.Windows.Forms.ExNumericUpDown).Text.Length >= 10 || e.KeyChar == '-') {
+        if (control.Text.Length >= 10 || e.KeyChar == '-') {
             if (e.KeyChar != 8) {
                 e.Handled = true;
                 return;
