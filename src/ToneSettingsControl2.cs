@@ -10,7 +10,7 @@ public sealed partial class ToneSettingsControl2 : UserControl
 {
     CodeplugManager commonMethod = new CodeplugManager();//通用方法
 
-    ParaIdManager dsbPanelDbParasTree = new ParaIdManager();
+    ParaIdManager paraIdManager = new ParaIdManager();
     DBT_5TONE_SYS dbt5tonesys_change = default(DBT_5TONE_SYS);
     /// <summary>
     /// 五音信令设置
@@ -89,8 +89,8 @@ public sealed partial class ToneSettingsControl2 : UserControl
         this.comboBox_GroupCallCode.DisplayMember = "Text";
         this.comboBox_RepeatCode.ValueMember = "Key";
         this.comboBox_GroupCallCode.ValueMember = "Key";
-        this.comboBox_RepeatCode.DataSource = this.dsbPanelDbParasTree.BuildParaIdItems();
-        this.comboBox_GroupCallCode.DataSource = this.dsbPanelDbParasTree.BuildParaIdItems();
+        this.comboBox_RepeatCode.DataSource = this.paraIdManager.BuildParaIdItems();
+        this.comboBox_GroupCallCode.DataSource = this.paraIdManager.BuildParaIdItems();
 
 
     }
@@ -100,7 +100,7 @@ public sealed partial class ToneSettingsControl2 : UserControl
         this.dbt5tonesys_change = dbt5tonesys_change;
         this.label_ParaTitle.Text = CodeplugManager.DisplayTexts["CONFIG_TONE"] + (dbt5tonesys_change.ucParaId + 1);
 
-        this.comboBox_ToneNormalType.SelectedIndex = (int)dbt5tonesys_change.ucNormalType;
+        this.comboBox_ToneNormalType.SelectedIndex = dbt5tonesys_change.ucNormalType;
         this.comboBox_RepeatCode.SelectedValue = Convert.ToChar(dbt5tonesys_change.ucRepeatCode).ToString();
         this.comboBox_GroupCallCode.SelectedValue = Convert.ToChar(dbt5tonesys_change.ucGroupCallCode).ToString();
         this.numericUpDown_SingleToneDuration.Value = dbt5tonesys_change.ucSingleToneDuration;
@@ -156,7 +156,7 @@ public sealed partial class ToneSettingsControl2 : UserControl
         }
         else
         {
-            dbt5tonesys_change.usNormalFreCodeTable = this.dsbPanelDbParasTree.GetNormalFreCodeTable(this.comboBox_ToneNormalType.SelectedIndex);
+            dbt5tonesys_change.usNormalFreCodeTable = this.paraIdManager.GetNormalFreCodeTable(this.comboBox_ToneNormalType.SelectedIndex);
         }
 
         for (i = 0; i < ((DeviceTreeForm)this.ParentForm).Context.GetDBT_5TONE_SYS().Count; i++)
@@ -178,15 +178,15 @@ public sealed partial class ToneSettingsControl2 : UserControl
         {
             if (this.comboBox_ToneNormalType.SelectedIndex != 15)
             {
-                SetEnableFalse(false);
+                SetFrequencyTableEnabled(false);
             }
             else
             {
-                SetEnableFalse(true);
+                SetFrequencyTableEnabled(true);
             }
             if (this.comboBox_ToneNormalType.SelectedIndex != dbt5tonesys_change.ucNormalType)
             {
-                ShowNormalFreCodeTable(dsbPanelDbParasTree.GetNormalFreCodeTable(comboBox_ToneNormalType.SelectedIndex));
+                ShowNormalFreCodeTable(paraIdManager.GetNormalFreCodeTable(comboBox_ToneNormalType.SelectedIndex));
             }
             else
             {
@@ -196,7 +196,7 @@ public sealed partial class ToneSettingsControl2 : UserControl
         }
     }
     //频率表是否可编辑
-    private void SetEnableFalse(bool enabled)
+    private void SetFrequencyTableEnabled(bool enabled)
     {
         this.numericUpDown_SignalAHz.Enabled = enabled;
         this.numericUpDown_SignalBHz.Enabled = enabled;
