@@ -29,9 +29,9 @@ public sealed class ToneSequenceEditor : UserControl
 
 	private Label lblTitle;
 
-	private CodeplugManager common = new CodeplugManager();
+	private CodeplugManager codeplugManager = new CodeplugManager();
 
-	private RadioProgrammer mh = new RadioProgrammer();
+	private RadioProgrammer messageHelper = new RadioProgrammer();
 
 	private FiveToneSequenceHelper func = new FiveToneSequenceHelper();
 
@@ -63,14 +63,14 @@ public sealed class ToneSequenceEditor : UserControl
 	{
 		this.FiveParam = fiveParam;
 		this.lblTitle.Text = CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786574278)] + (this.FiveParam.ucParaId + 1).ToString();
-		this.numTALMaintenance.Value = (decimal)this.FiveParam.usPreCarrierDuration;
-		this.numTimeLimit.Value = (decimal)this.FiveParam.usFirstToneExt;
+		this.numTALMaintenance.Value = this.FiveParam.usPreCarrierDuration;
+		this.numTimeLimit.Value = this.FiveParam.usFirstToneExt;
 		this.numTimeLimit_ValueChanged(null, null);
 		if (this.numTimeLimit.Value == this.numTimeLimit.Minimum)
 		{
 			this.numTimeLimit.Text = this.numTimeLimit.MinimumText;
 		}
-		this.tBoxCode.Text = this.common.RemoveInvalidChars(this.common.DecodeAsciiString(this.FiveParam.ucCodeSeq));
+		this.tBoxCode.Text = this.codeplugManager.RemoveInvalidChars(this.codeplugManager.DecodeAsciiString(this.FiveParam.ucCodeSeq));
 	}
 
 	private void SavePara()
@@ -78,7 +78,7 @@ public sealed class ToneSequenceEditor : UserControl
 		this.FiveParam.usPreCarrierDuration = (ushort)this.numTALMaintenance.Value;
 		this.FiveParam.usFirstToneExt = (ushort)this.numTimeLimit.Value;
 		string value = this.tBoxCode.Text.Trim();
-		this.FiveParam.ucCodeSeq = this.common.EncodeAsciiFixed(value, 8);
+		this.FiveParam.ucCodeSeq = this.codeplugManager.EncodeAsciiFixed(value, 8);
 		for (int i = 0; i < ((DeviceTreeForm)this.ParentForm).Context.GetFiveToneCodeSequences().Count; i++)
 		{
 			if (((DeviceTreeForm)this.ParentForm).Context.GetFiveToneCodeSequences()[i].ucParaId == this.FiveParam.ucParaId)
@@ -105,7 +105,7 @@ public sealed class ToneSequenceEditor : UserControl
 		{
 			e.KeyChar = e.KeyChar.ToString().ToUpper().ToCharArray()[0];
 		}
-		if (this.common.GetInvalidCharacters(RadioConstants.ToneKind.CodeNumber).IndexOf(e.KeyChar) >= 0)
+		if (this.codeplugManager.GetInvalidCharacters(RadioConstants.ToneKind.CodeNumber).IndexOf(e.KeyChar) >= 0)
 		{
 			e.Handled = true;
 		}
@@ -113,7 +113,6 @@ public sealed class ToneSequenceEditor : UserControl
 
 	private void tBoxCode_Leave(object sender, EventArgs e)
 	{
-		TextBox textBox = (TextBox)sender;
 		this.tBoxCode_Validating(null, null);
 	}
 
@@ -129,12 +128,12 @@ public sealed class ToneSequenceEditor : UserControl
 			this.numTimeLimit.Value = this.numTimeLimit.Minimum;
 			return;
 		}
-		int num = (int)(this.numTimeLimit.Value % 10m);
-		if (num != 0)
+		int remainder = (int)(this.numTimeLimit.Value % 10m);
+		if (remainder != 0)
 		{
-			double num2 = (double)((double)this.numTimeLimit.Value / 10.0);
-			num2 = Math.Round(num2, MidpointRounding.AwayFromZero);
-			this.numTimeLimit.Value = (int)(num2 * 10.0);
+			double tens = (double)this.numTimeLimit.Value / 10.0;
+			tens = Math.Round(tens, MidpointRounding.AwayFromZero);
+			this.numTimeLimit.Value = (int)(tens * 10.0);
 		}
 	}
 
@@ -142,7 +141,7 @@ public sealed class ToneSequenceEditor : UserControl
 	{
 		if (this.tBoxCode.Text.Trim() == string.Empty)
 		{
-			this.mh.ShowErrorMessage(this.m_owner, CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786574238)]);
+			this.messageHelper.ShowErrorMessage(this.m_owner, CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786574238)]);
 			this.tBoxCode.Text = "00000000";
 		}
 	}
