@@ -44,13 +44,13 @@ public sealed class ToneContactListControl : UserControl {
     
     private TwoToneContactService contactService;
     
-    public ToneContactListControl(Form a) {
+    public ToneContactListControl(Form owner) {
         this.twoToneEditor = new TwoToneEditor();
         this.codeplugBuilder = new CodeplugBuilder();
         this.codeplugManager = new CodeplugManager();
         this.radioProgrammer = new RadioProgrammer();
         this.contactService = new TwoToneContactService();
-        this.ownerForm = a;
+        this.ownerForm = owner;
         this.InitializeComponent();
         this.sortComboBox.DisplayMember = StringLoader.Lookup(-1786555408);
         this.sortComboBox.ValueMember = StringLoader.Lookup(-1786555414);
@@ -129,18 +129,8 @@ public sealed class ToneContactListControl : UserControl {
     }
     
     private void DataGrid_RowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e) {
-        Rectangle rowBounds = e.RowBounds;
-        Point location = rowBounds.Location;
-        int x = location.X;
-        rowBounds = e.RowBounds;
-        Point location2 = rowBounds.Location;
-        int y = location2.Y;
-        int width = this.dataGrid.RowHeadersWidth - 4;
-        rowBounds = e.RowBounds;
-        Rectangle headerBounds = new Rectangle(x, y, width, rowBounds.Height);
-        Graphics graphics = e.Graphics;
-        int rowNumber = e.RowIndex + 1;
-        TextRenderer.DrawText(graphics, rowNumber.ToString(), this.dataGrid.RowHeadersDefaultCellStyle.Font, headerBounds, this.dataGrid.RowHeadersDefaultCellStyle.ForeColor, TextFormatFlags.Right | TextFormatFlags.VerticalCenter);
+        Rectangle headerBounds = new Rectangle(e.RowBounds.Location.X, e.RowBounds.Location.Y, this.dataGrid.RowHeadersWidth - 4, e.RowBounds.Height);
+        TextRenderer.DrawText(e.Graphics, (e.RowIndex + 1).ToString(), this.dataGrid.RowHeadersDefaultCellStyle.Font, headerBounds, this.dataGrid.RowHeadersDefaultCellStyle.ForeColor, TextFormatFlags.Right | TextFormatFlags.VerticalCenter);
         DBT_2TONE_CONTACT contact = (DBT_2TONE_CONTACT)this.dataGrid.Rows[e.RowIndex].DataBoundItem;
         CodeplugManager.SetCellValue(this.dataGrid.Rows[e.RowIndex].Cells[1], this.codeplugManager.RemoveInvalidChars(contact.strName));
         DataGridViewCell typeCell = this.dataGrid.Rows[e.RowIndex].Cells[2];
