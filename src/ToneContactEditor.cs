@@ -103,10 +103,10 @@ public sealed class ToneContactEditor : UserControl
 
 	private void SetValue()
 	{
-		this.comType.SelectedIndex = (int)this.dbt2ToneContact.ucTransitType;
+		this.comType.SelectedIndex = this.dbt2ToneContact.ucTransitType;
 		this.com2ToneSys.SelectedValue = this.dbt2ToneContact.uc2ToneSysId.ToString();
-		this.nud1stFre.Value = this.codeplugManager.ComputeRatio((int)this.dbt2ToneContact.usFirstToneFre, 10);
-		this.nud2ndFre.Value = this.codeplugManager.ComputeRatio((int)this.dbt2ToneContact.usSecondToneFre, 10);
+		this.nud1stFre.Value = this.codeplugManager.ComputeRatio(this.dbt2ToneContact.usFirstToneFre, 10);
+		this.nud2ndFre.Value = this.codeplugManager.ComputeRatio(this.dbt2ToneContact.usSecondToneFre, 10);
 		this.txtName.Text = this.codeplugManager.DecodeUnicodeString(this.dbt2ToneContact.strName);
 	}
 
