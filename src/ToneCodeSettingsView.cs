@@ -22,8 +22,8 @@ public sealed class ToneCodeSettingsView : UserControl
 
     private Label label12;
 
-    private ComboBox label8;
-    private ComboBox label9;
+    private ComboBox cmbFirstSeq;
+    private ComboBox cmbToneSystem;
 
     private Label Label2;
     private Label Label3;
@@ -32,7 +32,7 @@ public sealed class ToneCodeSettingsView : UserControl
     private Label label91;
 
     private TableLayoutPanel tableLayoutPanel2;
-    private DM037_V2.Model.DBT_5TONE_CODE_TELEGRAM xn5Telegram = new();
+    private DM037_V2.Model.DBT_5TONE_CODE_TELEGRAM telegram = new();
 
     private ComboBox cmbThirdSeq;
     private ComboBox cmbSecondSeq;
@@ -43,7 +43,7 @@ public sealed class ToneCodeSettingsView : UserControl
     /// <param name="dbt"></param>
     public ToneCodeSettingsView(DM037_V2.Model.DBT_5TONE_CODE_TELEGRAM dbt)
     {
-        xn5Telegram = dbt;
+        telegram = dbt;
         Create(); //初始化组件
     }
 
@@ -51,7 +51,7 @@ public sealed class ToneCodeSettingsView : UserControl
     {
         LoadResources();
         RefreshAllLists();
-        ShowTelegram(xn5Telegram);
+        ShowTelegram(telegram);
     }
 
     /// <summary>
@@ -76,16 +76,16 @@ public sealed class ToneCodeSettingsView : UserControl
 
     public void BindSysIdList()
     {
-        label9.DisplayMember = "Text";
-        label9.ValueMember = "Key";
-        label9.DataSource = codeAssignmentHelper.BuildSystemCodeList(((DeviceTreeForm)ParentForm).Context);
+        cmbToneSystem.DisplayMember = "Text";
+        cmbToneSystem.ValueMember = "Key";
+        cmbToneSystem.DataSource = codeAssignmentHelper.BuildSystemCodeList(((DeviceTreeForm)ParentForm).Context);
     }
 
     public void BindSeqLists()
     {
-        label8.DisplayMember = "Text";
-        label8.ValueMember = "Key";
-        label8.DataSource = codeAssignmentHelper.BuildCodeList(false, ((DeviceTreeForm)ParentForm).Context);
+        cmbFirstSeq.DisplayMember = "Text";
+        cmbFirstSeq.ValueMember = "Key";
+        cmbFirstSeq.DataSource = codeAssignmentHelper.BuildCodeList(false, ((DeviceTreeForm)ParentForm).Context);
 
         cmbSecondSeq.DisplayMember = "Text";
         cmbSecondSeq.ValueMember = "Key";
@@ -98,26 +98,26 @@ public sealed class ToneCodeSettingsView : UserControl
 
     public void ShowTelegram(DM037_V2.Model.DBT_5TONE_CODE_TELEGRAM pTelegram) //界面刷新
     {
-        xn5Telegram = pTelegram;
-        label12.Text = CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786570713)] + (xn5Telegram.ucParaId + 1);
-        label9.SelectedValue = xn5Telegram.uc5toneSysId.ToString();
-        if (label9.SelectedValue == null)
-            label9.SelectedIndex = 0;
-        label8.SelectedValue = xn5Telegram.ucFirstSeq.ToString();
-        if (label8.SelectedValue == null)
-            label8.SelectedIndex = 0;
-        label8_SelectedValueChanged(null, null);
-        cmbSecondSeq.SelectedValue = xn5Telegram.ucSecondSeq.ToString();
+        telegram = pTelegram;
+        label12.Text = CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786570713)] + (telegram.ucParaId + 1);
+        cmbToneSystem.SelectedValue = telegram.uc5toneSysId.ToString();
+        if (cmbToneSystem.SelectedValue == null)
+            cmbToneSystem.SelectedIndex = 0;
+        cmbFirstSeq.SelectedValue = telegram.ucFirstSeq.ToString();
+        if (cmbFirstSeq.SelectedValue == null)
+            cmbFirstSeq.SelectedIndex = 0;
+        cmbFirstSeq_SelectedValueChanged(null, null);
+        cmbSecondSeq.SelectedValue = telegram.ucSecondSeq.ToString();
         if (cmbSecondSeq.SelectedValue == null)
             cmbSecondSeq.SelectedIndex = 0;
         cmbSecondSeq_SelectedValueChanged(null, null);
-        cmbThirdSeq.SelectedValue = xn5Telegram.ucThirdSeq.ToString();
+        cmbThirdSeq.SelectedValue = telegram.ucThirdSeq.ToString();
         if (cmbThirdSeq.SelectedValue == null)
             cmbThirdSeq.SelectedIndex = 0;
 
-        numericUpDown1.Value = xn5Telegram.usCarrierHoldTime;
-        checkBox1.Checked = xn5Telegram.ucAckExpectedEnable == 1;
-        checkBox2.Checked = xn5Telegram.ucRetryEnable == 1;
+        numericUpDown1.Value = telegram.usCarrierHoldTime;
+        checkBox1.Checked = telegram.ucAckExpectedEnable == 1;
+        checkBox2.Checked = telegram.ucRetryEnable == 1;
     }
 
     /// <summary>
@@ -125,23 +125,23 @@ public sealed class ToneCodeSettingsView : UserControl
     /// </summary>
     private void SaveTempToUI()
     {
-        xn5Telegram.uc5toneSysId = (byte)int.Parse(label9.SelectedValue.ToString());
-        xn5Telegram.ucFirstSeq = (byte)int.Parse(label8.SelectedValue.ToString());
-        xn5Telegram.ucSecondSeq = (byte)int.Parse(cmbSecondSeq.SelectedValue.ToString());
-        xn5Telegram.ucThirdSeq = (byte)int.Parse(cmbThirdSeq.SelectedValue.ToString());
-        xn5Telegram.usCarrierHoldTime = (ushort)numericUpDown1.Value;
-        xn5Telegram.ucAckExpectedEnable = (byte)(checkBox1.Checked ? 1 : 0);
-        xn5Telegram.ucRetryEnable = (byte)(checkBox2.Checked ? 1 : 0);
+        telegram.uc5toneSysId = (byte)int.Parse(cmbToneSystem.SelectedValue.ToString());
+        telegram.ucFirstSeq = (byte)int.Parse(cmbFirstSeq.SelectedValue.ToString());
+        telegram.ucSecondSeq = (byte)int.Parse(cmbSecondSeq.SelectedValue.ToString());
+        telegram.ucThirdSeq = (byte)int.Parse(cmbThirdSeq.SelectedValue.ToString());
+        telegram.usCarrierHoldTime = (ushort)numericUpDown1.Value;
+        telegram.ucAckExpectedEnable = (byte)(checkBox1.Checked ? 1 : 0);
+        telegram.ucRetryEnable = (byte)(checkBox2.Checked ? 1 : 0);
 
         //更新该条tigs帧。
         for (var i = 0; i < ((DeviceTreeForm)ParentForm).Context.GetFiveToneCodeTelegrams().Count; i++)
-            if (((DeviceTreeForm)ParentForm).Context.GetFiveToneCodeTelegrams()[i].ucParaId == xn5Telegram.ucParaId)
+            if (((DeviceTreeForm)ParentForm).Context.GetFiveToneCodeTelegrams()[i].ucParaId == telegram.ucParaId)
             {
-                ((DeviceTreeForm)ParentForm).Context.GetFiveToneCodeTelegrams()[i] = xn5Telegram;
+                ((DeviceTreeForm)ParentForm).Context.GetFiveToneCodeTelegrams()[i] = telegram;
                 break;
             }
 
-        ((DeviceTreeForm)ParentForm).SetNodeTag(null, this.Name + StringLoader.Lookup(-1786553434) + xn5Telegram.ucParaId, xn5Telegram);
+        ((DeviceTreeForm)ParentForm).SetNodeTag(null, this.Name + StringLoader.Lookup(-1786553434) + telegram.ucParaId, telegram);
     }
 
     private void uc5toneParas_Validated(object sender, EventArgs e) //界面数据编辑完成之后的事件
@@ -154,12 +154,12 @@ public sealed class ToneCodeSettingsView : UserControl
         tableLayoutPanel2.Select();
     }
 
-    private void label8_SelectedValueChanged(object sender, EventArgs e)
+    private void cmbFirstSeq_SelectedValueChanged(object sender, EventArgs e)
     {
-        ListItem ListItem = label8.SelectedItem as ListItem;
-        if (ListItem != null)
+        ListItem item = cmbFirstSeq.SelectedItem as ListItem;
+        if (item != null)
         {
-            var value = ListItem.Key;
+            var value = item.Key;
             if (value == 255.ToString())
             {
                 cmbSecondSeq.Enabled = false;
@@ -175,10 +175,10 @@ public sealed class ToneCodeSettingsView : UserControl
 
     private void cmbSecondSeq_SelectedValueChanged(object sender, EventArgs e)
     {
-        ListItem ListItem = cmbSecondSeq.SelectedItem as ListItem;
-        if (ListItem != null)
+        ListItem item = cmbSecondSeq.SelectedItem as ListItem;
+        if (item != null)
         {
-            var value = ListItem.Key;
+            var value = item.Key;
             if (value == 255.ToString())
                 cmbThirdSeq.Enabled = false;
             else
@@ -201,10 +201,10 @@ public sealed class ToneCodeSettingsView : UserControl
     private void Create()
     {
         tableLayoutPanel2 = new TableLayoutPanel();
-        label9 = new ComboBox();
+        cmbToneSystem = new ComboBox();
         Label2 = new Label();
         label91 = new Label();
-        label8 = new ComboBox();
+        cmbFirstSeq = new ComboBox();
         label7 = new Label();
         cmbSecondSeq = new ComboBox();
         cmbThirdSeq = new ComboBox();
@@ -226,9 +226,9 @@ public sealed class ToneCodeSettingsView : UserControl
         tableLayoutPanel2.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 50F));
         tableLayoutPanel2.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 21F));
         tableLayoutPanel2.Controls.Add(label91, 1, 2);
-        tableLayoutPanel2.Controls.Add(label9, 2, 2);
+        tableLayoutPanel2.Controls.Add(cmbToneSystem, 2, 2);
         tableLayoutPanel2.Controls.Add(Label3, 1, 3);
-        tableLayoutPanel2.Controls.Add(label8, 2, 3);
+        tableLayoutPanel2.Controls.Add(cmbFirstSeq, 2, 3);
         tableLayoutPanel2.Controls.Add(label7, 1, 4);
         tableLayoutPanel2.Controls.Add(cmbSecondSeq, 2, 4);
         tableLayoutPanel2.Controls.Add(cmbThirdSeq, 2, 5);
@@ -268,16 +268,16 @@ public sealed class ToneCodeSettingsView : UserControl
         label91.TabIndex = 0;
         label91.Text = "↑↓5tone系统";
         // 
-        // label9
+        // cmbToneSystem
         // 
-        label9.Anchor = AnchorStyles.Left;
-        label9.DropDownStyle = ComboBoxStyle.DropDownList;
-        label9.FormattingEnabled = true;
-        label9.Location = new Point(203, 48);
-        label9.Margin = new Padding(5, 3, 3, 3);
-        label9.Name = "label9";
-        label9.Size = new Size(121, 20);
-        label9.TabIndex = 1;
+        cmbToneSystem.Anchor = AnchorStyles.Left;
+        cmbToneSystem.DropDownStyle = ComboBoxStyle.DropDownList;
+        cmbToneSystem.FormattingEnabled = true;
+        cmbToneSystem.Location = new Point(203, 48);
+        cmbToneSystem.Margin = new Padding(5, 3, 3, 3);
+        cmbToneSystem.Name = "label9";
+        cmbToneSystem.Size = new Size(121, 20);
+        cmbToneSystem.TabIndex = 1;
         // 
         // Label3
         // 
@@ -289,17 +289,17 @@ public sealed class ToneCodeSettingsView : UserControl
         Label3.TabIndex = 2;
         Label3.Text = "首选序列号";
         // 
-        // label8
+        // cmbFirstSeq
         // 
-        label8.Anchor = AnchorStyles.Left;
-        label8.DropDownStyle = ComboBoxStyle.DropDownList;
-        label8.FormattingEnabled = true;
-        label8.Location = new Point(203, 71);
-        label8.Margin = new Padding(5, 3, 3, 3);
-        label8.Name = "label8";
-        label8.Size = new Size(121, 20);
-        label8.TabIndex = 3;
-        label8.SelectedValueChanged += label8_SelectedValueChanged;
+        cmbFirstSeq.Anchor = AnchorStyles.Left;
+        cmbFirstSeq.DropDownStyle = ComboBoxStyle.DropDownList;
+        cmbFirstSeq.FormattingEnabled = true;
+        cmbFirstSeq.Location = new Point(203, 71);
+        cmbFirstSeq.Margin = new Padding(5, 3, 3, 3);
+        cmbFirstSeq.Name = "label8";
+        cmbFirstSeq.Size = new Size(121, 20);
+        cmbFirstSeq.TabIndex = 3;
+        cmbFirstSeq.SelectedValueChanged += cmbFirstSeq_SelectedValueChanged;
         // 
         // label7
         // 
