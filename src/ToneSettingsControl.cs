@@ -51,13 +51,13 @@ public sealed class ToneSettingsControl : System.Windows.Forms.UserControl
 
 	private System.Windows.Forms.Label lblTitle;
 
-	public ToneSettingsControl(DM037_V2.Model.DBT_2TONE_PROPERTY a)
+	public ToneSettingsControl(DM037_V2.Model.DBT_2TONE_PROPERTY property)
 	{
-		this.property = a;
+		this.property = property;
 		this.InitializeComponent();
 	}
 
-	private void OnControlLoad(object a, System.EventArgs @as)
+	private void OnControlLoad(object sender, System.EventArgs e)
 	{
 		this.ApplyTexts();
 		this.BindToneSources();
@@ -115,9 +115,9 @@ public sealed class ToneSettingsControl : System.Windows.Forms.UserControl
 		this.cbCallList4.DataSource = this.twoToneHelper.BuildContactList((this.ParentForm as DeviceTreeForm).Context);
 	}
 
-	public void ShowProperty(DM037_V2.Model.DBT_2TONE_PROPERTY a)
+	public void ShowProperty(DM037_V2.Model.DBT_2TONE_PROPERTY property)
 	{
-		this.property = a;
+		this.property = property;
 		this.lblTitle.Text = CodeplugManager.DisplayTexts["14"] + (this.property.ucParaId + 1).ToString();
 		this.cbToneCombi0.SelectedValue = this.property.ucSignalingType[0].ToString();
 		this.cbCallList0.SelectedValue = this.property.ucCallList[0].ToString();
@@ -174,19 +174,19 @@ public sealed class ToneSettingsControl : System.Windows.Forms.UserControl
 		(this.ParentForm as DeviceTreeForm).SetNodeTag(null, this.Name + StringLoader.Lookup(-1786553434) + this.property.ucParaId.ToString(), this.property);
 	}
 
-	private void OnValidated(object a, System.EventArgs @as)
+	private void OnValidated(object sender, System.EventArgs e)
 	{
 		this.SaveProperty();
 	}
 
-	private void OnPanelClick(object a, System.EventArgs @as)
+	private void OnPanelClick(object sender, System.EventArgs e)
 	{
 		this.tableLayoutPanel1.Select();
 	}
 
-	private void OnToneComboChanged(object a, System.EventArgs @as)
+	private void OnToneComboChanged(object sender, System.EventArgs e)
 	{
-		System.Windows.Forms.ComboBox comboBox = (System.Windows.Forms.ComboBox)a;
+		System.Windows.Forms.ComboBox comboBox = (System.Windows.Forms.ComboBox)sender;
 		if (comboBox.SelectedItem is BFDX_Common.ListItem listItem)
 		{
 			if (comboBox == this.cbToneCombi0)
@@ -247,13 +247,13 @@ public sealed class ToneSettingsControl : System.Windows.Forms.UserControl
 		}
 	}
 
-	protected override void Dispose(bool a)
+	protected override void Dispose(bool disposing)
 	{
-		if (a && this.components != null)
+		if (disposing && this.components != null)
 		{
 			this.components.Dispose();
 		}
-		base.Dispose(a);
+		base.Dispose(disposing);
 	}
 
 	private void InitializeComponent()
