@@ -91,29 +91,29 @@ public sealed class TwoToneSettingsControl : UserControl
 	public void LoadSettings(DBT_2TONE_SYS twoToneSystem)
 	{
 		this.twoToneSystem = twoToneSystem;
-		((NumericUpDown)preCarrierDurationUpDown).Value = (decimal)this.twoToneSystem.ucPreCarrierDuration;
-		((NumericUpDown)firstToneHoldTimeUpDown).Value = (decimal)this.twoToneSystem.ucFirstToneHoldTime;
-		((NumericUpDown)secondToneHoldTimeUpDown).Value = (decimal)this.twoToneSystem.ucSecondToneHoldTime;
-		((NumericUpDown)longToneHoldTimeUpDown).Value = (decimal)this.twoToneSystem.ucLongToneHoldTime;
-		ushort num = this.twoToneSystem.ucSpaceToneInterval;
-		if (num < 50)
+		((NumericUpDown)preCarrierDurationUpDown).Value = this.twoToneSystem.ucPreCarrierDuration;
+		((NumericUpDown)firstToneHoldTimeUpDown).Value = this.twoToneSystem.ucFirstToneHoldTime;
+		((NumericUpDown)secondToneHoldTimeUpDown).Value = this.twoToneSystem.ucSecondToneHoldTime;
+		((NumericUpDown)longToneHoldTimeUpDown).Value = this.twoToneSystem.ucLongToneHoldTime;
+		ushort spaceInterval = this.twoToneSystem.ucSpaceToneInterval;
+		if (spaceInterval < 50)
 		{
-			num = (ushort)((NumericUpDown)spaceToneIntervalUpDown).Minimum;
+			spaceInterval = (ushort)((NumericUpDown)spaceToneIntervalUpDown).Minimum;
 		}
-		((NumericUpDown)spaceToneIntervalUpDown).Value = (decimal)num;
+		((NumericUpDown)spaceToneIntervalUpDown).Value = spaceInterval;
 		spaceToneIntervalUpDown.MinimumText = CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786554654)];
 		this.spaceToneIntervalUpDown_ValueChanged(null, null);
 		nameTextBox.Text = codeplugManager.DecodeUnicodeString(this.twoToneSystem.strName);
-		((NumericUpDown)politeWaitTimeUpDown).Value = (decimal)this.twoToneSystem.ucPoliteWaitTime;
+		((NumericUpDown)politeWaitTimeUpDown).Value = this.twoToneSystem.ucPoliteWaitTime;
 		if (((NumericUpDown)politeWaitTimeUpDown).Value == 0m)
 		{
 			politeWaitTimeUpDown.MinimumText = CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786554654)];
 		}
 		idleAckCheckBox.Checked = this.twoToneSystem.ucIdleAckEnable == 1;
-		((NumericUpDown)toneAFrequencyUpDown).Value = codeplugManager.ComputeRatio((int)this.twoToneSystem.usToneAFre, 10);
-		((NumericUpDown)toneBFrequencyUpDown).Value = codeplugManager.ComputeRatio((int)this.twoToneSystem.usToneBFre, 10);
-		((NumericUpDown)toneCFrequencyUpDown).Value = codeplugManager.ComputeRatio((int)this.twoToneSystem.usToneCFre, 10);
-		((NumericUpDown)toneDFrequencyUpDown).Value = codeplugManager.ComputeRatio((int)this.twoToneSystem.usToneDFre, 10);
+		((NumericUpDown)toneAFrequencyUpDown).Value = codeplugManager.ComputeRatio(this.twoToneSystem.usToneAFre, 10);
+		((NumericUpDown)toneBFrequencyUpDown).Value = codeplugManager.ComputeRatio(this.twoToneSystem.usToneBFre, 10);
+		((NumericUpDown)toneCFrequencyUpDown).Value = codeplugManager.ComputeRatio(this.twoToneSystem.usToneCFre, 10);
+		((NumericUpDown)toneDFrequencyUpDown).Value = codeplugManager.ComputeRatio(this.twoToneSystem.usToneDFre, 10);
 		this.decodeType1ComboBox.SelectedValue = this.twoToneSystem.ulDecodeType[0].ToString();
 		reply1CheckBox.Checked = (this.twoToneSystem.ulReply[0] == 1);
 		if (this.decodeType1ComboBox.SelectedValue.ToString() == 255.ToString())
@@ -232,11 +232,11 @@ public sealed class TwoToneSettingsControl : UserControl
 			((NumericUpDown)spaceToneIntervalUpDown).Value = ((NumericUpDown)spaceToneIntervalUpDown).Minimum;
 			return;
 		}
-		int num = (int)((NumericUpDown)spaceToneIntervalUpDown).Value % 10;
-		if (num != 0)
+		int remainder = (int)((NumericUpDown)spaceToneIntervalUpDown).Value % 10;
+		if (remainder != 0)
 		{
-			double num2 = (double)((NumericUpDown)spaceToneIntervalUpDown).Value / 10.0;
-			((NumericUpDown)spaceToneIntervalUpDown).Value = (int)(Math.Round(num2, MidpointRounding.AwayFromZero) * 10.0);
+			double tens = (double)((NumericUpDown)spaceToneIntervalUpDown).Value / 10.0;
+			((NumericUpDown)spaceToneIntervalUpDown).Value = (int)(Math.Round(tens, MidpointRounding.AwayFromZero) * 10.0);
 		}
 	}
 
