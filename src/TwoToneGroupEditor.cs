@@ -25,17 +25,17 @@ public sealed class TwoToneGroupEditor : UserControl
     /// <summary>
     /// 字符串处理工具
     /// </summary>
-    private CodeplugManager resMan = new CodeplugManager();
+    private CodeplugManager codeplugManager = new CodeplugManager();
 
     /// <summary>
     /// 帮助类
     /// </summary>
-    private RadioProgrammer help = new RadioProgrammer();
+    private RadioProgrammer messageHelper = new RadioProgrammer();
 
     /// <summary>
     /// DB工具
     /// </summary>
-    private DcgGroupManager dbTool = new DcgGroupManager();
+    private DcgGroupManager groupManager = new DcgGroupManager();
 
     /// <summary>
     /// DCI编辑
@@ -95,7 +95,7 @@ public sealed class TwoToneGroupEditor : UserControl
         this.lbRightDcg.DisplayMember = StringLoader.Lookup(-1786555408);
         this.lbRightDcg.ValueMember = StringLoader.Lookup(-1786555414);
 
-        this.lbRightDcg.DataSource = this.dbTool.SplitContactsByMembership(this.dcGroup, ((DeviceTreeForm)this.ParentForm).Context, out contactDataSrc);
+        this.lbRightDcg.DataSource = this.groupManager.SplitContactsByMembership(this.dcGroup, ((DeviceTreeForm)this.ParentForm).Context, out contactDataSrc);
 
         if (isDelete)
         {
@@ -180,13 +180,13 @@ public sealed class TwoToneGroupEditor : UserControl
     /// <summary>
     /// 由树节点转入的初期化方法
     /// </summary>
-    /// <param name="occDataI"></param>
+    /// <param name="data"></param>
     /// <param name="selectedID"></param>
-    public void LoadGroup(RadioDataSet occDataI, byte selectedID)
+    public void LoadGroup(RadioDataSet data, byte selectedID)
     {
         // 显示
-        this.dcGroup = this.dbTool.FindGroupById(selectedID, occDataI);
-        string namestr = this.resMan.DecodeUnicodeString(this.dcGroup.strName);
+        this.dcGroup = this.groupManager.FindGroupById(selectedID, data);
+        string namestr = this.codeplugManager.DecodeUnicodeString(this.dcGroup.strName);
         this.LbDc.Text = namestr.Replace(StringLoader.Lookup(-1786553434), StringLoader.Lookup(-1786555385));
         this.tbDcu.Text = namestr;
 
@@ -214,22 +214,22 @@ public sealed class TwoToneGroupEditor : UserControl
     /// </summary>
     private void SaveToDcGroup()
     {
-        string oldTbName = this.resMan.DecodeUnicodeString(this.dcGroup.strName);
+        string oldTbName = this.codeplugManager.DecodeUnicodeString(this.dcGroup.strName);
 
         if (this.tbDcu.Text.Trim() == string.Empty)
         {
             this.tbDcu.Text = oldTbName;
         }
 
-        if (this.dbTool.IsNameTaken(this.tbDcu.Text.Trim(), this.dcGroup.ucDcgId, ((DeviceTreeForm)this.ParentForm).Context))
+        if (this.groupManager.IsNameTaken(this.tbDcu.Text.Trim(), this.dcGroup.ucDcgId, ((DeviceTreeForm)this.ParentForm).Context))
         {
             this.tbDcu.Text = oldTbName;
         }
 
-        this.dcGroup.strName = this.resMan.EncodeUnicodeFixed(this.tbDcu.Text.Trim(), 34);
+        this.dcGroup.strName = this.codeplugManager.EncodeUnicodeFixed(this.tbDcu.Text.Trim(), 34);
         if (this.dcGroup.ucDcgId == 255)
         {
-            this.dcGroup.ucDcgId = this.dbTool.FindFreeGroupId(((DeviceTreeForm)this.ParentForm).Context);
+            this.dcGroup.ucDcgId = this.groupManager.FindFreeGroupId(((DeviceTreeForm)this.ParentForm).Context);
 
             // 新增DCI
             ((DeviceTreeForm)this.ParentForm).Context.GetDcgs().Add(this.dcGroup);
@@ -259,9 +259,9 @@ public sealed class TwoToneGroupEditor : UserControl
     /// </summary>
     private void SetRightClick(object sender, EventArgs e)
     {
-        if (this.dbTool.CountContacts(this.dcGroup) >= this.numberMaxCount)
+        if (this.groupManager.CountContacts(this.dcGroup) >= this.numberMaxCount)
         {
-            this.help.ShowErrorMessage(this.ParentForm, CodeplugManager.DisplayTexts["Message.DCI.OverMax"]);
+            this.messageHelper.ShowErrorMessage(this.ParentForm, CodeplugManager.DisplayTexts["Message.DCI.OverMax"]);
             return;
         }
 
@@ -285,7 +285,7 @@ public sealed class TwoToneGroupEditor : UserControl
 
         if (this.lbLeftDcg.SelectedItem != null)
         {
-            if (this.dbTool.CountContacts(this.dcGroup) >= this.numberMaxCount)
+            if (this.groupManager.CountContacts(this.dcGroup) >= this.numberMaxCount)
             {
                 this.BtSet.Enabled = false;
             }
@@ -309,7 +309,7 @@ public sealed class TwoToneGroupEditor : UserControl
 
         if ((sndr != null) && (sndr.SelectedItem != null))
         {
-            if (this.dbTool.CountContacts(this.dcGroup) >= this.numberMaxCount)
+            if (this.groupManager.CountContacts(this.dcGroup) >= this.numberMaxCount)
             {
                 this.BtSet.Enabled = false;
             }
@@ -362,7 +362,7 @@ public sealed class TwoToneGroupEditor : UserControl
             }
         }
 
-        this.dcGroup.usnContactArray = this.resMan.CompactUShorts(this.dcGroup.usnContactArray);
+        this.dcGroup.usnContactArray = this.codeplugManager.CompactUShorts(this.dcGroup.usnContactArray);
 
         // 列表的再获得
         this.RefreshLists(currItem, selIndex, false);
@@ -386,14 +386,14 @@ public sealed class TwoToneGroupEditor : UserControl
     {
         this.tableLayoutPanel.Select();
 
-        string strOld = this.resMan.DecodeUnicodeString(this.dcGroup.strName);
+        string strOld = this.codeplugManager.DecodeUnicodeString(this.dcGroup.strName);
 
         if (this.tbDcu.Text.Trim() == string.Empty)
         {
             this.tbDcu.Text = strOld;
         }
 
-        if (this.dbTool.IsNameTaken(this.tbDcu.Text.Trim(), this.dcGroup.ucDcgId, ((DeviceTreeForm)this.ParentForm).Context))
+        if (this.groupManager.IsNameTaken(this.tbDcu.Text.Trim(), this.dcGroup.ucDcgId, ((DeviceTreeForm)this.ParentForm).Context))
         {
             this.tbDcu.Text = strOld;
         }
