@@ -77,7 +77,7 @@ public sealed class ScanSettingsPanel : System.Windows.Forms.UserControl
 
         this.scanChannelListBox.DisplayMember = "Value";
         this.scanChannelListBox.ValueMember = "Key";
-        this.scanChannelListBox.DataSource = this.scanManager.BuildChannelItems(this.scan, RadioConstants.ListKind.Members, this.channels, (ushort)65535);
+        this.scanChannelListBox.DataSource = this.scanManager.BuildChannelItems(this.scan, RadioConstants.ListKind.Members, this.channels, 65535);
         if (added && null != item)
         {
             this.scanChannelListBox.SelectedValue = item.Key;
@@ -146,7 +146,7 @@ public sealed class ScanSettingsPanel : System.Windows.Forms.UserControl
         this.txChannelComboBox.DisplayMember = "Value";
         this.txChannelComboBox.ValueMember = "Key";
         string txKey = this.txChannelKey;
-        this.txChannelComboBox.DataSource = this.scanManager.BuildChannelItems(this.scan, RadioConstants.ListKind.TxChannel, this.channels, (ushort)65535);
+        this.txChannelComboBox.DataSource = this.scanManager.BuildChannelItems(this.scan, RadioConstants.ListKind.TxChannel, this.channels, 65535);
         if (string.Empty != txKey)
         {
             this.txChannelComboBox.SelectedValue = txKey;
@@ -389,7 +389,7 @@ public sealed class ScanSettingsPanel : System.Windows.Forms.UserControl
             {
                 this.secondPriorityComboBox.DisplayMember = "Value";
                 this.secondPriorityComboBox.ValueMember = "Key";
-                this.secondPriorityComboBox.DataSource = this.scanManager.BuildChannelItems(this.scan, RadioConstants.ListKind.SecondPriority, this.channels, (ushort)65535);
+                this.secondPriorityComboBox.DataSource = this.scanManager.BuildChannelItems(this.scan, RadioConstants.ListKind.SecondPriority, this.channels, 65535);
                 this.secondPriorityComboBox.SelectedValue = 65535.ToString();
                 this.secondPriorityComboBox.Enabled = false;
                 this.firstPriorityComboBox.DataSource = this.scanManager.BuildChannelItems(this.scan, RadioConstants.ListKind.SecondPriority, this.channels, ushort.Parse(item.Key));
