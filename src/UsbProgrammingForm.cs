@@ -457,7 +457,7 @@ public sealed class UsbProgrammingForm : Form
         {
             int increNum = newStartID + 1;
 
-            if (increNum > 16776415)
+            if (increNum > Limits.DEVCODE_Max)
             {
                 increNum = 1;
             }
