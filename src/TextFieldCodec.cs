@@ -74,18 +74,18 @@ public sealed class TextFieldCodec
 	/// <returns></returns>
 	public IList<DBT_PRESET_SMS> GetPresetSmsList(RadioDataSet configData)
 	{
-		IList<DBT_PRESET_SMS> iReault = new List<DBT_PRESET_SMS>();
+		IList<DBT_PRESET_SMS> result = new List<DBT_PRESET_SMS>();
 		
-		foreach (DBT_PRESET_SMS dBT_PRESET_SMS in configData.GetPresetSms())
+		foreach (DBT_PRESET_SMS presetSms in configData.GetPresetSms())
 		{
-			if (dBT_PRESET_SMS.ucSmsId == byte.MaxValue)
+			if (presetSms.ucSmsId == byte.MaxValue)
 			{
 				continue;
 			}
-			iReault.Add(dBT_PRESET_SMS);
+			result.Add(presetSms);
 		}
 
-		return iReault;
+		return result;
 	}
 
 	#endregion
