@@ -58,7 +58,7 @@ public sealed partial class FiveTonePropertyPanel : UserControl
     }
     private void _InitializeData()
     {
-        decodeDefinitionEditor.state(16);
+        decodeDefinitionEditor.CreateBoxes(16);
 
         // Sdc 매니저에서 쓰는 콤보박스 Key와 Value 멤버 변수 설정
         cboCodeMode.DisplayMember = "Text";
@@ -101,7 +101,7 @@ public sealed partial class FiveTonePropertyPanel : UserControl
             item.ValueMember = "Key";
             item.DataSource = propertyListHelper.BuildPropertyItems(((DeviceTreeForm)ParentForm).Context);
         }
-        decodeDefinitionEditor.state(((DeviceTreeForm)ParentForm).Context);
+        decodeDefinitionEditor.EnableHeldDefinitions(((DeviceTreeForm)ParentForm).Context);
     }
 
     private void BindServiceTypeSources()
@@ -260,7 +260,7 @@ public sealed partial class FiveTonePropertyPanel : UserControl
         cboCodeSelect4.SelectedValue = fiveToneProperty.ucCallList[4].ToString();
         cboCodeMode4.SelectedValue = fiveToneProperty.ucServiceType[4].ToString();
 
-        decodeDefinitionEditor.state(fiveToneProperty.usDecodeDefinition[0], fiveToneProperty.usDecodeDefinition[1]);
+        decodeDefinitionEditor.SetBits(fiveToneProperty.usDecodeDefinition[0], fiveToneProperty.usDecodeDefinition[1]);
     }
 
 
@@ -294,7 +294,7 @@ public sealed partial class FiveTonePropertyPanel : UserControl
         fiveToneProperty.ucSignalType[4] = (byte)int.Parse(cboSignalType4.SelectedValue.ToString());
         fiveToneProperty.ucCallList[4] = (byte)int.Parse(cboCodeSelect4.SelectedValue.ToString());
         fiveToneProperty.ucServiceType[4] = (byte)int.Parse(cboCodeMode4.SelectedValue.ToString());
-        fiveToneProperty.usDecodeDefinition = decodeDefinitionEditor.state();
+        fiveToneProperty.usDecodeDefinition = decodeDefinitionEditor.GetBits();
         for (int i = 0; i < ((DeviceTreeForm)ParentForm).Context.GetFiveToneProperties().Count; i++)
         {
             if (((DeviceTreeForm)ParentForm).Context.GetFiveToneProperties()[i].ucParaId == fiveToneProperty.ucParaId)

@@ -21,11 +21,11 @@ public sealed class DecodeDefinitionEditor : UserControl
 	//one box per digit of a decode sequence (8 characters)
 	public void Initialize(RadioConstants.ToneKind kind)
 	{
-		state(8);
+		CreateBoxes(8);
 	}
 
 	//creates the boxes
-	public void state(int count)
+	public void CreateBoxes(int count)
 	{
 		flpBits.Controls.Clear();
 		lstBits.Clear();
@@ -41,7 +41,7 @@ public sealed class DecodeDefinitionEditor : UserControl
 	}
 
 	//only the decode definitions the codeplug holds can be chosen
-	public void state(RadioDataSet data)
+	public void EnableHeldDefinitions(RadioDataSet data)
 	{
 		foreach (CheckBox chkBit in lstBits)
 		{
@@ -56,13 +56,13 @@ public sealed class DecodeDefinitionEditor : UserControl
 		}
 	}
 
-	public void state(byte low, byte high)
+	public void SetBits(byte low, byte high)
 	{
 		SetGroup(low, 0);
 		SetGroup(high, 1);
 	}
 
-	public byte[] state()
+	public byte[] GetBits()
 	{
 		return GetGroup();
 	}
