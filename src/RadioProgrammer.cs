@@ -1796,10 +1796,10 @@ public sealed class RadioProgrammer
                     b.SetWorkAlone(mDeviceInfoProcess.ParseWorkAlone(f));
                     break;
                 case DatabaseId.DbDal:
-                    AddItems(b.GetDAlarms(), f, c, d, e, item => mDeviceInfoProcess.ParseDailyAlarm(item));
+                    AddItems(b.GetDAlarms(), f, c, d, e, item => mDeviceInfoProcess.ParseDigitalAlarm(item));
                     break;
                 case DatabaseId.DbAal:
-                    AddItems(b.GetAAlarms(), f, c, d, e, item => mDeviceInfoProcess.ParseAutoAlarm(item));
+                    AddItems(b.GetAAlarms(), f, c, d, e, item => mDeviceInfoProcess.ParseAnalogAlarm(item));
                     break;
                 case DatabaseId.CPS_DB_ID_SCAN:
                     b.SetScanBasic(mDeviceInfoProcess.ParseScanBasic(f));

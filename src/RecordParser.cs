@@ -1042,7 +1042,7 @@ public sealed class RecordParser
         return workalone;
     }
 
-    public DM037_V2.Model.DBT_DALARM ParseDailyAlarm(byte[] data)
+    public DM037_V2.Model.DBT_DALARM ParseDigitalAlarm(byte[] data)
     {
         DM037_V2.Model.DBT_DALARM dAlarm = new DM037_V2.Model.DBT_DALARM();
 
@@ -1090,7 +1090,7 @@ public sealed class RecordParser
         return dAlarm;
     }
 
-    public DM037_V2.Model.DBT_AALARM ParseAutoAlarm(byte[] data)
+    public DM037_V2.Model.DBT_AALARM ParseAnalogAlarm(byte[] data)
     {
         DM037_V2.Model.DBT_AALARM aAlarm = new DM037_V2.Model.DBT_AALARM();
 

@@ -148,8 +148,8 @@ public class DataLayerTests
 		RoundTrip("Gpio", data.GetGpio(), s.SerializeGpio, p.ParseGpio);
 		RoundTrip("Telemetry", data.GetTelemetry(), s.SerializeTelemetry, p.ParseTelemetry);
 		RoundTrip("WorkAlone", data.GetWorkAlone(), s.SerializeWorkAlone, p.ParseWorkAlone);
-		RoundTrip("DigitalAlarm", data.GetDAlarms()[0], s.SerializeDigitalAlarm, p.ParseDailyAlarm);
-		RoundTrip("AnalogAlarm", data.GetAAlarms()[0], s.SerializeAnalogAlarm, p.ParseAutoAlarm);
+		RoundTrip("DigitalAlarm", data.GetDAlarms()[0], s.SerializeDigitalAlarm, p.ParseDigitalAlarm);
+		RoundTrip("AnalogAlarm", data.GetAAlarms()[0], s.SerializeAnalogAlarm, p.ParseAnalogAlarm);
 		RoundTrip("ScanBasic", data.GetScanBasic(), s.SerializeScanBasic, p.ParseScanBasic);
 		RoundTrip("Scan", data.GetScans()[0], s.SerializeScan, p.ParseScan);
 		RoundTrip("RoamBasic", data.GetRoamBasic(), s.SerializeRoamBasic, p.ParseRoamBasic);
