@@ -200,7 +200,7 @@ public sealed class AlarmSettingsPanel : UserControl
     {
         alarm = target;
 
-        DM037_V2.Model.ModelFunctionX modelFunction = ((DeviceTreeForm)this.ParentForm).Context.ASGetAppMasterRef().ModelFunction;
+        DM037_V2.Model.ModelFunctionX modelFunction = ((DeviceTreeForm)this.ParentForm).Context.GetRadio().ModelFunction;
 
         ApplyModelFunction(modelFunction);
 

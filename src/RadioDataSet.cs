@@ -137,11 +137,6 @@ public sealed class RadioDataSet
         this._iModel = value;
     }
 
-    public DM037_V2.Model.Model ASGetAppMasterRef()
-    {
-        return this._iModel;
-    }
-
     /// <summary>
     ///可选特性类
     /// </summary>
@@ -628,11 +623,6 @@ public sealed class RadioDataSet
     public void SetFiveToneProperties(IList<DBT_5TONE_PROPERTY> value)
     {
         this._iIList_DBT_5TONE_PROPERTY = value;
-    }
-
-    public IList<DBT_5TONE_PROPERTY> b5TonePropertyModel()
-    {
-        return this._iIList_DBT_5TONE_PROPERTY;
     }
 
     public IList<DBT_ZONE> GetZones()

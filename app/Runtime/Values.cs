@@ -28,7 +28,6 @@ internal sealed class FloatValue : ValueBase
 	private float value;
 
 	public float GetValue() { return this.value; }
-	public float drg() { return this.value; }
 	public float GetFloat() { return this.value; }
 	public float Value() { return this.value; }
 	public override ValueKind GetTypeCode() { return ValueKind.Float; }
@@ -41,7 +40,6 @@ internal sealed class DoubleValue : ValueBase
 	private double value;
 
 	public double GetValue() { return this.value; }
-	public double dfs() { return this.value; }
 	public double GetDouble() { return this.value; }
 	public double Value() { return this.value; }
 	public override ValueKind GetTypeCode() { return ValueKind.Double; }
