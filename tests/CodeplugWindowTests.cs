@@ -253,11 +253,6 @@ public class CodeplugWindowTests
 		}
 	}
 
-	static T Member<T>(Control page, string name)
-	{
-		return (T)page.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(page);
-	}
-
 	[Fact]
 	public void ScanTxChannelChosenBeforeAChannelIsAddedIsKept()
 	{
@@ -265,11 +260,11 @@ public class CodeplugWindowTests
 		TreeNode scans = Node(child, StringLoader.Lookup(-1786537572));
 		Menu(child, scans, Add);
 		Control page = Open(child, scans.LastNode);
-		ComboBox tx = Member<ComboBox>(page, "txChannelComboBox");
+		ComboBox tx = RadioTests.Field<ComboBox>(page, "txChannelComboBox");
 		tx.SelectedIndex = tx.Items.Count - 1;
 		string chosen = (string)tx.SelectedValue;
 		Assert.NotEqual(chosen, child.Context.GetScans().Last().usTxChId.ToString());
-		Member<Button>(page, "addButton").PerformClick();
+		RadioTests.Field<Button>(page, "addButton").PerformClick();
 		Leave(child, page);
 		Assert.Equal(chosen, child.Context.GetScans().Last().usTxChId.ToString());
 	}
@@ -290,8 +285,8 @@ public class CodeplugWindowTests
 			ModalDialogs.Run(() => FileJobsTests.Click(main, "New..."), f =>
 			{
 				ModelSelectionControl selection = ModalDialogs.Controls(f).OfType<ModelSelectionControl>().Single();
-				Member<ComboBox>(selection, "lueOptionFunction").SelectedValue = 0x43;   // custom: the check boxes choose
-				Member<CheckBox>(selection, "chkGPSFunc").Checked = true;
+				RadioTests.Field<ComboBox>(selection, "lueOptionFunction").SelectedValue = 0x43;   // custom: the check boxes choose
+				RadioTests.Field<CheckBox>(selection, "chkGPSFunc").Checked = true;
 				((Button)f.AcceptButton).PerformClick();
 				return true;
 			});

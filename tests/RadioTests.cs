@@ -53,9 +53,9 @@ public class RadioTests : IDisposable
 		Settings.Default.IfUSB = ifUsb;
 	}
 
-	internal static T Field<T>(Form form, string name)
+	internal static T Field<T>(Control control, string name)
 	{
-		return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
+		return (T)control.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(control);
 	}
 
 	/// <summary>Shows a job form modally: fills it, clicks its start button, answers the job's message boxes, closes it when its job is done.</summary>
