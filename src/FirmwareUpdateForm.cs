@@ -166,7 +166,7 @@ fileTypeComboBox.DataSource = entries;}
 	cancelButton.Enabled = false;
 	startButton.Enabled = false;if(programmer.IsUsingUsb()){
 	proUsb.ResetPipe();}
-	backgroundWorker.RunWorkerAsync();
+	backgroundWorker.RunWorkerAsync(passwordTextBox.Text.Trim());
 	return;}messageHelper.ShowErrorMessage((System.Windows.Forms.Form)this, CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786539766)]);
 	cancelButton.Enabled = true;
 	startButton.Enabled = true;
@@ -191,20 +191,20 @@ fileTypeComboBox.DataSource = entries;}
 	return;}
 	worker.ReportProgress(1);if(operatingMode == RadioConstants.OperatingMode.Read){if(System.IO.File.Exists(updateFileName)){
 	System.IO.File.Delete(updateFileName);}
-	programmer.DownloadFile((System.Windows.Forms.Form)this, worker, (ushort)selectedEntry.Index, passwordTextBox.Text.Trim(), updateFileName);
+	programmer.DownloadFile((System.Windows.Forms.Form)this, worker, (ushort)selectedEntry.Index, (string)e.Argument, updateFileName);
 	return;}if(operatingMode == RadioConstants.OperatingMode.Write && ExtractZipFile(updateFileName)){
 	string folder = System.IO.Path.GetDirectoryName(extractPath);
 	System.IO.DirectoryInfo directory = new System.IO.DirectoryInfo(folder);System.IO.FileInfo[] infoFiles = directory.GetFiles(StringLoader.Lookup(-1786538313));if(infoFiles.Length == 1){
 	System.Collections.Generic.IList<string> lines = txtManager.ReadTxt(infoFiles[0].FullName);if(lines.Count > 0){if(!codeplugManager.ContainsModelCode(lines[0])){
-	messageHelper.ShowErrorMessage(this, CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786538309)]);if(System.IO.Directory.Exists(folder)){
+	BeginInvoke((MethodInvoker)delegate { messageHelper.ShowErrorMessage(this, CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786538309)]); });if(System.IO.Directory.Exists(folder)){
 	System.IO.Directory.Delete(folder, true);}
 	return;}System.IO.FileInfo[] files = directory.GetFiles();
-	programmer.UploadFiles((System.Windows.Forms.Form)this, worker, files, passwordTextBox.Text.Trim());if(System.IO.Directory.Exists(folder)){
+	programmer.UploadFiles((System.Windows.Forms.Form)this, worker, files, (string)e.Argument);if(System.IO.Directory.Exists(folder)){
 	System.IO.Directory.Delete(folder, true);}}else{
-	messageHelper.ShowErrorMessage(this, CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786538354)]);if(System.IO.Directory.Exists(folder)){
+	BeginInvoke((MethodInvoker)delegate { messageHelper.ShowErrorMessage(this, CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786538354)]); });if(System.IO.Directory.Exists(folder)){
 	System.IO.Directory.Delete(folder, true);}
 	return;}}else{
-	messageHelper.ShowErrorMessage(this, CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786538354)]);if(System.IO.Directory.Exists(folder)){
+	BeginInvoke((MethodInvoker)delegate { messageHelper.ShowErrorMessage(this, CodeplugManager.DisplayTexts[StringLoader.Lookup(-1786538354)]); });if(System.IO.Directory.Exists(folder)){
 	System.IO.Directory.Delete(folder, true);}}}}
     
     /// <summary>
