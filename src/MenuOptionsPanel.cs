@@ -481,6 +481,7 @@ public sealed partial class MenuOptionsPanel : UserControl
 		channelNameCheck.Checked = menuData.menuPart3.ubChannelNameVisible;
 		totCheck.Checked = menuData.menuPart3.ubTOTVisible;
 		powerLevelCheck.Checked = menuData.menuPart3.ubPowerLevelVisible;
+		chPowerCheck.Checked = menuData.menuPart3.ubPowerLevelVisible;
 		sendFreCheck.Checked = menuData.menuPart3.ubSendFreVisible;
 		recvFreCheck.Checked = menuData.menuPart3.ubRecvFreVisible;
 		talkAroundCheck.Checked = menuData.menuPart3.ubTalkAroundVisible;
@@ -695,7 +696,7 @@ public sealed partial class MenuOptionsPanel : UserControl
 		else if (item == channelSetCheck) menuData.menuPart3.ubChannelSetVisible = v;
 		else if (item == channelNameCheck) menuData.menuPart3.ubChannelNameVisible = v;
 		else if (item == totCheck) menuData.menuPart3.ubTOTVisible = v;
-		else if (item == powerLevelCheck) menuData.menuPart3.ubPowerLevelVisible = v;
+		else if (item == powerLevelCheck || item == chPowerCheck) menuData.menuPart3.ubPowerLevelVisible = v;
 		else if (item == sendFreCheck) menuData.menuPart3.ubSendFreVisible = v;
 		else if (item == recvFreCheck) menuData.menuPart3.ubRecvFreVisible = v;
 		else if (item == talkAroundCheck) menuData.menuPart3.ubTalkAroundVisible = v;
