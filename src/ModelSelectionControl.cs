@@ -258,7 +258,7 @@ public sealed class ModelSelectionControl : System.Windows.Forms.UserControl {
                 this.mOptionChangedHandler(OrigTheModelFromSelectedComboBox.HasOptionFunction);
             }
             if (this.mSelectionChangedHandler != null) {
-                this.mSelectionChangedHandler(OrigTheModelFromSelectedComboBox.ModelCode, this.lueBand.SelectedItem as Model.FrequencyRange);
+                this.mSelectionChangedHandler(OrigTheModelFromSelectedComboBox.ModelCode, Model.FrequencyRange.Parse(this.lueBand.SelectedItem as string));
             }
         }
         else {
@@ -349,11 +349,11 @@ public sealed class ModelSelectionControl : System.Windows.Forms.UserControl {
 
     private void OnIndexChanged_lueBand(object sender, EventArgs e) {
         Model.Model TmpModel = this.cmbModelfromList.SelectedItem as Model.Model;
-        Model.FrequencyRange ModelFrequencyRange = this.lueBand.SelectedItem as Model.FrequencyRange;
+        string TmpBand = this.lueBand.SelectedItem as string;
         if (TmpModel != null) {
             if (this.mSelectionChangedHandler != null) {
-                if (ModelFrequencyRange != null) {
-                    this.mSelectionChangedHandler(TmpModel.ModelCode, ModelFrequencyRange);
+                if (TmpBand != null) {
+                    this.mSelectionChangedHandler(TmpModel.ModelCode, Model.FrequencyRange.Parse(TmpBand));
                 }
             }
         }

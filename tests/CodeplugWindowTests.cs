@@ -270,6 +270,18 @@ public class CodeplugWindowTests
 	}
 
 	[Fact]
+	public void MenuChannelPowerLevelShowsAndKeepsItsValue()
+	{
+		DeviceTreeForm child = NewWindow();
+		Control page = Open(child, Node(child, StringLoader.Lookup(-1786523612)));
+		CheckBox power = RadioTests.Field<CheckBox>(page, "chPowerCheck");
+		Assert.True(power.Visible && power.Checked == child.Context.GetMenu().menuPart3.ubPowerLevelVisible);
+		power.Checked = !power.Checked;
+		Leave(child, page);
+		Assert.Equal(power.Checked, child.Context.GetMenu().menuPart3.ubPowerLevelVisible);
+	}
+
+	[Fact]
 	public void NewWithCustomOptionsGivesTheCheckedFunctions()
 	{
 		TestProgram.Start();
@@ -282,15 +294,22 @@ public class CodeplugWindowTests
 		using (EmptyForm main = new EmptyForm())
 		{
 			main.Show();
+			string band = null;
+			FrequencyRange changed = null;
 			ModalDialogs.Run(() => FileJobsTests.Click(main, "New..."), f =>
 			{
 				ModelSelectionControl selection = ModalDialogs.Controls(f).OfType<ModelSelectionControl>().Single();
+				selection.AddSelectionChangedHandler((code, range) => changed = range);
+				ComboBox bands = RadioTests.Field<ComboBox>(selection, "lueBand");
+				bands.SelectedIndex = 2;
+				band = (string)bands.SelectedItem;
 				RadioTests.Field<ComboBox>(selection, "lueOptionFunction").SelectedValue = 0x43;   // custom: the check boxes choose
 				RadioTests.Field<CheckBox>(selection, "chkGPSFunc").Checked = true;
 				((Button)f.AcceptButton).PerformClick();
 				return true;
 			});
 			Assert.Same(OptionFunctionCatalog.GpsOption, main.MdiChildren.OfType<DeviceTreeForm>().Single().Context.GetOptionalFunctions());
+			Assert.Equal(band, changed?.ToString());   // a band change is handed on as its range
 		}
 	}
 }
