@@ -258,7 +258,7 @@ public sealed class ModelSelectionControl : System.Windows.Forms.UserControl {
                 this.mOptionChangedHandler(OrigTheModelFromSelectedComboBox.HasOptionFunction);
             }
             if (this.mSelectionChangedHandler != null) {
-                this.mSelectionChangedHandler(OrigTheModelFromSelectedComboBox.ModelCode, Model.FrequencyRange.Parse(this.lueBand.SelectedItem as string));
+                this.mSelectionChangedHandler(OrigTheModelFromSelectedComboBox.ModelCode, Model.FrequencyRange.Parse(GetSelectedFrequency()));
             }
         }
         else {
@@ -349,7 +349,7 @@ public sealed class ModelSelectionControl : System.Windows.Forms.UserControl {
 
     private void OnIndexChanged_lueBand(object sender, EventArgs e) {
         Model.Model TmpModel = this.cmbModelfromList.SelectedItem as Model.Model;
-        string TmpBand = this.lueBand.SelectedItem as string;
+        string TmpBand = GetSelectedFrequency();
         if (TmpModel != null) {
             if (this.mSelectionChangedHandler != null) {
                 if (TmpBand != null) {
